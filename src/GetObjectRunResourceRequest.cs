@@ -1,0 +1,47 @@
+using System.Xml.Serialization;
+
+namespace BelraVio.WebReference
+{
+
+    /// <remarks />
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Workflow")]
+    public class GetObjectRunResourceRequest : BaseRequest
+    {
+
+        private int runIdField;
+
+        private bool runIdFieldSpecified;
+
+        /// <remarks />
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public int RunId
+        {
+            get
+            {
+                return this.runIdField;
+            }
+            set
+            {
+                this.runIdField = value;
+            }
+        }
+
+        /// <remarks />
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RunIdSpecified
+        {
+            get
+            {
+                return this.runIdFieldSpecified;
+            }
+            set
+            {
+                this.runIdFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System.Xml.Serialization;
+
+namespace BelraVio.WebReference
+{
+
+    /// <remarks />
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Workflow")]
+    public class GetObjectWorkflowDetailsRequest : BaseRequest
+    {
+
+        private int objectIdField;
+
+        private bool objectIdFieldSpecified;
+
+        private EnumeratorsObjects objectTypeField;
+
+        private bool objectTypeFieldSpecified;
+
+        /// <remarks />
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public int ObjectId
+        {
+            get
+            {
+                return this.objectIdField;
+            }
+            set
+            {
+                this.objectIdField = value;
+            }
+        }
+
+        /// <remarks />
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ObjectIdSpecified
+        {
+            get
+            {
+                return this.objectIdFieldSpecified;
+            }
+            set
+            {
+                this.objectIdFieldSpecified = value;
+            }
+        }
+
+        /// <remarks />
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public EnumeratorsObjects ObjectType
+        {
+            get
+            {
+                return this.objectTypeField;
+            }
+            set
+            {
+                this.objectTypeField = value;
+            }
+        }
+
+        /// <remarks />
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ObjectTypeSpecified
+        {
+            get
+            {
+                return this.objectTypeFieldSpecified;
+            }
+            set
+            {
+                this.objectTypeFieldSpecified = value;
+            }
+        }
+    }
+}

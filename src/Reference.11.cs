@@ -1,0 +1,1377 @@
+namespace BelraVio.WebReference {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml;
+    using System;
+    using System.Web.Services.Protocols;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.ChangeManageme" +
+        "nt")]
+    [System.SerializableAttribute()]
+    public class DisplayCRObjects {
+        
+        private string documentDescriptionField;
+        
+        private int documentIDField;
+
+        private bool documentIDFieldSpecified;
+        
+        private string documentNumberField;
+        
+        private string lCSCodeField;
+        
+        private string nextLCSCodeField;
+        
+        private string nextRevNoValueField;
+        
+        private string nextUserRevNoValueField;
+        
+        private string revisionNoValueField;
+        
+        private string sheetNumberField;
+        
+        private string userRevNoValueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DocumentDescription {
+            get {
+                return this.documentDescriptionField;
+            }
+            set {
+                this.documentDescriptionField = value;
+            }
+        }
+        
+        public int DocumentID {
+            get {
+                return this.documentIDField;
+            }
+            set {
+                this.documentIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DocumentIDSpecified {
+            get {
+                return this.documentIDFieldSpecified;
+            }
+            set {
+                this.documentIDFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DocumentNumber {
+            get {
+                return this.documentNumberField;
+            }
+            set {
+                this.documentNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LCSCode {
+            get {
+                return this.lCSCodeField;
+            }
+            set {
+                this.lCSCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string NextLCSCode {
+            get {
+                return this.nextLCSCodeField;
+            }
+            set {
+                this.nextLCSCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string NextRevNoValue {
+            get {
+                return this.nextRevNoValueField;
+            }
+            set {
+                this.nextRevNoValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string NextUserRevNoValue {
+            get {
+                return this.nextUserRevNoValueField;
+            }
+            set {
+                this.nextUserRevNoValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RevisionNoValue {
+            get {
+                return this.revisionNoValueField;
+            }
+            set {
+                this.revisionNoValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string SheetNumber {
+            get {
+                return this.sheetNumberField;
+            }
+            set {
+                this.sheetNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string UserRevNoValue {
+            get {
+                return this.userRevNoValueField;
+            }
+            set {
+                this.userRevNoValueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.ChangeManageme" +
+        "nt")]
+    [System.SerializableAttribute()]
+    public class ChangeManagementSettingsDetails {
+        
+        private int autoGenerateCRRefNumberField;
+
+        private bool autoGenerateCRRefNumberFieldSpecified;
+        
+        private int autoGeneratedCNField;
+
+        private bool autoGeneratedCNFieldSpecified;
+        
+        private int cNCreationTypeField;
+
+        private bool cNCreationTypeFieldSpecified;
+        
+        private int promptReviseHeaderSheetField;
+
+        private bool promptReviseHeaderSheetFieldSpecified;
+        
+        private int reviseHeaderSheetField;
+
+        private bool reviseHeaderSheetFieldSpecified;
+        
+        public int AutoGenerateCRRefNumber {
+            get {
+                return this.autoGenerateCRRefNumberField;
+            }
+            set {
+                this.autoGenerateCRRefNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AutoGenerateCRRefNumberSpecified {
+            get {
+                return this.autoGenerateCRRefNumberFieldSpecified;
+            }
+            set {
+                this.autoGenerateCRRefNumberFieldSpecified = value;
+            }
+        }
+        
+        public int AutoGeneratedCN {
+            get {
+                return this.autoGeneratedCNField;
+            }
+            set {
+                this.autoGeneratedCNField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AutoGeneratedCNSpecified {
+            get {
+                return this.autoGeneratedCNFieldSpecified;
+            }
+            set {
+                this.autoGeneratedCNFieldSpecified = value;
+            }
+        }
+        
+        public int CNCreationType {
+            get {
+                return this.cNCreationTypeField;
+            }
+            set {
+                this.cNCreationTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CNCreationTypeSpecified {
+            get {
+                return this.cNCreationTypeFieldSpecified;
+            }
+            set {
+                this.cNCreationTypeFieldSpecified = value;
+            }
+        }
+        
+        public int PromptReviseHeaderSheet {
+            get {
+                return this.promptReviseHeaderSheetField;
+            }
+            set {
+                this.promptReviseHeaderSheetField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PromptReviseHeaderSheetSpecified {
+            get {
+                return this.promptReviseHeaderSheetFieldSpecified;
+            }
+            set {
+                this.promptReviseHeaderSheetFieldSpecified = value;
+            }
+        }
+        
+        public int ReviseHeaderSheet {
+            get {
+                return this.reviseHeaderSheetField;
+            }
+            set {
+                this.reviseHeaderSheetField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ReviseHeaderSheetSpecified {
+            get {
+                return this.reviseHeaderSheetFieldSpecified;
+            }
+            set {
+                this.reviseHeaderSheetFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.ChangeManageme" +
+        "nt")]
+    [System.SerializableAttribute()]
+    public class HeaderSheetDetails {
+        
+        private int documentIDField;
+
+        private bool documentIDFieldSpecified;
+        
+        private int revisionNumberField;
+
+        private bool revisionNumberFieldSpecified;
+        
+        public int DocumentID {
+            get {
+                return this.documentIDField;
+            }
+            set {
+                this.documentIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DocumentIDSpecified {
+            get {
+                return this.documentIDFieldSpecified;
+            }
+            set {
+                this.documentIDFieldSpecified = value;
+            }
+        }
+        
+        public int RevisionNumber {
+            get {
+                return this.revisionNumberField;
+            }
+            set {
+                this.revisionNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RevisionNumberSpecified {
+            get {
+                return this.revisionNumberFieldSpecified;
+            }
+            set {
+                this.revisionNumberFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.ControlSett" +
+        "ings")]
+    [System.SerializableAttribute()]
+    public class TimesheetSettingsOperations {
+        
+        private int allowUserChangeDisciplineField;
+
+        private bool allowUserChangeDisciplineFieldSpecified;
+        
+        private int approvedBackgroundColorField;
+
+        private bool approvedBackgroundColorFieldSpecified;
+        
+        private int approvedTextColorField;
+
+        private bool approvedTextColorFieldSpecified;
+        
+        private int createdBackgroundColorField;
+
+        private bool createdBackgroundColorFieldSpecified;
+        
+        private int createdTextColorField;
+
+        private bool createdTextColorFieldSpecified;
+        
+        private int dayWiseSubmissionField;
+
+        private bool dayWiseSubmissionFieldSpecified;
+        
+        private int forwardedBackgroundColorField;
+
+        private bool forwardedBackgroundColorFieldSpecified;
+        
+        private int forwardedTextColorField;
+
+        private bool forwardedTextColorFieldSpecified;
+        
+        private int multiLevelApproverField;
+
+        private bool multiLevelApproverFieldSpecified;
+        
+        private int rejectedBackgroundColorField;
+
+        private bool rejectedBackgroundColorFieldSpecified;
+        
+        private int rejectedTextColorField;
+
+        private bool rejectedTextColorFieldSpecified;
+        
+        private int submittedBackgroundColorField;
+
+        private bool submittedBackgroundColorFieldSpecified;
+        
+        private int submittedTextColorField;
+
+        private bool submittedTextColorFieldSpecified;
+        
+        private int weekwiseSubmissionField;
+
+        private bool weekwiseSubmissionFieldSpecified;
+        
+        public int AllowUserChangeDiscipline {
+            get {
+                return this.allowUserChangeDisciplineField;
+            }
+            set {
+                this.allowUserChangeDisciplineField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AllowUserChangeDisciplineSpecified {
+            get {
+                return this.allowUserChangeDisciplineFieldSpecified;
+            }
+            set {
+                this.allowUserChangeDisciplineFieldSpecified = value;
+            }
+        }
+        
+        public int ApprovedBackgroundColor {
+            get {
+                return this.approvedBackgroundColorField;
+            }
+            set {
+                this.approvedBackgroundColorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ApprovedBackgroundColorSpecified {
+            get {
+                return this.approvedBackgroundColorFieldSpecified;
+            }
+            set {
+                this.approvedBackgroundColorFieldSpecified = value;
+            }
+        }
+        
+        public int ApprovedTextColor {
+            get {
+                return this.approvedTextColorField;
+            }
+            set {
+                this.approvedTextColorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ApprovedTextColorSpecified {
+            get {
+                return this.approvedTextColorFieldSpecified;
+            }
+            set {
+                this.approvedTextColorFieldSpecified = value;
+            }
+        }
+        
+        public int CreatedBackgroundColor {
+            get {
+                return this.createdBackgroundColorField;
+            }
+            set {
+                this.createdBackgroundColorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedBackgroundColorSpecified {
+            get {
+                return this.createdBackgroundColorFieldSpecified;
+            }
+            set {
+                this.createdBackgroundColorFieldSpecified = value;
+            }
+        }
+        
+        public int CreatedTextColor {
+            get {
+                return this.createdTextColorField;
+            }
+            set {
+                this.createdTextColorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreatedTextColorSpecified {
+            get {
+                return this.createdTextColorFieldSpecified;
+            }
+            set {
+                this.createdTextColorFieldSpecified = value;
+            }
+        }
+        
+        public int DayWiseSubmission {
+            get {
+                return this.dayWiseSubmissionField;
+            }
+            set {
+                this.dayWiseSubmissionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DayWiseSubmissionSpecified {
+            get {
+                return this.dayWiseSubmissionFieldSpecified;
+            }
+            set {
+                this.dayWiseSubmissionFieldSpecified = value;
+            }
+        }
+        
+        public int ForwardedBackgroundColor {
+            get {
+                return this.forwardedBackgroundColorField;
+            }
+            set {
+                this.forwardedBackgroundColorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ForwardedBackgroundColorSpecified {
+            get {
+                return this.forwardedBackgroundColorFieldSpecified;
+            }
+            set {
+                this.forwardedBackgroundColorFieldSpecified = value;
+            }
+        }
+        
+        public int ForwardedTextColor {
+            get {
+                return this.forwardedTextColorField;
+            }
+            set {
+                this.forwardedTextColorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ForwardedTextColorSpecified {
+            get {
+                return this.forwardedTextColorFieldSpecified;
+            }
+            set {
+                this.forwardedTextColorFieldSpecified = value;
+            }
+        }
+        
+        public int MultiLevelApprover {
+            get {
+                return this.multiLevelApproverField;
+            }
+            set {
+                this.multiLevelApproverField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MultiLevelApproverSpecified {
+            get {
+                return this.multiLevelApproverFieldSpecified;
+            }
+            set {
+                this.multiLevelApproverFieldSpecified = value;
+            }
+        }
+        
+        public int RejectedBackgroundColor {
+            get {
+                return this.rejectedBackgroundColorField;
+            }
+            set {
+                this.rejectedBackgroundColorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RejectedBackgroundColorSpecified {
+            get {
+                return this.rejectedBackgroundColorFieldSpecified;
+            }
+            set {
+                this.rejectedBackgroundColorFieldSpecified = value;
+            }
+        }
+        
+        public int RejectedTextColor {
+            get {
+                return this.rejectedTextColorField;
+            }
+            set {
+                this.rejectedTextColorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RejectedTextColorSpecified {
+            get {
+                return this.rejectedTextColorFieldSpecified;
+            }
+            set {
+                this.rejectedTextColorFieldSpecified = value;
+            }
+        }
+        
+        public int SubmittedBackgroundColor {
+            get {
+                return this.submittedBackgroundColorField;
+            }
+            set {
+                this.submittedBackgroundColorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SubmittedBackgroundColorSpecified {
+            get {
+                return this.submittedBackgroundColorFieldSpecified;
+            }
+            set {
+                this.submittedBackgroundColorFieldSpecified = value;
+            }
+        }
+        
+        public int SubmittedTextColor {
+            get {
+                return this.submittedTextColorField;
+            }
+            set {
+                this.submittedTextColorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SubmittedTextColorSpecified {
+            get {
+                return this.submittedTextColorFieldSpecified;
+            }
+            set {
+                this.submittedTextColorFieldSpecified = value;
+            }
+        }
+        
+        public int WeekwiseSubmission {
+            get {
+                return this.weekwiseSubmissionField;
+            }
+            set {
+                this.weekwiseSubmissionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WeekwiseSubmissionSpecified {
+            get {
+                return this.weekwiseSubmissionFieldSpecified;
+            }
+            set {
+                this.weekwiseSubmissionFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.ControlSett" +
+        "ings")]
+    [System.SerializableAttribute()]
+    public class SaveTimesheetSettingsRequest {
+        
+        private int configViewField;
+
+        private bool configViewFieldSpecified;
+        
+        private System.Nullable<int> inheritCustPropertyField;
+
+        private bool inheritCustPropertyFieldSpecified;
+        
+        private TimesheetSettingsOperations timesheetSettingsOperationsField;
+        
+        public int ConfigView {
+            get {
+                return this.configViewField;
+            }
+            set {
+                this.configViewField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ConfigViewSpecified {
+            get {
+                return this.configViewFieldSpecified;
+            }
+            set {
+                this.configViewFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> inheritCustProperty {
+            get {
+                return this.inheritCustPropertyField;
+            }
+            set {
+                this.inheritCustPropertyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inheritCustPropertySpecified {
+            get {
+                return this.inheritCustPropertyFieldSpecified;
+            }
+            set {
+                this.inheritCustPropertyFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public TimesheetSettingsOperations timesheetSettingsOperations {
+            get {
+                return this.timesheetSettingsOperationsField;
+            }
+            set {
+                this.timesheetSettingsOperationsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.ControlSett" +
+        "ings")]
+    [System.SerializableAttribute()]
+    public class TransmittalViewSettings {
+        
+        private int defaultViewIDField;
+
+        private bool defaultViewIDFieldSpecified;
+        
+        private string defaultViewNameField;
+        
+        private string transmittalTypeCodeField;
+        
+        private string transmittalTypeDescriptionField;
+        
+        private int transmittalTypeIdField;
+
+        private bool transmittalTypeIdFieldSpecified;
+        
+        public int DefaultViewID {
+            get {
+                return this.defaultViewIDField;
+            }
+            set {
+                this.defaultViewIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DefaultViewIDSpecified {
+            get {
+                return this.defaultViewIDFieldSpecified;
+            }
+            set {
+                this.defaultViewIDFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DefaultViewName {
+            get {
+                return this.defaultViewNameField;
+            }
+            set {
+                this.defaultViewNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TransmittalTypeCode {
+            get {
+                return this.transmittalTypeCodeField;
+            }
+            set {
+                this.transmittalTypeCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TransmittalTypeDescription {
+            get {
+                return this.transmittalTypeDescriptionField;
+            }
+            set {
+                this.transmittalTypeDescriptionField = value;
+            }
+        }
+        
+        public int TransmittalTypeId {
+            get {
+                return this.transmittalTypeIdField;
+            }
+            set {
+                this.transmittalTypeIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransmittalTypeIdSpecified {
+            get {
+                return this.transmittalTypeIdFieldSpecified;
+            }
+            set {
+                this.transmittalTypeIdFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WebAddin")]
+    [System.SerializableAttribute()]
+    public class WPColumnMappingSavedDetails {
+        
+        private int mappingIdField;
+
+        private bool mappingIdFieldSpecified;
+        
+        private string primaveraDataFieldField;
+        
+        private int wBSIdField;
+
+        private bool wBSIdFieldSpecified;
+        
+        private string wrenchDataFieldField;
+        
+        public int MappingId {
+            get {
+                return this.mappingIdField;
+            }
+            set {
+                this.mappingIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MappingIdSpecified {
+            get {
+                return this.mappingIdFieldSpecified;
+            }
+            set {
+                this.mappingIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string PrimaveraDataField {
+            get {
+                return this.primaveraDataFieldField;
+            }
+            set {
+                this.primaveraDataFieldField = value;
+            }
+        }
+        
+        public int WBSId {
+            get {
+                return this.wBSIdField;
+            }
+            set {
+                this.wBSIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WBSIdSpecified {
+            get {
+                return this.wBSIdFieldSpecified;
+            }
+            set {
+                this.wBSIdFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string WrenchDataField {
+            get {
+                return this.wrenchDataFieldField;
+            }
+            set {
+                this.wrenchDataFieldField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WebAddin")]
+    [System.SerializableAttribute()]
+    public class PrimaveraFieldsList {
+        
+        private string primaveraColumnsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string PrimaveraColumns {
+            get {
+                return this.primaveraColumnsField;
+            }
+            set {
+                this.primaveraColumnsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WebAddin")]
+    [System.SerializableAttribute()]
+    public class PrimaveraFieldsListDetails {
+        
+        private PrimaveraFieldsList[] primaveraFieldsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public PrimaveraFieldsList[] PrimaveraFields {
+            get {
+                return this.primaveraFieldsField;
+            }
+            set {
+                this.primaveraFieldsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WebAddin")]
+    [System.SerializableAttribute()]
+    public class WrenchColumnMapping {
+        
+        private string dataFieldField;
+        
+        private string primaveraFieldField;
+        
+        private string textFiledField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string DataField {
+            get {
+                return this.dataFieldField;
+            }
+            set {
+                this.dataFieldField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string PrimaveraField {
+            get {
+                return this.primaveraFieldField;
+            }
+            set {
+                this.primaveraFieldField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TextFiled {
+            get {
+                return this.textFiledField;
+            }
+            set {
+                this.textFiledField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WebAddin")]
+    [System.SerializableAttribute()]
+    public class WrenchColumnMappingRequest {
+        
+        private WrenchColumnMapping[] columnMappingField;
+        
+        private int wBSiDField;
+
+        private bool wBSiDFieldSpecified;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public WrenchColumnMapping[] ColumnMapping {
+            get {
+                return this.columnMappingField;
+            }
+            set {
+                this.columnMappingField = value;
+            }
+        }
+        
+        public int WBSiD {
+            get {
+                return this.wBSiDField;
+            }
+            set {
+                this.wBSiDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WBSiDSpecified {
+            get {
+                return this.wBSiDFieldSpecified;
+            }
+            set {
+                this.wBSiDFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WebAddin")]
+    [System.SerializableAttribute()]
+    public class DataFields {
+        
+        private string nameField;
+        
+        private string typeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WebAddin")]
+    [System.SerializableAttribute()]
+    public class TreeGridColumns {
+        
+        private string aggregatesField;
+        
+        private string alignField;
+        
+        private string cellclassnameField;
+        
+        private string cellsFormatField;
+        
+        private string cellsalignField;
+        
+        private string columnGroupField;
+        
+        private string datafieldField;
+        
+        private bool hiddenField;
+
+        private bool hiddenFieldSpecified;
+        
+        private string minWidthField;
+        
+        private bool pinnedField;
+
+        private bool pinnedFieldSpecified;
+        
+        private string textField;
+        
+        private string widthField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string aggregates {
+            get {
+                return this.aggregatesField;
+            }
+            set {
+                this.aggregatesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string align {
+            get {
+                return this.alignField;
+            }
+            set {
+                this.alignField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string cellclassname {
+            get {
+                return this.cellclassnameField;
+            }
+            set {
+                this.cellclassnameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string cellsFormat {
+            get {
+                return this.cellsFormatField;
+            }
+            set {
+                this.cellsFormatField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string cellsalign {
+            get {
+                return this.cellsalignField;
+            }
+            set {
+                this.cellsalignField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string columnGroup {
+            get {
+                return this.columnGroupField;
+            }
+            set {
+                this.columnGroupField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string datafield {
+            get {
+                return this.datafieldField;
+            }
+            set {
+                this.datafieldField = value;
+            }
+        }
+        
+        public bool hidden {
+            get {
+                return this.hiddenField;
+            }
+            set {
+                this.hiddenField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hiddenSpecified {
+            get {
+                return this.hiddenFieldSpecified;
+            }
+            set {
+                this.hiddenFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string minWidth {
+            get {
+                return this.minWidthField;
+            }
+            set {
+                this.minWidthField = value;
+            }
+        }
+        
+        public bool pinned {
+            get {
+                return this.pinnedField;
+            }
+            set {
+                this.pinnedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pinnedSpecified {
+            get {
+                return this.pinnedFieldSpecified;
+            }
+            set {
+                this.pinnedFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string width {
+            get {
+                return this.widthField;
+            }
+            set {
+                this.widthField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WebAddin")]
+    [System.SerializableAttribute()]
+    public class ColumnGroup {
+        
+        private string alignField;
+        
+        private string cellsalignField;
+        
+        private string nameField;
+        
+        private string textField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string align {
+            get {
+                return this.alignField;
+            }
+            set {
+                this.alignField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string cellsalign {
+            get {
+                return this.cellsalignField;
+            }
+            set {
+                this.cellsalignField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WebAddin")]
+    [System.SerializableAttribute()]
+    public class ViewDataMapperWBSList {
+        
+        private ColumnGroup[] columnGroupField;
+        
+        private TreeGridColumns[] columnsField;
+        
+        private int totalCountField;
+
+        private bool totalCountFieldSpecified;
+        
+        private DataFields[] dataFieldsField;
+        
+        private ArrayOfKeyValueOfstringanyTypeKeyValueOfstringanyType[][] displayDataField;
+        
+        private TreeGridColumns[] gridColumnsField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public ColumnGroup[] ColumnGroup {
+            get {
+                return this.columnGroupField;
+            }
+            set {
+                this.columnGroupField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public TreeGridColumns[] Columns {
+            get {
+                return this.columnsField;
+            }
+            set {
+                this.columnsField = value;
+            }
+        }
+        
+        public int TotalCount {
+            get {
+                return this.totalCountField;
+            }
+            set {
+                this.totalCountField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalCountSpecified {
+            get {
+                return this.totalCountFieldSpecified;
+            }
+            set {
+                this.totalCountFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public DataFields[] dataFields {
+            get {
+                return this.dataFieldsField;
+            }
+            set {
+                this.dataFieldsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ArrayOfKeyValueOfstringanyType", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("KeyValueOfstringanyType", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false, NestingLevel=1)]
+        public ArrayOfKeyValueOfstringanyTypeKeyValueOfstringanyType[][] displayData {
+            get {
+                return this.displayDataField;
+            }
+            set {
+                this.displayDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public TreeGridColumns[] gridColumns {
+            get {
+                return this.gridColumnsField;
+            }
+            set {
+                this.gridColumnsField = value;
+            }
+        }
+    }
+}
