@@ -1,0 +1,26 @@
+-- The product database tables that Form1 reads and writes.
+CREATE TABLE IF NOT EXISTS REPORT_LOG_CONFIG (
+    CONFIG_ID integer PRIMARY KEY,
+    SERVER_USER_NAME varchar(255),
+    SERVER_PASSWORD varchar(255),
+    DATA_SOURCE varchar(255),
+    SOURCE_DB varchar(255),
+    CONNECTION_STRING varchar(1000),
+    LAST_LOG_TIME timestamp
+);
+
+CREATE TABLE IF NOT EXISTS SYS_COUNTERS (
+    NEXT_REPORT_ID integer NOT NULL
+);
+INSERT INTO SYS_COUNTERS (NEXT_REPORT_ID) SELECT 1 WHERE NOT EXISTS (SELECT 1 FROM SYS_COUNTERS);
+
+CREATE TABLE IF NOT EXISTS REPORT_OPERATION_LOG (
+    REPORT_ID integer PRIMARY KEY,
+    OPERATION_TYPE integer,
+    OBJECT_ID varchar(50),
+    OBJECT_TYPE integer,
+    LOG_TIME timestamp,
+    DESCRIPTION varchar(1000),
+    USER_NAME varchar(255),
+    REPORT_NAME varchar(425)
+);
