@@ -1,8 +1,5 @@
 namespace BelraVio.WebReference {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetTimeLogDetails))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicProjectBookingDetails))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DocumentMetaDataDetails[]))]

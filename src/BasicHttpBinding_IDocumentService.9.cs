@@ -69,12 +69,12 @@ namespace BelraVio.WebReference
         {
             // If nothing is attached, the completion is dropped quietly. Nothing else reports the
             // result or the error.
-            if (nd != null)
+            if (this.GetMatchingDocumentsCompleted != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
                 // Results, Error, Cancelled and UserState are passed through unchanged, so the
                 // receiver gets the same user state the caller supplied.
-                nd(this, new GetMatchingDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMatchingDocumentsCompleted(this, new GetMatchingDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -117,10 +117,10 @@ namespace BelraVio.WebReference
 
         private void OnGetMatchingDocumentDetailsOperationCompleted(object arg)
         {
-            if (ne != null)
+            if (this.GetMatchingDocumentDetailsCompleted != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                ne(this, new GetMatchingDocumentDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMatchingDocumentDetailsCompleted(this, new GetMatchingDocumentDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -159,10 +159,10 @@ namespace BelraVio.WebReference
 
         private void OnSaveAdvancedFileMatchingOptionOperationCompleted(object arg)
         {
-            if (nf != null)
+            if (this.SaveAdvancedFileMatchingOptionCompleted != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                nf(this, new SaveAdvancedFileMatchingOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveAdvancedFileMatchingOptionCompleted(this, new SaveAdvancedFileMatchingOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -201,10 +201,10 @@ namespace BelraVio.WebReference
 
         private void OnGetFileMatchingOptionsOperationCompleted(object arg)
         {
-            if (ng != null)
+            if (this.GetFileMatchingOptionsCompleted != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                ng(this, new GetFileMatchingOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFileMatchingOptionsCompleted(this, new GetFileMatchingOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

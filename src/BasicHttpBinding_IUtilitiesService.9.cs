@@ -2,9 +2,6 @@ namespace BelraVio.WebReference {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IUtilitiesService", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceBasicDetails))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicTaskBookingDetails))]
@@ -33,9 +30,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnImportMinutesFromExcelOperationCompleted(object arg) {
-            if ((this.ImportMinutesFromExcelCompleted != null)) {
+            if ((this.ImportMinutesFromExcelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportMinutesFromExcelCompleted(this, new ImportMinutesFromExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportMinutesFromExcelCompletedEvent(this, new ImportMinutesFromExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -63,9 +60,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnSendLoginMessageOperationCompleted(object arg) {
-            if ((this.SendLoginMessageCompleted != null)) {
+            if ((this.SendLoginMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendLoginMessageCompleted(this, new SendLoginMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendLoginMessageCompletedEvent(this, new SendLoginMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +90,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnGetLoginMessageOperationCompleted(object arg) {
-            if ((this.GetLoginMessageCompleted != null)) {
+            if ((this.GetLoginMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLoginMessageCompleted(this, new GetLoginMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLoginMessageCompletedEvent(this, new GetLoginMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +120,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnSaveLoginMessageStatusOperationCompleted(object arg) {
-            if ((this.SaveLoginMessageStatusCompleted != null)) {
+            if ((this.SaveLoginMessageStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveLoginMessageStatusCompleted(this, new SaveLoginMessageStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveLoginMessageStatusCompletedEvent(this, new SaveLoginMessageStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +150,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnGetReportsforDashboardOperationCompleted(object arg) {
-            if ((this.GetReportsforDashboardCompleted != null)) {
+            if ((this.GetReportsforDashboardCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetReportsforDashboardCompleted(this, new GetReportsforDashboardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetReportsforDashboardCompletedEvent(this, new GetReportsforDashboardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -183,9 +180,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnCreateDashboardOperationCompleted(object arg) {
-            if ((this.CreateDashboardCompleted != null)) {
+            if ((this.CreateDashboardCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateDashboardCompleted(this, new CreateDashboardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateDashboardCompletedEvent(this, new CreateDashboardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +210,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnLoadDashboardListOperationCompleted(object arg) {
-            if ((this.LoadDashboardListCompleted != null)) {
+            if ((this.LoadDashboardListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadDashboardListCompleted(this, new LoadDashboardListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadDashboardListCompletedEvent(this, new LoadDashboardListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +236,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnUtilitiesGetOptionsOperationCompleted(object arg) {
-            if ((this.UtilitiesGetOptionsCompleted != null)) {
+            if ((this.UtilitiesGetOptionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UtilitiesGetOptionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UtilitiesGetOptionsCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +266,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnGetAreaOperationCompleted(object arg) {
-            if ((this.GetAreaCompleted != null)) {
+            if ((this.GetAreaCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAreaCompleted(this, new GetAreaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAreaCompletedEvent(this, new GetAreaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,9 +296,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnGetCacheDetailsOperationCompleted(object arg) {
-            if ((this.GetCacheDetailsCompleted != null)) {
+            if ((this.GetCacheDetailsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCacheDetailsCompleted(this, new GetCacheDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCacheDetailsCompletedEvent(this, new GetCacheDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,9 +326,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnCreateCacheOperationCompleted(object arg) {
-            if ((this.CreateCacheCompleted != null)) {
+            if ((this.CreateCacheCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateCacheCompleted(this, new CreateCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCacheCompletedEvent(this, new CreateCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,9 +356,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnDeleteCacheOperationCompleted(object arg) {
-            if ((this.DeleteCacheCompleted != null)) {
+            if ((this.DeleteCacheCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCacheCompleted(this, new DeleteCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCacheCompletedEvent(this, new DeleteCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +384,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnGetCustomersOperationCompleted(object arg) {
-            if ((this.GetCustomersCompleted != null)) {
+            if ((this.GetCustomersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomersCompleted(this, new GetCustomersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomersCompletedEvent(this, new GetCustomersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +412,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnGetDisciplinesOperationCompleted(object arg) {
-            if ((this.GetDisciplinesCompleted != null)) {
+            if ((this.aga != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDisciplinesCompleted(this, new GetDisciplinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aga(this, new GetDisciplinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +440,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnGetVendorsOperationCompleted(object arg) {
-            if ((this.GetVendorsCompleted != null)) {
+            if ((this.agb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetVendorsCompleted(this, new GetVendorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agb(this, new GetVendorsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +468,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnGetOtherUnitsOperationCompleted(object arg) {
-            if ((this.GetOtherUnitsCompleted != null)) {
+            if ((this.agc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetOtherUnitsCompleted(this, new GetOtherUnitsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agc(this, new GetOtherUnitsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -503,9 +500,9 @@ namespace BelraVio.WebReference {
         }
         
         private void OnGetSystemOperationCompleted(object arg) {
-            if ((this.GetSystemCompleted != null)) {
+            if ((this.agd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSystemCompleted(this, new GetSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agd(this, new GetSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -530,6 +527,13 @@ namespace BelraVio.WebReference {
             }
             this.InvokeAsync("GetOrderSystem", new object[] {
                         request}, this.GetOrderSystemOperationCompleted, userState);
+        }
+        
+        private void OnGetOrderSystemOperationCompleted(object arg) {
+            if ((this.age != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.age(this, new GetOrderSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -476,11 +476,11 @@ namespace BelraVio.WebReference {
         private void OnWrapperToFrameAndGenerateTaskBookingTemplateOperationCompleted(object arg) {
             // When this.sk is null, the result is discarded together with any error in
             // invokeArgs.Error, and nothing is thrown.
-            if ((this.sk != null)) {
+            if ((this.WrapperToFrameAndGenerateTaskBookingTemplateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged, so handlers must
                 // check Error and Cancelled before relying on Results.
-                this.sk(this, new WrapperToFrameAndGenerateTaskBookingTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WrapperToFrameAndGenerateTaskBookingTemplateCompleted(this, new WrapperToFrameAndGenerateTaskBookingTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -522,9 +522,9 @@ namespace BelraVio.WebReference {
         /// </summary>
         private void OnManageBulkTaskTimeBookingsFromExcelOperationCompleted(object arg) {
             // If this.sl is null, the outcome, including any error, is dropped silently.
-            if ((this.sl != null)) {
+            if ((this.ManageBulkTaskTimeBookingsFromExcelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sl(this, new ManageBulkTaskTimeBookingsFromExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ManageBulkTaskTimeBookingsFromExcelCompleted(this, new ManageBulkTaskTimeBookingsFromExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -562,9 +562,9 @@ namespace BelraVio.WebReference {
         /// </summary>
         private void OnManageTaskBookingDetailsOperationCompleted(object arg) {
             // If this.sm is null, the outcome and any error are discarded without notice.
-            if ((this.sm != null)) {
+            if ((this.ManageTaskBookingDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sm(this, new ManageTaskBookingDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ManageTaskBookingDetailsCompleted(this, new ManageTaskBookingDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,9 +602,9 @@ namespace BelraVio.WebReference {
         /// </summary>
         private void OnGetTaskBookingsOperationCompleted(object arg) {
             // If this.sn is null, the fetched bookings and any error are discarded.
-            if ((this.sn != null)) {
+            if ((this.GetTaskBookingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sn(this, new GetTaskBookingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaskBookingsCompleted(this, new GetTaskBookingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

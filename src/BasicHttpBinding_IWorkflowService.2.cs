@@ -9,9 +9,6 @@ using System.ComponentModel;
 
 
 /// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IWorkflowService", Namespace="http://tempuri.org/")]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceBasicDetails))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicTaskBookingDetails))]

@@ -4,11 +4,6 @@ namespace BelraVio.WebReference {
     using System;
     using System.Web.Services.Protocols;
     using System.Xml.Schema;
-    using Atom.Utilities.ProjectUtilities;
-    using Atom.Utilities.DataSetUtilities;
-    using Atom.Utilities.AuditTrail;
-    using Atom.Utilities.PageObj;
-    using Atom.Utilities.Notes;
     
     
     /// <remarks/>
