@@ -6,7 +6,6 @@ namespace BelraVio.WebReference {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IDocumentService", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SaveDistributionUserGroup))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SaveDistributionUser))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SaveDistributionExternalResource))]

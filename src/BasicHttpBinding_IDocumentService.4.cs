@@ -16,7 +16,6 @@ namespace BelraVio.WebReference {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RemoveDistributionExternalResouces))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MailConfiguration))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetAdministrationTabPageSettingsRequest))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IDocumentService", Namespace="http://tempuri.org/")]
     public partial class BasicHttpBinding_IDocumentService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>

@@ -9,7 +9,6 @@ namespace BelraVio.WebReference {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IDocumentService", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MailConfiguration))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(SaveDistributionExternalResource))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RemoveDistributionExternalResouces))]

@@ -4,7 +4,6 @@ namespace BelraVio.WebReference {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IUtilitiesService", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceBasicDetails))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicTaskBookingDetails))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetAdministrationTabPageSettingsRequest))]

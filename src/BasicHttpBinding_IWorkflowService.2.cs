@@ -9,7 +9,6 @@ using System.ComponentModel;
 
 
 /// <remarks/>
-[System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IWorkflowService", Namespace="http://tempuri.org/")]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResourceBasicDetails))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicTaskBookingDetails))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetAdministrationTabPageSettingsRequest))]

@@ -817,6 +817,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Utilities")]
     public enum EnumeratorsAdministrationPageList {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -824,6 +827,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Administration")]
     public enum EnumeratorsAdministrationSettingsCriteriaType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -831,6 +837,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.PersonalSettings")]
     public enum EnumeratorsAdministrationSettingsType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -838,6 +847,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Document")]
     public enum EnumeratorsDocumentsAddDocumentUI {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -845,6 +857,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Document")]
     public enum EnumeratorsDocumentsAssociationType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -852,6 +867,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Utilities")]
     public enum EnumeratorsDocumentsCorrespondenceMode {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -859,6 +877,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Utilities")]
     public enum EnumeratorsDocumentsCorrespondenceReadStatus {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -866,6 +887,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Document")]
     public enum EnumeratorsDocumentsCorrespondenceSource {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -873,6 +897,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Document")]
     public enum EnumeratorsDocumentsDocumentType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -880,6 +907,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Document")]
     public enum EnumeratorsDocumentsDocumentViewType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -887,6 +917,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Document")]
     public enum EnumeratorsDocumentsNumberingTemplateBasedOnCriteria {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -894,6 +927,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Document")]
     public enum EnumeratorsDocumentsViewMode {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -901,6 +937,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Workflow")]
     public enum EnumeratorsObjects {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -908,6 +947,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Packages")]
     public enum EnumeratorsPackageWorkStatus {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -915,6 +957,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Projects")]
     public enum EnumeratorsProjectProjectTypeFilter {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -922,6 +967,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.BulkTimePosting")]
     public enum EnumeratorsProjectTimeBookingMode {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -929,6 +977,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Document")]
     public enum EnumeratorsRelationType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -936,6 +987,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Document")]
     public enum EnumeratorsReturnCode {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -943,6 +997,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WBS")]
     public enum EnumeratorsSortOrder {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -950,6 +1007,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WBS")]
     public enum EnumeratorsTaskPositionToCreateTask {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -957,6 +1017,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WBS")]
     public enum EnumeratorsTaskProgressCapturedAs {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -964,6 +1027,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WBS")]
     public enum EnumeratorsTimeSheetObjectSubType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -971,6 +1037,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WBS")]
     public enum EnumeratorsUtilitiesOperationType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -978,6 +1047,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Administrati")]
     public enum EnumeratorsUtilitiesOption {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -985,6 +1057,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Masters")]
     public enum EnumeratorsUtilitiesRevisionSeries {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -992,6 +1067,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WBS")]
     public enum EnumeratorsUtilitiesTemplateType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -999,6 +1077,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WBS")]
     public enum EnumeratorsUtilitiesUICustomisation {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -1006,6 +1087,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Utilities")]
     public enum EnumeratorsUtilitiesUserLabel {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -1013,6 +1097,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WBS")]
     public enum EnumeratorsUtilitiesViewType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -1020,6 +1107,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WBS")]
     public enum EnumeratorsWorkBreakdownStructureTaskType {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -1027,6 +1117,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Workflow")]
     public enum EnumeratorsWorkFlowOperations {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>
@@ -1034,6 +1127,9 @@ namespace BelraVio.WebReference {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Workflow")]
     public enum EnumeratorsWorkFlowRobosActivateOn {
+        
+        /// <remarks>The code names none of the service's values; the serializer needs one to map the type.</remarks>
+        None,
     }
 
     /// <remarks/>

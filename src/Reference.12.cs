@@ -8,7 +8,7 @@ namespace BelraVio.WebReference {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetTimeLogApprovalDetails))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetTimeLogList))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.Timesheet")]
-    public partial class GetTimeLogDetails {
+    public class GetTimeLogDetails {
         
         private string activityCodeField;
         

@@ -248,7 +248,7 @@ namespace BelraVio.WebReference {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Atom.DataContract.Contracts.WBS")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskTimeBookingDetails))]
-    public partial class BasicTaskBookingDetails {
+    public class BasicTaskBookingDetails {
         
         private int activityField;
         
