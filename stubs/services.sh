@@ -1,6 +1,6 @@
 #!/bin/bash
 # Brings up what the program and the tests run on, on this machine: PostgreSQL with the product
-# database (belravio) and the report server's database (ReportServer) and their schemas.
+# database (belravio) and the report server's database (ReportServer) with their schemas.
 # Safe to run again: everything it makes is made only when missing.
 set -e
 here="$(cd "$(dirname "$0")/.." && pwd)"
@@ -13,4 +13,12 @@ psql_admin "-c \"ALTER USER postgres PASSWORD 'postgres'\""
 for db in belravio ReportServer; do
     su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname='$db'\"" | grep -q 1 || su postgres -c "createdb $db"
 done
-PGPASSWORD=postgres psql -h 127.0.0.1 -U postgres -d belravio -v ON_ERROR_STOP=1 -q -f "$here/src/BelraVio/ProductSchema.sql"
+PGPASSWORD=postgres PGOPTIONS="-c client_min_messages=warning" psql -h 127.0.0.1 -U postgres -d belravio -v ON_ERROR_STOP=1 -q -f "$here/src/BelraVio/ProductSchema.sql"
+PGPASSWORD=postgres PGOPTIONS="-c client_min_messages=warning" psql -h 127.0.0.1 -U postgres -d ReportServer -v ON_ERROR_STOP=1 -q -f "$here/stubs/SqlServer/ReportServer.sql"
+# The report server's SQL Server stand-in on 127.0.0.1,1433 (login sa, password ReportServer1),
+# started when nothing listens there yet.
+if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+    dotnet build "$here/stubs/SqlServer/SqlServer.csproj" -nologo -v q
+    nohup mono "$here/stubs/SqlServer/bin/Debug/net48/SqlServerStandIn.exe" 1433 sa ReportServer1 >/tmp/SqlServerStandIn.log 2>&1 &
+    for i in $(seq 30); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 1; done
+fi
