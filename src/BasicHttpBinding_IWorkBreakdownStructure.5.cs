@@ -474,7 +474,7 @@ namespace BelraVio.WebReference {
         /// typed arguments for handlers.
         /// </summary>
         private void OnWrapperToFrameAndGenerateTaskBookingTemplateOperationCompleted(object arg) {
-            // When this.sk is null, the result is discarded together with any error in
+            // When no handler is attached, the result is discarded together with any error in
             // invokeArgs.Error, and nothing is thrown.
             if ((this.WrapperToFrameAndGenerateTaskBookingTemplateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -521,7 +521,7 @@ namespace BelraVio.WebReference {
         /// ManageBulkTaskTimeBookingsFromExcelCompletedEventArgs.
         /// </summary>
         private void OnManageBulkTaskTimeBookingsFromExcelOperationCompleted(object arg) {
-            // If this.sl is null, the outcome, including any error, is dropped silently.
+            // If no handler is attached, the outcome, including any error, is dropped silently.
             if ((this.ManageBulkTaskTimeBookingsFromExcelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.ManageBulkTaskTimeBookingsFromExcelCompleted(this, new ManageBulkTaskTimeBookingsFromExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -561,7 +561,7 @@ namespace BelraVio.WebReference {
         /// Wraps the raw completion arguments for ManageTaskBookingDetails handlers.
         /// </summary>
         private void OnManageTaskBookingDetailsOperationCompleted(object arg) {
-            // If this.sm is null, the outcome and any error are discarded without notice.
+            // If no handler is attached, the outcome and any error are discarded without notice.
             if ((this.ManageTaskBookingDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.ManageTaskBookingDetailsCompleted(this, new ManageTaskBookingDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -601,7 +601,7 @@ namespace BelraVio.WebReference {
         /// Wraps the raw completion arguments for GetTaskBookings handlers.
         /// </summary>
         private void OnGetTaskBookingsOperationCompleted(object arg) {
-            // If this.sn is null, the fetched bookings and any error are discarded.
+            // If no handler is attached, the fetched bookings and any error are discarded.
             if ((this.GetTaskBookingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.GetTaskBookingsCompleted(this, new GetTaskBookingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
