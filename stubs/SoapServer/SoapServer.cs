@@ -98,10 +98,7 @@ namespace SoapServerStandIn
                 throw new InvalidOperationException("The SOAPAction " + action + " does not name the request " + wrapper.LocalName + ".");
 
             XmlDocument response = new XmlDocument();
-            XmlElement envelope = response.CreateElement("soap", "Envelope", Soap);
-            response.AppendChild(envelope);
-            XmlElement responseBody = response.CreateElement("soap", "Body", Soap);
-            envelope.AppendChild(responseBody);
+            XmlElement responseBody = Body(response);
             XmlElement operationResponse = response.CreateElement(operation + "Response", Contract);
             responseBody.AppendChild(operationResponse);
             XmlElement result = response.CreateElement(operation + "Result", Contract);
@@ -120,15 +117,21 @@ namespace SoapServerStandIn
             return response.OuterXml;
         }
 
+        /// <summary>Starts the document with a SOAP envelope and returns its empty body.</summary>
+        static XmlElement Body(XmlDocument document)
+        {
+            XmlElement envelope = document.CreateElement("soap", "Envelope", Soap);
+            document.AppendChild(envelope);
+            XmlElement body = document.CreateElement("soap", "Body", Soap);
+            envelope.AppendChild(body);
+            return body;
+        }
+
         static string Fault(string message)
         {
             XmlDocument fault = new XmlDocument();
-            XmlElement envelope = fault.CreateElement("soap", "Envelope", Soap);
-            fault.AppendChild(envelope);
-            XmlElement body = fault.CreateElement("soap", "Body", Soap);
-            envelope.AppendChild(body);
             XmlElement faultElement = fault.CreateElement("soap", "Fault", Soap);
-            body.AppendChild(faultElement);
+            Body(fault).AppendChild(faultElement);
             XmlElement code = fault.CreateElement("faultcode");
             code.InnerText = "soap:Client";
             faultElement.AppendChild(code);

@@ -163,7 +163,7 @@ namespace BelraVio.Tests
                 {
                     string operation = start.Name.Substring(0, start.Name.Length - 5);
                     object[] arguments = start.GetParameters().Take(start.GetParameters().Length - 1)
-                        .Select(p => p.ParameterType == typeof(string) ? "x" : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : Activator.CreateInstance(p.ParameterType)).ToArray();
+                        .Select(p => p.ParameterType == typeof(string) ? "x" : Activator.CreateInstance(p.ParameterType)).ToArray();
                     try
                     {
                         var e = Complete(client, operation, arguments);
