@@ -27,16 +27,15 @@ namespace BelraVio
         {
             try
             {
-                int iRetVal = -1;
+                int iRetVal = 1;
 
                 if (roTools == null)
                 {
                     // Only runs when no helper was passed in. A caller that passes an existing
-                    // helper keeps iRetVal at -1, so the check below throws and the method returns
-                    // -1.
+                    // helper keeps iRetVal at 1 and goes on to token generation.
                     iRetVal = OpenConfig(ref roTools, ref sErr);
                 }
-                // Any result other than 1, including the skipped config read, ends up in the catch
+                // Any result other than 1 from the config read ends up in the catch
                 // and becomes -1. The message in sErr is dropped there.
                 if (iRetVal != 1)
                 {
