@@ -876,9 +876,6 @@ namespace BelraVio.WebReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RemoveDistributionUser))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SaveDistributionUserGroup))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(SaveDistributionUser))]
     public partial class RemoveDistributionUserGroup {
         
         private int uGroupIdField;
