@@ -5,247 +5,247 @@ namespace BelraVio.WebReference {
         
         // The handler lists behind the events declared with add and remove accessors: each
         // event, and the callback that raises it, use the one field named here.
-        private AttachMainDocumentAsSpecterCompletedEventHandler ho;
+        private AttachMainDocumentAsSpecterCompletedEventHandler AttachMainDocumentAsSpecterCompletedEvent;
         
-        private ManageXrefsCompletedEventHandler hp;
+        private ManageXrefsCompletedEventHandler ManageXrefsCompletedEvent;
         
-        private PreValidateUpdateInternalStatusCompletedEventHandler hq;
+        private PreValidateUpdateInternalStatusCompletedEventHandler PreValidateUpdateInternalStatusCompletedEvent;
         
-        private GetXrefDocumentsCompletedEventHandler hr;
+        private GetXrefDocumentsCompletedEventHandler GetXrefDocumentsCompletedEvent;
         
-        private GetReferenceDocumentGenealogyCompletedEventHandler hs;
+        private GetReferenceDocumentGenealogyCompletedEventHandler GetReferenceDocumentGenealogyCompletedEvent;
         
-        private GetDefaultGenealogyForCorrespondenceCompletedEventHandler ht;
+        private GetDefaultGenealogyForCorrespondenceCompletedEventHandler GetDefaultGenealogyForCorrespondenceCompletedEvent;
         
-        private GetMailTrackingDetailsCompletedEventHandler hu;
+        private GetMailTrackingDetailsCompletedEventHandler GetMailTrackingDetailsCompletedEvent;
         
-        private WriteTemplateDetailsToFileCompletedEventHandler hv;
+        private WriteTemplateDetailsToFileCompletedEventHandler WriteTemplateDetailsToFileCompletedEvent;
         
-        private UpdateTemplateAttachmentCompletedEventHandler hw;
+        private UpdateTemplateAttachmentCompletedEventHandler UpdateTemplateAttachmentCompletedEvent;
         
-        private GetDocumentTrackMailSettingsCompletedEventHandler hx;
+        private GetDocumentTrackMailSettingsCompletedEventHandler GetDocumentTrackMailSettingsCompletedEvent;
         
-        private GetAllEmailAttachmentsCompletedEventHandler hy;
+        private GetAllEmailAttachmentsCompletedEventHandler GetAllEmailAttachmentsCompletedEvent;
         
-        private NumberingOptionBasedOnFileCompletedEventHandler hz;
+        private NumberingOptionBasedOnFileCompletedEventHandler NumberingOptionBasedOnFileCompletedEvent;
         
-        private ValidateAddAssoDocumentCompletedEventHandler ia;
+        private ValidateAddAssoDocumentCompletedEventHandler ValidateAddAssoDocumentCompletedEvent;
         
-        private HideReplyPendingCompletedEventHandler ib;
+        private HideReplyPendingCompletedEventHandler HideReplyPendingCompletedEvent;
         
-        private DownloadAttachedDocumentCompletedEventHandler ic;
+        private DownloadAttachedDocumentCompletedEventHandler DownloadAttachedDocumentCompletedEvent;
         
-        private GetReferencedDocumentDetailsCompletedEventHandler id;
+        private GetReferencedDocumentDetailsCompletedEventHandler GetReferencedDocumentDetailsCompletedEvent;
         
-        private GetSelectedDocumentPropertiesForBulkAddCompletedEventHandler ie;
+        private GetSelectedDocumentPropertiesForBulkAddCompletedEventHandler GetSelectedDocumentPropertiesForBulkAddCompletedEvent;
         
-        private GetAllAttachmentsCompletedEventHandler ig;
+        private GetAllAttachmentsCompletedEventHandler GetAllAttachmentsCompletedEvent;
         
-        private GetConversationListCompletedEventHandler ih;
+        private GetConversationListCompletedEventHandler GetConversationListCompletedEvent;
         
-        private UpdateTemplateCompletedEventHandler ii;
+        private UpdateTemplateCompletedEventHandler UpdateTemplateCompletedEvent;
         
-        private GetDocumentDetailsRevisionIndexBasedCompletedEventHandler ij;
+        private GetDocumentDetailsRevisionIndexBasedCompletedEventHandler GetDocumentDetailsRevisionIndexBasedCompletedEvent;
         
-        private PreValidateDownloadDocumentCompletedEventHandler ik;
+        private PreValidateDownloadDocumentCompletedEventHandler PreValidateDownloadDocumentCompletedEvent;
         
-        private PreValidateDownloadAssociatedDocumentCompletedEventHandler il;
+        private PreValidateDownloadAssociatedDocumentCompletedEventHandler PreValidateDownloadAssociatedDocumentCompletedEvent;
         
-        private CorrespondenceDetailsFromDocumentDetailsCompletedEventHandler im;
+        private CorrespondenceDetailsFromDocumentDetailsCompletedEventHandler CorrespondenceDetailsFromDocumentDetailsCompletedEvent;
         
-        private GetDocumentDetailsInBatchCompletedEventHandler io;
+        private GetDocumentDetailsInBatchCompletedEventHandler GetDocumentDetailsInBatchCompletedEvent;
         
-        private GetListofAssociatedDocumentsCompletedEventHandler ip;
+        private GetListofAssociatedDocumentsCompletedEventHandler GetListofAssociatedDocumentsCompletedEvent;
         
-        private GetUpdateMultipleDocumentPropertiesCompletedEventHandler iq;
+        private GetUpdateMultipleDocumentPropertiesCompletedEventHandler GetUpdateMultipleDocumentPropertiesCompletedEvent;
         
-        private GetDisplayBulkDocumentUpdationDetailsCompletedEventHandler ir;
+        private GetDisplayBulkDocumentUpdationDetailsCompletedEventHandler GetDisplayBulkDocumentUpdationDetailsCompletedEvent;
         
-        private GetAllAssociatedDocumentsCompletedEventHandler it;
+        private GetAllAssociatedDocumentsCompletedEventHandler GetAllAssociatedDocumentsCompletedEvent;
         
-        private GetWrenchTypeCorrespondenceGenealogyDetailsCompletedEventHandler iu;
+        private GetWrenchTypeCorrespondenceGenealogyDetailsCompletedEventHandler GetWrenchTypeCorrespondenceGenealogyDetailsCompletedEvent;
         
-        private GetCorrespondenceExternalMailIDsCompletedEventHandler iv;
+        private GetCorrespondenceExternalMailIDsCompletedEventHandler GetCorrespondenceExternalMailIDsCompletedEvent;
         
-        private GetDocumentSettingsCompletedEventHandler iw;
+        private GetDocumentSettingsCompletedEventHandler GetDocumentSettingsCompletedEvent;
         
-        private MapParentDocumentPropertiesCompletedEventHandler ix;
+        private MapParentDocumentPropertiesCompletedEventHandler MapParentDocumentPropertiesCompletedEvent;
         
-        private CheckDocumentLatestVersionCompletedEventHandler iy;
+        private CheckDocumentLatestVersionCompletedEventHandler CheckDocumentLatestVersionCompletedEvent;
         
-        private GetOperationDataForSaveAsSpectreCompletedEventHandler iz;
+        private GetOperationDataForSaveAsSpectreCompletedEventHandler GetOperationDataForSaveAsSpectreCompletedEvent;
         
-        private GetWorkflowDetailsForDocumentCompletedEventHandler ja;
+        private GetWorkflowDetailsForDocumentCompletedEventHandler GetWorkflowDetailsForDocumentCompletedEvent;
         
-        private PreValidateDocumentPropertiesCompletedEventHandler jb;
+        private PreValidateDocumentPropertiesCompletedEventHandler PreValidateDocumentPropertiesCompletedEvent;
         
-        private GetAttachmentsDetailsCompletedEventHandler jc;
+        private GetAttachmentsDetailsCompletedEventHandler GetAttachmentsDetailsCompletedEvent;
         
-        private DownloadAllAttachmentsandDocumentCompletedEventHandler jd;
+        private DownloadAllAttachmentsandDocumentCompletedEventHandler DownloadAllAttachmentsandDocumentCompletedEvent;
         
-        private PreValidateDownloadAllAttachmentsAndDocumentCompletedEventHandler je;
+        private PreValidateDownloadAllAttachmentsAndDocumentCompletedEventHandler PreValidateDownloadAllAttachmentsAndDocumentCompletedEvent;
         
-        private ExportCommentCompletedEventHandler jf;
+        private ExportCommentCompletedEventHandler ExportCommentCompletedEvent;
         
-        private GetDocumentInfoCompletedEventHandler jg;
+        private GetDocumentInfoCompletedEventHandler GetDocumentInfoCompletedEvent;
         
-        private ValidateCopyDocumentCompletedEventHandler jh;
+        private ValidateCopyDocumentCompletedEventHandler ValidateCopyDocumentCompletedEvent;
         
-        private GetDocumentTransmittalListCompletedEventHandler ji;
+        private GetDocumentTransmittalListCompletedEventHandler GetDocumentTransmittalListCompletedEvent;
         
-        private GetSpecterForStampingCompletedEventHandler jj;
+        private GetSpecterForStampingCompletedEventHandler GetSpecterForStampingCompletedEvent;
         
-        private GetSpecterForSignCompletedEventHandler jk;
+        private GetSpecterForSignCompletedEventHandler GetSpecterForSignCompletedEvent;
         
-        private ProcessSpecterForStampingCompletedEventHandler jl;
+        private ProcessSpecterForStampingCompletedEventHandler ProcessSpecterForStampingCompletedEvent;
         
-        private DownloadSignCompletedEventHandler jm;
+        private DownloadSignCompletedEventHandler DownloadSignCompletedEvent;
         
-        private DownloadStampsCompletedEventHandler jn;
+        private DownloadStampsCompletedEventHandler DownloadStampsCompletedEvent;
         
-        private GetFileDeletionSettingsCompletedEventHandler jo;
+        private GetFileDeletionSettingsCompletedEventHandler GetFileDeletionSettingsCompletedEvent;
         
-        private GetAdvancedNumberingOptionCompletedEventHandler jp;
+        private GetAdvancedNumberingOptionCompletedEventHandler GetAdvancedNumberingOptionCompletedEvent;
         
-        private SaveAdvancedNumberingOptionCompletedEventHandler jq;
+        private SaveAdvancedNumberingOptionCompletedEventHandler SaveAdvancedNumberingOptionCompletedEvent;
         
-        private ReviseDocumentCompletedEventHandler jr;
+        private ReviseDocumentCompletedEventHandler ReviseDocumentCompletedEvent;
         
-        private GetObjectsAllDocumentAttachmentsCompletedEventHandler js;
+        private GetObjectsAllDocumentAttachmentsCompletedEventHandler GetObjectsAllDocumentAttachmentsCompletedEvent;
         
-        private CompareSpecterFilesCompletedEventHandler jt;
+        private CompareSpecterFilesCompletedEventHandler CompareSpecterFilesCompletedEvent;
         
-        private CompareSpecterFilesUsingJViewCompletedEventHandler ju;
+        private CompareSpecterFilesUsingJViewCompletedEventHandler CompareSpecterFilesUsingJViewCompletedEvent;
         
-        private GetDocumentSchedulesCompletedEventHandler jv;
+        private GetDocumentSchedulesCompletedEventHandler GetDocumentSchedulesCompletedEvent;
         
-        private ObsoleteDocumentsCompletedEventHandler jw;
+        private ObsoleteDocumentsCompletedEventHandler ObsoleteDocumentsCompletedEvent;
         
-        private RevokeDocumentsCompletedEventHandler jx;
+        private RevokeDocumentsCompletedEventHandler RevokeDocumentsCompletedEvent;
         
-        private getFileNameStructureCompletedEventHandler jy;
+        private getFileNameStructureCompletedEventHandler getFileNameStructureCompletedEvent;
         
-        private SaveFileContentCompletedEventHandler jz;
+        private SaveFileContentCompletedEventHandler SaveFileContentCompletedEvent;
         
-        private GetAvailableTemplatesCompletedEventHandler ka;
+        private GetAvailableTemplatesCompletedEventHandler GetAvailableTemplatesCompletedEvent;
         
-        private ReplaceWithTemplateCompletedEventHandler kb;
+        private ReplaceWithTemplateCompletedEventHandler ReplaceWithTemplateCompletedEvent;
         
-        private DownloadAutocadTemplateCompletedEventHandler kc;
+        private DownloadAutocadTemplateCompletedEventHandler DownloadAutocadTemplateCompletedEvent;
         
-        private GetTemplateFileDetailsCompletedEventHandler kd;
+        private GetTemplateFileDetailsCompletedEventHandler GetTemplateFileDetailsCompletedEvent;
         
-        private UpdateTemplateIdCompletedEventHandler ke;
+        private UpdateTemplateIdCompletedEventHandler UpdateTemplateIdCompletedEvent;
         
-        private ExportCommentToExcelCompletedEventHandler kf;
+        private ExportCommentToExcelCompletedEventHandler ExportCommentToExcelCompletedEvent;
         
-        private SaveCommentsCompletedEventHandler kg;
+        private SaveCommentsCompletedEventHandler SaveCommentsCompletedEvent;
         
-        private ComparePDFFilesCompletedEventHandler kh;
+        private ComparePDFFilesCompletedEventHandler ComparePDFFilesCompletedEvent;
         
-        private GetParentCorrespondenceDetailsCompletedEventHandler ki;
+        private GetParentCorrespondenceDetailsCompletedEventHandler GetParentCorrespondenceDetailsCompletedEvent;
         
-        private CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler kj;
+        private CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler CheckTemplateMappingUsingDesktopConnectorCompletedEvent;
         
-        private GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler kk;
+        private GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler GenerateDataForTemplateMappingDesktopConectorCompletedEvent;
         
-        private GetMultipleDocumentPropertiesForUpdateCompletedEventHandler kl;
+        private GetMultipleDocumentPropertiesForUpdateCompletedEventHandler GetMultipleDocumentPropertiesForUpdateCompletedEvent;
         
-        private GetDocumentDetailsRevisionVesrionBasedCompletedEventHandler km;
+        private GetDocumentDetailsRevisionVesrionBasedCompletedEventHandler GetDocumentDetailsRevisionVesrionBasedCompletedEvent;
         
-        private CheckWrenchGenealogyCompletedEventHandler kn;
+        private CheckWrenchGenealogyCompletedEventHandler CheckWrenchGenealogyCompletedEvent;
         
-        private GetMatchingTasksCompletedEventHandler ko;
+        private GetMatchingTasksCompletedEventHandler GetMatchingTasksCompletedEvent;
         
-        private GetCorresNotificationMailBodyAndSubjectCompletedEventHandler kp;
+        private GetCorresNotificationMailBodyAndSubjectCompletedEventHandler GetCorresNotificationMailBodyAndSubjectCompletedEvent;
         
-        private AttachLatestReferenceDocumentCompletedEventHandler kq;
+        private AttachLatestReferenceDocumentCompletedEventHandler AttachLatestReferenceDocumentCompletedEvent;
         
-        private GetPDFConsolidatedFilesCompletedEventHandler kr;
+        private GetPDFConsolidatedFilesCompletedEventHandler GetPDFConsolidatedFilesCompletedEvent;
         
-        private GetFollowUpDatesCompletedEventHandler ks;
+        private GetFollowUpDatesCompletedEventHandler GetFollowUpDatesCompletedEvent;
         
-        private WrapperToBulkUploadDocumentMultipleGenealogyFromExcelCompletedEventHandler kt;
+        private WrapperToBulkUploadDocumentMultipleGenealogyFromExcelCompletedEventHandler WrapperToBulkUploadDocumentMultipleGenealogyFromExcelCompletedEvent;
         
-        private BulkUploadDocumentMultipleGenealogyFromExcelCompletedEventHandler ku;
+        private BulkUploadDocumentMultipleGenealogyFromExcelCompletedEventHandler BulkUploadDocumentMultipleGenealogyFromExcelCompletedEvent;
         
-        private GetDocumentBasicDetailsCompletedEventHandler kv;
+        private GetDocumentBasicDetailsCompletedEventHandler GetDocumentBasicDetailsCompletedEvent;
         
-        private GetCalanderDatesForFollowupCompletedEventHandler kw;
+        private GetCalanderDatesForFollowupCompletedEventHandler GetCalanderDatesForFollowupCompletedEvent;
         
-        private GetDocumentDetailsFromFileNameCompletedEventHandler kx;
+        private GetDocumentDetailsFromFileNameCompletedEventHandler GetDocumentDetailsFromFileNameCompletedEvent;
         
-        private DocumentGetOptionsCompletedEventHandler ky;
+        private DocumentGetOptionsCompletedEventHandler DocumentGetOptionsCompletedEvent;
         
-        private GetAddDocumentPropertiesCompletedEventHandler kz;
+        private GetAddDocumentPropertiesCompletedEventHandler GetAddDocumentPropertiesCompletedEvent;
         
-        private GetAddDocumentPropertyFieldsCompletedEventHandler la;
+        private GetAddDocumentPropertyFieldsCompletedEventHandler GetAddDocumentPropertyFieldsCompletedEvent;
         
-        private AddDocumentCompletedEventHandler lb;
+        private AddDocumentCompletedEventHandler AddDocumentCompletedEvent;
         
-        private LinkDocumentToObjectCompletedEventHandler lc;
+        private LinkDocumentToObjectCompletedEventHandler LinkDocumentToObjectCompletedEvent;
         
-        private LinkCorrespondenceCompletedEventHandler ld;
+        private LinkCorrespondenceCompletedEventHandler LinkCorrespondenceCompletedEvent;
         
-        private ReleaseDocumentCompletedEventHandler le;
+        private ReleaseDocumentCompletedEventHandler ReleaseDocumentCompletedEvent;
         
-        private ValidateReleaseDocumentCompletedEventHandler lf;
+        private ValidateReleaseDocumentCompletedEventHandler ValidateReleaseDocumentCompletedEvent;
         
-        private DownloadDocumentCompletedEventHandler lg;
+        private DownloadDocumentCompletedEventHandler DownloadDocumentCompletedEvent;
         
-        private GetCheckInReplaceInformationCompletedEventHandler lh;
+        private GetCheckInReplaceInformationCompletedEventHandler GetCheckInReplaceInformationCompletedEvent;
         
-        private ReplaceCompletedEventHandler li;
+        private ReplaceCompletedEventHandler ReplaceCompletedEvent;
         
-        private BookmarkObjectCompletedEventHandler lj;
+        private BookmarkObjectCompletedEventHandler BookmarkObjectCompletedEvent;
         
-        private GetAdvancedFileMatchingOptionDetailsCompletedEventHandler nh;
+        private GetAdvancedFileMatchingOptionDetailsCompletedEventHandler GetAdvancedFileMatchingOptionDetailsCompletedEvent;
         
-        private GetDocumentDetailsForBulkReplaceCompletedEventHandler ni;
+        private GetDocumentDetailsForBulkReplaceCompletedEventHandler GetDocumentDetailsForBulkReplaceCompletedEvent;
         
-        private GetMatchingFilesCompletedEventHandler nj;
+        private GetMatchingFilesCompletedEventHandler GetMatchingFilesCompletedEvent;
         
-        private GetPropertySetListCompletedEventHandler nk;
+        private GetPropertySetListCompletedEventHandler GetPropertySetListCompletedEvent;
         
-        private GetPropertySetDetailsCompletedEventHandler nl;
+        private GetPropertySetDetailsCompletedEventHandler GetPropertySetDetailsCompletedEvent;
         
-        private SavePropertySetCompletedEventHandler nm;
+        private SavePropertySetCompletedEventHandler SavePropertySetCompletedEvent;
         
-        private RemovePropertySetCompletedEventHandler nn;
+        private RemovePropertySetCompletedEventHandler RemovePropertySetCompletedEvent;
         
-        private GetDocumentCustomPropertiesCompletedEventHandler no;
+        private GetDocumentCustomPropertiesCompletedEventHandler GetDocumentCustomPropertiesCompletedEvent;
         
-        private GetCorrespondenceDetailsBasedOnDocumentIdCompletedEventHandler np;
+        private GetCorrespondenceDetailsBasedOnDocumentIdCompletedEventHandler GetCorrespondenceDetailsBasedOnDocumentIdCompletedEvent;
         
-        private ValidateAndDisplayBulkUpdateCompletedEventHandler nq;
+        private ValidateAndDisplayBulkUpdateCompletedEventHandler ValidateAndDisplayBulkUpdateCompletedEvent;
         
-        private CreatePDFRequestCompletedEventHandler nr;
+        private CreatePDFRequestCompletedEventHandler CreatePDFRequestCompletedEvent;
         
-        private CheckPDFCommentFileAttachedCompletedEventHandler ns;
+        private CheckPDFCommentFileAttachedCompletedEventHandler CheckPDFCommentFileAttachedCompletedEvent;
         
-        private UpdateCommentingCompletedEventHandler nt;
+        private UpdateCommentingCompletedEventHandler UpdateCommentingCompletedEvent;
         
-        private CreateSpecterCompletedEventHandler nu;
+        private CreateSpecterCompletedEventHandler CreateSpecterCompletedEvent;
         
-        private CheckCommentFileExistsCompletedEventHandler nv;
+        private CheckCommentFileExistsCompletedEventHandler CheckCommentFileExistsCompletedEvent;
         
-        private GetPDFCommentsCompletedEventHandler nw;
+        private GetPDFCommentsCompletedEventHandler GetPDFCommentsCompletedEvent;
         
-        private CancelCommentingCompletedEventHandler nx;
+        private CancelCommentingCompletedEventHandler CancelCommentingCompletedEvent;
         
-        private UpdateReviewCommentingCompletedEventHandler ny;
+        private UpdateReviewCommentingCompletedEventHandler UpdateReviewCommentingCompletedEvent;
         
-        private GetPDFCommentOpenSessionDetailsCompletedEventHandler nz;
+        private GetPDFCommentOpenSessionDetailsCompletedEventHandler GetPDFCommentOpenSessionDetailsCompletedEvent;
         
-        private GetAutoAttachedSpecterFileDetailsCompletedEventHandler oa;
+        private GetAutoAttachedSpecterFileDetailsCompletedEventHandler GetAutoAttachedSpecterFileDetailsCompletedEvent;
         
-        private AttachConsolidatedCommentFileCompletedEventHandler ob;
+        private AttachConsolidatedCommentFileCompletedEventHandler AttachConsolidatedCommentFileCompletedEvent;
         
-        private GetDocumentSourceCompletedEventHandler oc;
+        private GetDocumentSourceCompletedEventHandler GetDocumentSourceCompletedEvent;
         
-        private GetSpecterDetailsForPDFReviewCommentCompletedEventHandler od;
+        private GetSpecterDetailsForPDFReviewCommentCompletedEventHandler GetSpecterDetailsForPDFReviewCommentCompletedEvent;
         
-        private PreValidateUpdateReceiptDetailsCompletedEventHandler oe;
+        private PreValidateUpdateReceiptDetailsCompletedEventHandler PreValidateUpdateReceiptDetailsCompletedEvent;
         
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
@@ -265,103 +265,103 @@ namespace BelraVio.WebReference {
         
         // The handler lists behind the events declared with add and remove accessors: each
         // event, and the callback that raises it, use the one field named here.
-        private GetProjectCorrespondencesCompletedEventHandler da;
+        private GetProjectCorrespondencesCompletedEventHandler GetProjectCorrespondencesCompletedEvent;
         
-        private GetProjectCorrespondenceSettingsCompletedEventHandler db;
+        private GetProjectCorrespondenceSettingsCompletedEventHandler GetProjectCorrespondenceSettingsCompletedEvent;
         
-        private CreateProjectCompletedEventHandler dc;
+        private CreateProjectCompletedEventHandler CreateProjectCompletedEvent;
         
-        private CopyCreateProjectCompletedEventHandler dd;
+        private CopyCreateProjectCompletedEventHandler CopyCreateProjectCompletedEvent;
         
-        private ReleaseProjectCompletedEventHandler de;
+        private ReleaseProjectCompletedEventHandler ReleaseProjectCompletedEvent;
         
-        private CompleteProjectCompletedEventHandler df;
+        private CompleteProjectCompletedEventHandler CompleteProjectCompletedEvent;
         
-        private RemoveProjectCompletedEventHandler dg;
+        private RemoveProjectCompletedEventHandler RemoveProjectCompletedEvent;
         
-        private GetProjectSettingsCompletedEventHandler dh;
+        private GetProjectSettingsCompletedEventHandler GetProjectSettingsCompletedEvent;
         
-        private GetProjectTypesInProjectCompletedEventHandler di;
+        private GetProjectTypesInProjectCompletedEventHandler GetProjectTypesInProjectCompletedEvent;
         
-        private GetProjectTypeFromMasterCompletedEventHandler dj;
+        private GetProjectTypeFromMasterCompletedEventHandler GetProjectTypeFromMasterCompletedEvent;
         
-        private GetProjectAreaCompletedEventHandler dk;
+        private GetProjectAreaCompletedEventHandler GetProjectAreaCompletedEvent;
         
-        private ReleaseAreaCompletedEventHandler dl;
+        private ReleaseAreaCompletedEventHandler ReleaseAreaCompletedEvent;
         
-        private RevokeAreaCompletedEventHandler dm;
+        private RevokeAreaCompletedEventHandler RevokeAreaCompletedEvent;
         
-        private GetAreaResourcesCompletedEventHandler dn;
+        private GetAreaResourcesCompletedEventHandler GetAreaResourcesCompletedEvent;
         
-        private BulkImportAreaCompletedEventHandler dp;
+        private BulkImportAreaCompletedEventHandler BulkImportAreaCompletedEvent;
         
-        private GetProjectSystemCompletedEventHandler dq;
+        private GetProjectSystemCompletedEventHandler GetProjectSystemCompletedEvent;
         
-        private GetSystemResourcesCompletedEventHandler dr;
+        private GetSystemResourcesCompletedEventHandler GetSystemResourcesCompletedEvent;
         
-        private GetSystemVendorsCompletedEventHandler ds;
+        private GetSystemVendorsCompletedEventHandler GetSystemVendorsCompletedEvent;
         
-        private GetProjectSubmissionTypesCompletedEventHandler dt;
+        private GetProjectSubmissionTypesCompletedEventHandler GetProjectSubmissionTypesCompletedEvent;
         
-        private GetProjectSubmissionTypeDetailsCompletedEventHandler du;
+        private GetProjectSubmissionTypeDetailsCompletedEventHandler GetProjectSubmissionTypeDetailsCompletedEvent;
         
-        private SaveSubmissionTypesCompletedEventHandler dv;
+        private SaveSubmissionTypesCompletedEventHandler SaveSubmissionTypesCompletedEvent;
         
-        private GetProjectDistributionUsersandGroupCompletedEventHandler dw;
+        private GetProjectDistributionUsersandGroupCompletedEventHandler GetProjectDistributionUsersandGroupCompletedEvent;
         
-        private GetDistributionUsersandGroupCompletedEventHandler dx;
+        private GetDistributionUsersandGroupCompletedEventHandler GetDistributionUsersandGroupCompletedEvent;
         
-        private GetGroupWiseSubmissionTypeForProjectCompletedEventHandler dy;
+        private GetGroupWiseSubmissionTypeForProjectCompletedEventHandler GetGroupWiseSubmissionTypeForProjectCompletedEvent;
         
-        private SaveGroupWiseSubmissionTypeForProjectCompletedEventHandler dz;
+        private SaveGroupWiseSubmissionTypeForProjectCompletedEventHandler SaveGroupWiseSubmissionTypeForProjectCompletedEvent;
         
-        private GetProjectRulesInfoCompletedEventHandler ea;
+        private GetProjectRulesInfoCompletedEventHandler GetProjectRulesInfoCompletedEvent;
         
-        private RefreshProjectRuleSetCompletedEventHandler eb;
+        private RefreshProjectRuleSetCompletedEventHandler RefreshProjectRuleSetCompletedEvent;
         
-        private GetProjectRuleSetsCompletedEventHandler ec;
+        private GetProjectRuleSetsCompletedEventHandler GetProjectRuleSetsCompletedEvent;
         
-        private GetProjectRuleSetDetailsCompletedEventHandler ed;
+        private GetProjectRuleSetDetailsCompletedEventHandler GetProjectRuleSetDetailsCompletedEvent;
         
-        private CopyFromExistingRuleSetCompletedEventHandler ee;
+        private CopyFromExistingRuleSetCompletedEventHandler CopyFromExistingRuleSetCompletedEvent;
         
-        private RefreshWorkflowCompletedEventHandler ef;
+        private RefreshWorkflowCompletedEventHandler RefreshWorkflowCompletedEvent;
         
-        private GetProjectIssuePurposesCompletedEventHandler eg;
+        private GetProjectIssuePurposesCompletedEventHandler GetProjectIssuePurposesCompletedEvent;
         
-        private GetProjectRevisionNumberCompletedEventHandler eh;
+        private GetProjectRevisionNumberCompletedEventHandler GetProjectRevisionNumberCompletedEvent;
         
-        private GetProjectRuleDetailsCompletedEventHandler ei;
+        private GetProjectRuleDetailsCompletedEventHandler GetProjectRuleDetailsCompletedEvent;
         
-        private GetProjectRolesCompletedEventHandler ej;
+        private GetProjectRolesCompletedEventHandler GetProjectRolesCompletedEvent;
         
-        private GetProjectServerCofigurationCompletedEventHandler ek;
+        private GetProjectServerCofigurationCompletedEventHandler GetProjectServerCofigurationCompletedEvent;
         
-        private GetProjectGenealogyLevelDetailsCompletedEventHandler el;
+        private GetProjectGenealogyLevelDetailsCompletedEventHandler GetProjectGenealogyLevelDetailsCompletedEvent;
         
-        private GetProjectGenealogyNumberingDetailsCompletedEventHandler em;
+        private GetProjectGenealogyNumberingDetailsCompletedEventHandler GetProjectGenealogyNumberingDetailsCompletedEvent;
         
-        private GetRuleTextFromRuleAttributesCompletedEventHandler en;
+        private GetRuleTextFromRuleAttributesCompletedEventHandler GetRuleTextFromRuleAttributesCompletedEvent;
         
-        private GetProjectLCSDistributionListCompletedEventHandler eo;
+        private GetProjectLCSDistributionListCompletedEventHandler GetProjectLCSDistributionListCompletedEvent;
         
-        private GetLCSDistributionListCompletedEventHandler ep;
+        private GetLCSDistributionListCompletedEventHandler GetLCSDistributionListCompletedEvent;
         
-        private GetSubmissionTypeDistributionListCompletedEventHandler eq;
+        private GetSubmissionTypeDistributionListCompletedEventHandler GetSubmissionTypeDistributionListCompletedEvent;
         
-        private GetRulePropertyCompletedEventHandler er;
+        private GetRulePropertyCompletedEventHandler GetRulePropertyCompletedEvent;
         
-        private GetProjectApprovalRequirementCodesCompletedEventHandler es;
+        private GetProjectApprovalRequirementCodesCompletedEventHandler GetProjectApprovalRequirementCodesCompletedEvent;
         
-        private GetProjectRuleSetAndRuleInfoCompletedEventHandler et;
+        private GetProjectRuleSetAndRuleInfoCompletedEventHandler GetProjectRuleSetAndRuleInfoCompletedEvent;
         
-        private GetProjectDocumentNumberingTemplateCompletedEventHandler eu;
+        private GetProjectDocumentNumberingTemplateCompletedEventHandler GetProjectDocumentNumberingTemplateCompletedEvent;
         
-        private GetProjectBookingsCompletedEventHandler ev;
+        private GetProjectBookingsCompletedEventHandler GetProjectBookingsCompletedEvent;
         
-        private GetProjectBookingDetailsCompletedEventHandler ew;
+        private GetProjectBookingDetailsCompletedEventHandler GetProjectBookingDetailsCompletedEvent;
         
-        private ManageProjectBookingDetailsCompletedEventHandler ex;
+        private ManageProjectBookingDetailsCompletedEventHandler ManageProjectBookingDetailsCompletedEvent;
         
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
@@ -381,257 +381,257 @@ namespace BelraVio.WebReference {
         
         // The handler lists behind the events declared with add and remove accessors: each
         // event, and the callback that raises it, use the one field named here.
-        private DeleteDashboardCompletedEventHandler acd;
+        private DeleteDashboardCompletedEventHandler DeleteDashboardCompletedEvent;
         
-        private UpdateDashboardCompletedEventHandler ace;
+        private UpdateDashboardCompletedEventHandler UpdateDashboardCompletedEvent;
         
-        private GetNextDashboardNameCompletedEventHandler acf;
+        private GetNextDashboardNameCompletedEventHandler GetNextDashboardNameCompletedEvent;
         
-        private HideDashboardCompletedEventHandler acg;
+        private HideDashboardCompletedEventHandler HideDashboardCompletedEvent;
         
-        private hiddenDashboardListCompletedEventHandler ach;
+        private hiddenDashboardListCompletedEventHandler hiddenDashboardListCompletedEvent;
         
-        private UnHideDashboardCompletedEventHandler aci;
+        private UnHideDashboardCompletedEventHandler UnHideDashboardCompletedEvent;
         
-        private PublishDashboardCompletedEventHandler acj;
+        private PublishDashboardCompletedEventHandler PublishDashboardCompletedEvent;
         
-        private GetPublishedDashboardDetailsCompletedEventHandler ack;
+        private GetPublishedDashboardDetailsCompletedEventHandler GetPublishedDashboardDetailsCompletedEvent;
         
-        private GetCountInfoObjectTypeWiseCompletedEventHandler acl;
+        private GetCountInfoObjectTypeWiseCompletedEventHandler GetCountInfoObjectTypeWiseCompletedEvent;
         
-        private GetCheckedOutDocumentsCompletedEventHandler acm;
+        private GetCheckedOutDocumentsCompletedEventHandler GetCheckedOutDocumentsCompletedEvent;
         
-        private GetWebLinksCompletedEventHandler acn;
+        private GetWebLinksCompletedEventHandler GetWebLinksCompletedEvent;
         
-        private GetObjectsClosedWFEntriesCompletedEventHandler aco;
+        private GetObjectsClosedWFEntriesCompletedEventHandler GetObjectsClosedWFEntriesCompletedEvent;
         
-        private GetTaskDetailsForEVMSCompletedEventHandler acp;
+        private GetTaskDetailsForEVMSCompletedEventHandler GetTaskDetailsForEVMSCompletedEvent;
         
-        private GetJBMVersionCompletedEventHandler acq;
+        private GetJBMVersionCompletedEventHandler GetJBMVersionCompletedEvent;
         
-        private GetUtilityFileVersioNDetailsCompletedEventHandler acr;
+        private GetUtilityFileVersioNDetailsCompletedEventHandler GetUtilityFileVersioNDetailsCompletedEvent;
         
-        private GetUserPersonalSettingsCompletedEventHandler acs;
+        private GetUserPersonalSettingsCompletedEventHandler GetUserPersonalSettingsCompletedEvent;
         
-        private GetRevisionBasedChecklistCompletedEventHandler act;
+        private GetRevisionBasedChecklistCompletedEventHandler GetRevisionBasedChecklistCompletedEvent;
         
-        private GetObjectRevisionsCompletedEventHandler acu;
+        private GetObjectRevisionsCompletedEventHandler GetObjectRevisionsCompletedEvent;
         
-        private GetChecklistAttachedStagesCompletedEventHandler acv;
+        private GetChecklistAttachedStagesCompletedEventHandler GetChecklistAttachedStagesCompletedEvent;
         
-        private GetStageIterationsCompletedEventHandler acw;
+        private GetStageIterationsCompletedEventHandler GetStageIterationsCompletedEvent;
         
-        private GetStageChecklistDetailsCompletedEventHandler acx;
+        private GetStageChecklistDetailsCompletedEventHandler GetStageChecklistDetailsCompletedEvent;
         
-        private GetListOfChecklistsCompletedEventHandler acy;
+        private GetListOfChecklistsCompletedEventHandler GetListOfChecklistsCompletedEvent;
         
-        private GetChecklistDetailsAssignedToObjectCompletedEventHandler acz;
+        private GetChecklistDetailsAssignedToObjectCompletedEventHandler GetChecklistDetailsAssignedToObjectCompletedEvent;
         
-        private AssignChecklistToObjectCompletedEventHandler ada;
+        private AssignChecklistToObjectCompletedEventHandler AssignChecklistToObjectCompletedEvent;
         
-        private CreateAndAssignCheckpointToChecklistCompletedEventHandler adb;
+        private CreateAndAssignCheckpointToChecklistCompletedEventHandler CreateAndAssignCheckpointToChecklistCompletedEvent;
         
-        private DeleteManuallyAssignedCheckpointCompletedEventHandler adc;
+        private DeleteManuallyAssignedCheckpointCompletedEventHandler DeleteManuallyAssignedCheckpointCompletedEvent;
         
-        private GetActiveChecklistDetailsCompletedEventHandler ade;
+        private GetActiveChecklistDetailsCompletedEventHandler GetActiveChecklistDetailsCompletedEvent;
         
-        private GetChecklistHistoryDetailsCompletedEventHandler adf;
+        private GetChecklistHistoryDetailsCompletedEventHandler GetChecklistHistoryDetailsCompletedEvent;
         
-        private UpdateCheckpointStatusCompletedEventHandler adg;
+        private UpdateCheckpointStatusCompletedEventHandler UpdateCheckpointStatusCompletedEvent;
         
-        private UpdateCheckpointStatusOfMultipleObjectsCompletedEventHandler adh;
+        private UpdateCheckpointStatusOfMultipleObjectsCompletedEventHandler UpdateCheckpointStatusOfMultipleObjectsCompletedEvent;
         
-        private GetChecklistSecurityCompletedEventHandler adi;
+        private GetChecklistSecurityCompletedEventHandler GetChecklistSecurityCompletedEvent;
         
-        private GetChecklistsOfMultipleObjectsCompletedEventHandler adj;
+        private GetChecklistsOfMultipleObjectsCompletedEventHandler GetChecklistsOfMultipleObjectsCompletedEvent;
         
-        private AssignAndActivateChecklistsCompletedEventHandler adk;
+        private AssignAndActivateChecklistsCompletedEventHandler AssignAndActivateChecklistsCompletedEvent;
         
-        private ExportChecklistDataCompletedEventHandler adl;
+        private ExportChecklistDataCompletedEventHandler ExportChecklistDataCompletedEvent;
         
-        private GetListOfChecklistRulesCompletedEventHandler adm;
+        private GetListOfChecklistRulesCompletedEventHandler GetListOfChecklistRulesCompletedEvent;
         
-        private GetDataTemplatesCompletedEventHandler adn;
+        private GetDataTemplatesCompletedEventHandler GetDataTemplatesCompletedEvent;
         
-        private PrepareDataForSaveDataTemplateUICompletedEventHandler ado;
+        private PrepareDataForSaveDataTemplateUICompletedEventHandler PrepareDataForSaveDataTemplateUICompletedEvent;
         
-        private SaveDataTemplateCompletedEventHandler adp;
+        private SaveDataTemplateCompletedEventHandler SaveDataTemplateCompletedEvent;
         
-        private RemoveDataTemplatesCompletedEventHandler adq;
+        private RemoveDataTemplatesCompletedEventHandler RemoveDataTemplatesCompletedEvent;
         
-        private PrepareDataForTemplateFieldSelectionUICompletedEventHandler adr;
+        private PrepareDataForTemplateFieldSelectionUICompletedEventHandler PrepareDataForTemplateFieldSelectionUICompletedEvent;
         
-        private GetTemplateFieldPoolCompletedEventHandler ads;
+        private GetTemplateFieldPoolCompletedEventHandler GetTemplateFieldPoolCompletedEvent;
         
-        private GetTemplateSelectedFieldsCompletedEventHandler adt;
+        private GetTemplateSelectedFieldsCompletedEventHandler GetTemplateSelectedFieldsCompletedEvent;
         
-        private CreateDataTemplateFileCompletedEventHandler adu;
+        private CreateDataTemplateFileCompletedEventHandler CreateDataTemplateFileCompletedEvent;
         
-        private GetWebLinkConfigurationCompletedEventHandler adv;
+        private GetWebLinkConfigurationCompletedEventHandler GetWebLinkConfigurationCompletedEvent;
         
-        private GetLevelDetailsCompletedEventHandler adw;
+        private GetLevelDetailsCompletedEventHandler GetLevelDetailsCompletedEvent;
         
-        private ViewerSettingsCompletedEventHandler adx;
+        private ViewerSettingsCompletedEventHandler ViewerSettingsCompletedEvent;
         
-        private GetCalendarTimingDetailsCompletedEventHandler ady;
+        private GetCalendarTimingDetailsCompletedEventHandler GetCalendarTimingDetailsCompletedEvent;
         
-        private GetExternalMailIDsCompletedEventHandler adz;
+        private GetExternalMailIDsCompletedEventHandler GetExternalMailIDsCompletedEvent;
         
-        private GetBulkOperationLogCompletedEventHandler aea;
+        private GetBulkOperationLogCompletedEventHandler GetBulkOperationLogCompletedEvent;
         
-        private UpdateBulkOperationDetailsCompletedEventHandler aeb;
+        private UpdateBulkOperationDetailsCompletedEventHandler UpdateBulkOperationDetailsCompletedEvent;
         
-        private GetWrenchMetaDataCompletedEventHandler aec;
+        private GetWrenchMetaDataCompletedEventHandler GetWrenchMetaDataCompletedEvent;
         
-        private IsObjectPinnedToRecentListCompletedEventHandler aed;
+        private IsObjectPinnedToRecentListCompletedEventHandler IsObjectPinnedToRecentListCompletedEvent;
         
-        private CanUSerAccessSmartFolderCompletedEventHandler aee;
+        private CanUSerAccessSmartFolderCompletedEventHandler CanUSerAccessSmartFolderCompletedEvent;
         
-        private GetSystemViewsCompletedEventHandler aef;
+        private GetSystemViewsCompletedEventHandler GetSystemViewsCompletedEvent;
         
-        private IsCurrentUserProjResourceCompletedEventHandler aeg;
+        private IsCurrentUserProjResourceCompletedEventHandler IsCurrentUserProjResourceCompletedEvent;
         
-        private ConvertToPDFCompletedEventHandler aeh;
+        private ConvertToPDFCompletedEventHandler ConvertToPDFCompletedEvent;
         
-        private ManageFileConvertedPDFUsingWrenchConverterCompletedEventHandler aei;
+        private ManageFileConvertedPDFUsingWrenchConverterCompletedEventHandler ManageFileConvertedPDFUsingWrenchConverterCompletedEvent;
         
-        private IsIntendedURLCompletedEventHandler aej;
+        private IsIntendedURLCompletedEventHandler IsIntendedURLCompletedEvent;
         
-        private CreateLinkCompletedEventHandler aek;
+        private CreateLinkCompletedEventHandler CreateLinkCompletedEvent;
         
-        private ValidateManageLinkCompletedEventHandler ael;
+        private ValidateManageLinkCompletedEventHandler ValidateManageLinkCompletedEvent;
         
-        private SaveLinkDetailsCompletedEventHandler aem;
+        private SaveLinkDetailsCompletedEventHandler SaveLinkDetailsCompletedEvent;
         
-        private DeleteLinkCompletedEventHandler aen;
+        private DeleteLinkCompletedEventHandler DeleteLinkCompletedEvent;
         
-        private GetLinkDetailsCompletedEventHandler aeo;
+        private GetLinkDetailsCompletedEventHandler GetLinkDetailsCompletedEvent;
         
-        private GenerateOTPCompletedEventHandler aep;
+        private GenerateOTPCompletedEventHandler GenerateOTPCompletedEvent;
         
-        private AccessLinkCompletedEventHandler aeq;
+        private AccessLinkCompletedEventHandler AccessLinkCompletedEvent;
         
-        private GetLinkCollectionCompletedEventHandler aer;
+        private GetLinkCollectionCompletedEventHandler GetLinkCollectionCompletedEvent;
         
-        private GetRulesetCompletedEventHandler aes;
+        private GetRulesetCompletedEventHandler GetRulesetCompletedEvent;
         
-        private GetRulesCompletedEventHandler aet;
+        private GetRulesCompletedEventHandler GetRulesCompletedEvent;
         
-        private CheckURLIsValidCompletedEventHandler aeu;
+        private CheckURLIsValidCompletedEventHandler CheckURLIsValidCompletedEvent;
         
-        private GetMailTemplateForTransTypeCompletedEventHandler aev;
+        private GetMailTemplateForTransTypeCompletedEventHandler GetMailTemplateForTransTypeCompletedEvent;
         
-        private GetRestrictedFileTypesCompletedEventHandler aew;
+        private GetRestrictedFileTypesCompletedEventHandler GetRestrictedFileTypesCompletedEvent;
         
-        private GetDecimalPrecisionCompletedEventHandler aex;
+        private GetDecimalPrecisionCompletedEventHandler GetDecimalPrecisionCompletedEvent;
         
-        private PasswordPoliciesCompletedEventHandler aey;
+        private PasswordPoliciesCompletedEventHandler PasswordPoliciesCompletedEvent;
         
-        private GetApplicationConfigurationCompletedEventHandler aez;
+        private GetApplicationConfigurationCompletedEventHandler GetApplicationConfigurationCompletedEvent;
         
-        private SaveApplicationConfigurationCompletedEventHandler afa;
+        private SaveApplicationConfigurationCompletedEventHandler SaveApplicationConfigurationCompletedEvent;
         
-        private GetDisciplinesCompletedEventHandler aga;
+        private GetDisciplinesCompletedEventHandler GetDisciplinesCompletedEvent;
         
-        private GetVendorsCompletedEventHandler agb;
+        private GetVendorsCompletedEventHandler GetVendorsCompletedEvent;
         
-        private GetOtherUnitsCompletedEventHandler agc;
+        private GetOtherUnitsCompletedEventHandler GetOtherUnitsCompletedEvent;
         
-        private GetSystemCompletedEventHandler agd;
+        private GetSystemCompletedEventHandler GetSystemCompletedEvent;
         
-        private GetOrderSystemCompletedEventHandler age;
+        private GetOrderSystemCompletedEventHandler GetOrderSystemCompletedEvent;
         
-        private GetApprovalRequirementDetailsCompletedEventHandler agf;
+        private GetApprovalRequirementDetailsCompletedEventHandler GetApprovalRequirementDetailsCompletedEvent;
         
-        private GetTransmittalTypesCompletedEventHandler agg;
+        private GetTransmittalTypesCompletedEventHandler GetTransmittalTypesCompletedEvent;
         
-        private GetServersCompletedEventHandler agh;
+        private GetServersCompletedEventHandler GetServersCompletedEvent;
         
-        private GetStartupPagesCompletedEventHandler agi;
+        private GetStartupPagesCompletedEventHandler GetStartupPagesCompletedEvent;
         
-        private GetGlobalMenusCompletedEventHandler agj;
+        private GetGlobalMenusCompletedEventHandler GetGlobalMenusCompletedEvent;
         
-        private GetSubMenusCompletedEventHandler agk;
+        private GetSubMenusCompletedEventHandler GetSubMenusCompletedEvent;
         
-        private GetCustomViewsCompletedEventHandler agl;
+        private GetCustomViewsCompletedEventHandler GetCustomViewsCompletedEvent;
         
-        private GetOperationMenusCompletedEventHandler agm;
+        private GetOperationMenusCompletedEventHandler GetOperationMenusCompletedEvent;
         
-        private GetTabPagesCompletedEventHandler agn;
+        private GetTabPagesCompletedEventHandler GetTabPagesCompletedEvent;
         
-        private SelectResourceCompletedEventHandler ago;
+        private SelectResourceCompletedEventHandler SelectResourceCompletedEvent;
         
-        private GetOriginTypeCompletedEventHandler agp;
+        private GetOriginTypeCompletedEventHandler GetOriginTypeCompletedEvent;
         
-        private GetUserGroupsCompletedEventHandler agq;
+        private GetUserGroupsCompletedEventHandler GetUserGroupsCompletedEvent;
         
-        private LoadGenealogyCompletedEventHandler agr;
+        private LoadGenealogyCompletedEventHandler LoadGenealogyCompletedEvent;
         
-        private LoadParentGenealogyCompletedEventHandler ags;
+        private LoadParentGenealogyCompletedEventHandler LoadParentGenealogyCompletedEvent;
         
-        private GetDistributionOptionsCompletedEventHandler agt;
+        private GetDistributionOptionsCompletedEventHandler GetDistributionOptionsCompletedEvent;
         
-        private GetLifeCycleStatusCompletedEventHandler agu;
+        private GetLifeCycleStatusCompletedEventHandler GetLifeCycleStatusCompletedEvent;
         
-        private GetEnableProjectSecurityCompletedEventHandler agv;
+        private GetEnableProjectSecurityCompletedEventHandler GetEnableProjectSecurityCompletedEvent;
         
-        private GetDocumentTemplateCompletedEventHandler agw;
+        private GetDocumentTemplateCompletedEventHandler GetDocumentTemplateCompletedEvent;
         
-        private GetMeetingTemplateCompletedEventHandler agx;
+        private GetMeetingTemplateCompletedEventHandler GetMeetingTemplateCompletedEvent;
         
-        private IsAdminUserCompletedEventHandler agy;
+        private IsAdminUserCompletedEventHandler IsAdminUserCompletedEvent;
         
-        private GetGenealogyViewsCompletedEventHandler agz;
+        private GetGenealogyViewsCompletedEventHandler GetGenealogyViewsCompletedEvent;
         
-        private GetDocGenealogyPropertiesCompletedEventHandler aha;
+        private GetDocGenealogyPropertiesCompletedEventHandler GetDocGenealogyPropertiesCompletedEvent;
         
-        private GetDocumentGenealogyDefaultPropertiesCompletedEventHandler ahb;
+        private GetDocumentGenealogyDefaultPropertiesCompletedEventHandler GetDocumentGenealogyDefaultPropertiesCompletedEvent;
         
-        private GetUserDetailsCompletedEventHandler ahc;
+        private GetUserDetailsCompletedEventHandler GetUserDetailsCompletedEvent;
         
-        private GetSmartFolderDetailsCompletedEventHandler ahd;
+        private GetSmartFolderDetailsCompletedEventHandler GetSmartFolderDetailsCompletedEvent;
         
-        private GetUsersByMailIdCompletedEventHandler ahe;
+        private GetUsersByMailIdCompletedEventHandler GetUsersByMailIdCompletedEvent;
         
-        private SendNotificationCompletedEventHandler ahf;
+        private SendNotificationCompletedEventHandler SendNotificationCompletedEvent;
         
-        private PinToSmartFolderCompletedEventHandler ahg;
+        private PinToSmartFolderCompletedEventHandler PinToSmartFolderCompletedEvent;
         
-        private GetMailMappingFieldsCompletedEventHandler ahh;
+        private GetMailMappingFieldsCompletedEventHandler GetMailMappingFieldsCompletedEvent;
         
-        private GetUsersCompletedEventHandler ahi;
+        private GetUsersCompletedEventHandler GetUsersCompletedEvent;
         
-        private GetGloablMenuSettingsCompletedEventHandler ahj;
+        private GetGloablMenuSettingsCompletedEventHandler GetGloablMenuSettingsCompletedEvent;
         
-        private GetControlSettingsCompletedEventHandler ahk;
+        private GetControlSettingsCompletedEventHandler GetControlSettingsCompletedEvent;
         
-        private GetCustomPropertyFieldNamesCompletedEventHandler ahl;
+        private GetCustomPropertyFieldNamesCompletedEventHandler GetCustomPropertyFieldNamesCompletedEvent;
         
-        private UnPinFromSmartFolderDocumentCompletedEventHandler ahm;
+        private UnPinFromSmartFolderDocumentCompletedEventHandler UnPinFromSmartFolderDocumentCompletedEvent;
         
-        private UnPinFromSmartFolderTaskCompletedEventHandler ahn;
+        private UnPinFromSmartFolderTaskCompletedEventHandler UnPinFromSmartFolderTaskCompletedEvent;
         
-        private GetReplicationDetailsCompletedEventHandler aho;
+        private GetReplicationDetailsCompletedEventHandler GetReplicationDetailsCompletedEvent;
         
-        private RaiseReplicationRequestCompletedEventHandler ahp;
+        private RaiseReplicationRequestCompletedEventHandler RaiseReplicationRequestCompletedEvent;
         
-        private GetAssociationPurposeCompletedEventHandler ahq;
+        private GetAssociationPurposeCompletedEventHandler GetAssociationPurposeCompletedEvent;
         
-        private GetInternalApprovalStatusDetailsCompletedEventHandler ahr;
+        private GetInternalApprovalStatusDetailsCompletedEventHandler GetInternalApprovalStatusDetailsCompletedEvent;
         
-        private GetCustomPropertyLOVsCompletedEventHandler ahs;
+        private GetCustomPropertyLOVsCompletedEventHandler GetCustomPropertyLOVsCompletedEvent;
         
-        private GetApprovalStatusDetailsCompletedEventHandler aht;
+        private GetApprovalStatusDetailsCompletedEventHandler GetApprovalStatusDetailsCompletedEvent;
         
-        private CheckRevisionNumberBelongsToSeriesCompletedEventHandler ahu;
+        private CheckRevisionNumberBelongsToSeriesCompletedEventHandler CheckRevisionNumberBelongsToSeriesCompletedEvent;
         
-        private GetUIOperationSubMenusCompletedEventHandler ahv;
+        private GetUIOperationSubMenusCompletedEventHandler GetUIOperationSubMenusCompletedEvent;
         
-        private GetCustomPropertiesCompletedEventHandler ahw;
+        private GetCustomPropertiesCompletedEventHandler GetCustomPropertiesCompletedEvent;
         
-        private GetSmartFolderRuleCriteriaMappingValuesCompletedEventHandler ahx;
+        private GetSmartFolderRuleCriteriaMappingValuesCompletedEventHandler GetSmartFolderRuleCriteriaMappingValuesCompletedEvent;
         
-        private GetObjectsRootGenoKeyCompletedEventHandler ahy;
+        private GetObjectsRootGenoKeyCompletedEventHandler GetObjectsRootGenoKeyCompletedEvent;
         
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
@@ -651,139 +651,139 @@ namespace BelraVio.WebReference {
         
         // The handler lists behind the events declared with add and remove accessors: each
         // event, and the callback that raises it, use the one field named here.
-        private AchievedOnDateImmediateHigherCompletedEventHandler su;
+        private AchievedOnDateImmediateHigherCompletedEventHandler AchievedOnDateImmediateHigherCompletedEvent;
         
-        private PrevalidateScheduleDatesCompletedEventHandler sv;
+        private PrevalidateScheduleDatesCompletedEventHandler PrevalidateScheduleDatesCompletedEvent;
         
-        private BulkUpdateCompletedEventHandler sw;
+        private BulkUpdateCompletedEventHandler BulkUpdateCompletedEvent;
         
-        private FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler sx;
+        private FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler FrameAndGenerateTaskManualRuleTemplateCompletedEvent;
         
-        private BulkImportTasksManualRuleFromExcelCompletedEventHandler sy;
+        private BulkImportTasksManualRuleFromExcelCompletedEventHandler BulkImportTasksManualRuleFromExcelCompletedEvent;
         
-        private GetTasksProgressDetailsCompletedEventHandler sz;
+        private GetTasksProgressDetailsCompletedEventHandler GetTasksProgressDetailsCompletedEvent;
         
-        private UpdateActualProgressForDateTypeCompletedEventHandler ta;
+        private UpdateActualProgressForDateTypeCompletedEventHandler UpdateActualProgressForDateTypeCompletedEvent;
         
-        private WBSGetOptionsCompletedEventHandler tb;
+        private WBSGetOptionsCompletedEventHandler WBSGetOptionsCompletedEvent;
         
-        private MoveTaskCompletedEventHandler tc;
+        private MoveTaskCompletedEventHandler MoveTaskCompletedEvent;
         
-        private GetAllTaskResourcesCompletedEventHandler td;
+        private GetAllTaskResourcesCompletedEventHandler GetAllTaskResourcesCompletedEvent;
         
-        private PasteTaskCompletedEventHandler te;
+        private PasteTaskCompletedEventHandler PasteTaskCompletedEvent;
         
-        private UpdateTaskCompletedEventHandler tf;
+        private UpdateTaskCompletedEventHandler UpdateTaskCompletedEvent;
         
-        private GetTaskBasicDetailsCompletedEventHandler tg;
+        private GetTaskBasicDetailsCompletedEventHandler GetTaskBasicDetailsCompletedEvent;
         
-        private GetTaskBasicInformationCompletedEventHandler th;
+        private GetTaskBasicInformationCompletedEventHandler GetTaskBasicInformationCompletedEvent;
         
-        private GetDisplayTaskGeneralPropertiesCompletedEventHandler ti;
+        private GetDisplayTaskGeneralPropertiesCompletedEventHandler GetDisplayTaskGeneralPropertiesCompletedEvent;
         
-        private GetTaskListCompletedEventHandler tj;
+        private GetTaskListCompletedEventHandler GetTaskListCompletedEvent;
         
-        private CheckTaskEditPermissionCompletedEventHandler tk;
+        private CheckTaskEditPermissionCompletedEventHandler CheckTaskEditPermissionCompletedEvent;
         
-        private GetTaskRelatedTaskDetailsCompletedEventHandler tl;
+        private GetTaskRelatedTaskDetailsCompletedEventHandler GetTaskRelatedTaskDetailsCompletedEvent;
         
-        private GetAllAttachmentDetailsCompletedEventHandler tm;
+        private GetAllAttachmentDetailsCompletedEventHandler GetAllAttachmentDetailsCompletedEvent;
         
-        private GetTaskRelatedDocumentDetailsCompletedEventHandler tn;
+        private GetTaskRelatedDocumentDetailsCompletedEventHandler GetTaskRelatedDocumentDetailsCompletedEvent;
         
-        private GetTaskCorrespondenceDetailsCompletedEventHandler to;
+        private GetTaskCorrespondenceDetailsCompletedEventHandler GetTaskCorrespondenceDetailsCompletedEvent;
         
-        private GetTaskScheduleDetailsCompletedEventHandler tp;
+        private GetTaskScheduleDetailsCompletedEventHandler GetTaskScheduleDetailsCompletedEvent;
         
-        private GetProjectRuleListCompletedEventHandler tq;
+        private GetProjectRuleListCompletedEventHandler GetProjectRuleListCompletedEvent;
         
-        private GetTaskRuleDetailsCompletedEventHandler tr;
+        private GetTaskRuleDetailsCompletedEventHandler GetTaskRuleDetailsCompletedEvent;
         
-        private StartTaskWorkflowCompletedEventHandler ts;
+        private StartTaskWorkflowCompletedEventHandler StartTaskWorkflowCompletedEvent;
         
-        private TaskScheduleCompletedEventHandler tt;
+        private TaskScheduleCompletedEventHandler TaskScheduleCompletedEvent;
         
-        private TaskReviseCompletedEventHandler tu;
+        private TaskReviseCompletedEventHandler TaskReviseCompletedEvent;
         
-        private GetTaskDocumentsAndAttachmentsCompletedEventHandler tv;
+        private GetTaskDocumentsAndAttachmentsCompletedEventHandler GetTaskDocumentsAndAttachmentsCompletedEvent;
         
-        private TaskCompleteCompletedEventHandler tw;
+        private TaskCompleteCompletedEventHandler TaskCompleteCompletedEvent;
         
-        private UpdateProgressCompletedEventHandler tx;
+        private UpdateProgressCompletedEventHandler UpdateProgressCompletedEvent;
         
-        private GetDefaultNextPercentageCompletedEventHandler ty;
+        private GetDefaultNextPercentageCompletedEventHandler GetDefaultNextPercentageCompletedEvent;
         
-        private GetAssignedTaskRuleSetCompletedEventHandler tz;
+        private GetAssignedTaskRuleSetCompletedEventHandler GetAssignedTaskRuleSetCompletedEvent;
         
-        private PermissionToAddRelatedItemToTaskCompletedEventHandler ua;
+        private PermissionToAddRelatedItemToTaskCompletedEventHandler PermissionToAddRelatedItemToTaskCompletedEvent;
         
-        private GetWBSListCompletedEventHandler ub;
+        private GetWBSListCompletedEventHandler GetWBSListCompletedEvent;
         
-        private GetTaskCreationPropertiesCompletedEventHandler uc;
+        private GetTaskCreationPropertiesCompletedEventHandler GetTaskCreationPropertiesCompletedEvent;
         
-        private GetTaskOperationLogCompletedEventHandler ud;
+        private GetTaskOperationLogCompletedEventHandler GetTaskOperationLogCompletedEvent;
         
-        private GetTaskResouceDetailsCompletedEventHandler ue;
+        private GetTaskResouceDetailsCompletedEventHandler GetTaskResouceDetailsCompletedEvent;
         
-        private GettaskRulesForUpdateQuantityCompletedEventHandler uf;
+        private GettaskRulesForUpdateQuantityCompletedEventHandler GettaskRulesForUpdateQuantityCompletedEvent;
         
-        private GetProjectRolesBasedOnGivenLoginNameCompletedEventHandler ug;
+        private GetProjectRolesBasedOnGivenLoginNameCompletedEventHandler GetProjectRolesBasedOnGivenLoginNameCompletedEvent;
         
-        private GetProjectRulesCompletedEventHandler uh;
+        private GetProjectRulesCompletedEventHandler GetProjectRulesCompletedEvent;
         
-        private CreateTaskDetailsCompletedEventHandler ui;
+        private CreateTaskDetailsCompletedEventHandler CreateTaskDetailsCompletedEvent;
         
-        private LinkTaskToObjectCompletedEventHandler uj;
+        private LinkTaskToObjectCompletedEventHandler LinkTaskToObjectCompletedEvent;
         
-        private GetTaskMicroschedulingDetailsCompletedEventHandler uk;
+        private GetTaskMicroschedulingDetailsCompletedEventHandler GetTaskMicroschedulingDetailsCompletedEvent;
         
-        private SaveMicroschedulingCriteriaCompletedEventHandler ul;
+        private SaveMicroschedulingCriteriaCompletedEventHandler SaveMicroschedulingCriteriaCompletedEvent;
         
-        private TaskMicroSchedulingCompletedEventHandler um;
+        private TaskMicroSchedulingCompletedEventHandler TaskMicroSchedulingCompletedEvent;
         
-        private GetTaskOldRevisionCompletedEventHandler un;
+        private GetTaskOldRevisionCompletedEventHandler GetTaskOldRevisionCompletedEvent;
         
-        private CreateRuleCompletedEventHandler uo;
+        private CreateRuleCompletedEventHandler CreateRuleCompletedEvent;
         
-        private GetTaskRelatedObjectsCompletedEventHandler up;
+        private GetTaskRelatedObjectsCompletedEventHandler GetTaskRelatedObjectsCompletedEvent;
         
-        private GetTaskBetaDistributionDetailsCompletedEventHandler uq;
+        private GetTaskBetaDistributionDetailsCompletedEventHandler GetTaskBetaDistributionDetailsCompletedEvent;
         
-        private GetRuleTextCompletedEventHandler ur;
+        private GetRuleTextCompletedEventHandler GetRuleTextCompletedEvent;
         
-        private FrameAndExportWBSCompletedEventHandler vr;
+        private FrameAndExportWBSCompletedEventHandler FrameAndExportWBSCompletedEvent;
         
-        private WrapperToFrameAndExportWBSCompletedEventHandler vs;
+        private WrapperToFrameAndExportWBSCompletedEventHandler WrapperToFrameAndExportWBSCompletedEvent;
         
-        private ExportToExcelForBulkUpdateProgressCompletedEventHandler vt;
+        private ExportToExcelForBulkUpdateProgressCompletedEventHandler ExportToExcelForBulkUpdateProgressCompletedEvent;
         
-        private ImportFromExcelForBulkUpdateProgressCompletedEventHandler vu;
+        private ImportFromExcelForBulkUpdateProgressCompletedEventHandler ImportFromExcelForBulkUpdateProgressCompletedEvent;
         
-        private ChangeTaskLevelCompletedEventHandler vv;
+        private ChangeTaskLevelCompletedEventHandler ChangeTaskLevelCompletedEvent;
         
-        private GetBulkTaskBasicInformationCompletedEventHandler vw;
+        private GetBulkTaskBasicInformationCompletedEventHandler GetBulkTaskBasicInformationCompletedEvent;
         
-        private GenerateWBSCodeCompletedEventHandler vx;
+        private GenerateWBSCodeCompletedEventHandler GenerateWBSCodeCompletedEvent;
         
-        private CheckIgnoreChildSummaryWeightageCompletedEventHandler vy;
+        private CheckIgnoreChildSummaryWeightageCompletedEventHandler CheckIgnoreChildSummaryWeightageCompletedEvent;
         
-        private GetTaskHeirarchyCompletedEventHandler vz;
+        private GetTaskHeirarchyCompletedEventHandler GetTaskHeirarchyCompletedEvent;
         
-        private ExportResourceDetailsCompletedEventHandler wa;
+        private ExportResourceDetailsCompletedEventHandler ExportResourceDetailsCompletedEvent;
         
-        private BulkImportTaskResourceCompletedEventHandler wb;
+        private BulkImportTaskResourceCompletedEventHandler BulkImportTaskResourceCompletedEvent;
         
-        private ValidateWBSBulkOperationFieldsCompletedEventHandler wc;
+        private ValidateWBSBulkOperationFieldsCompletedEventHandler ValidateWBSBulkOperationFieldsCompletedEvent;
         
-        private GetTaskInformationBulkQuantityUpdateCompletedEventHandler wd;
+        private GetTaskInformationBulkQuantityUpdateCompletedEventHandler GetTaskInformationBulkQuantityUpdateCompletedEvent;
         
-        private UpdateTaskFromGridBulkCompletedEventHandler we;
+        private UpdateTaskFromGridBulkCompletedEventHandler UpdateTaskFromGridBulkCompletedEvent;
         
-        private GetNotificationCompletedEventHandler wf;
+        private GetNotificationCompletedEventHandler GetNotificationCompletedEvent;
         
-        private SaveNotificationCompletedEventHandler wg;
+        private SaveNotificationCompletedEventHandler SaveNotificationCompletedEvent;
         
-        private InheritNotificationCompletedEventHandler wh;
+        private InheritNotificationCompletedEventHandler InheritNotificationCompletedEvent;
         
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
@@ -803,55 +803,55 @@ namespace BelraVio.WebReference {
         
         // The handler lists behind the events declared with add and remove accessors: each
         // event, and the callback that raises it, use the one field named here.
-        private ForwardDocumentCompletedEventHandler pu;
+        private ForwardDocumentCompletedEventHandler ForwardDocumentCompletedEvent;
         
-        private ForwardTaskCompletedEventHandler pv;
+        private ForwardTaskCompletedEventHandler ForwardTaskCompletedEvent;
         
-        private PreValidateBulkCloseCompletedEventHandler pw;
+        private PreValidateBulkCloseCompletedEventHandler PreValidateBulkCloseCompletedEvent;
         
-        private PreValidateBulkForwardCompletedEventHandler px;
+        private PreValidateBulkForwardCompletedEventHandler PreValidateBulkForwardCompletedEvent;
         
-        private GetWFTeamStagePropertiesCompletedEventHandler py;
+        private GetWFTeamStagePropertiesCompletedEventHandler GetWFTeamStagePropertiesCompletedEvent;
         
-        private ActivateStageCompletedEventHandler pz;
+        private ActivateStageCompletedEventHandler ActivateStageCompletedEvent;
         
-        private DeActivateStageCompletedEventHandler qa;
+        private DeActivateStageCompletedEventHandler DeActivateStageCompletedEvent;
         
-        private RemoveWorkFlowFromObjectCompletedEventHandler qb;
+        private RemoveWorkFlowFromObjectCompletedEventHandler RemoveWorkFlowFromObjectCompletedEvent;
         
-        private SaveWorkFlowToObjectCompletedEventHandler qc;
+        private SaveWorkFlowToObjectCompletedEventHandler SaveWorkFlowToObjectCompletedEvent;
         
-        private GetWorkFlowTeamStagesCompletedEventHandler qd;
+        private GetWorkFlowTeamStagesCompletedEventHandler GetWorkFlowTeamStagesCompletedEvent;
         
-        private ReassignCompletedEventHandler qe;
+        private ReassignCompletedEventHandler ReassignCompletedEvent;
         
-        private GetDefaultStageColorsCompletedEventHandler qf;
+        private GetDefaultStageColorsCompletedEventHandler GetDefaultStageColorsCompletedEvent;
         
-        private PreValidateReassignCompletedEventHandler qg;
+        private PreValidateReassignCompletedEventHandler PreValidateReassignCompletedEvent;
         
-        private GetRoutingHistoryCompletedEventHandler qh;
+        private GetRoutingHistoryCompletedEventHandler GetRoutingHistoryCompletedEvent;
         
-        private UpdateSequenceCompletedEventHandler qi;
+        private UpdateSequenceCompletedEventHandler UpdateSequenceCompletedEvent;
         
-        private GetObjectRunResourceCompletedEventHandler qj;
+        private GetObjectRunResourceCompletedEventHandler GetObjectRunResourceCompletedEvent;
         
-        private GetObjectWorkflowDetailsCompletedEventHandler qk;
+        private GetObjectWorkflowDetailsCompletedEventHandler GetObjectWorkflowDetailsCompletedEvent;
         
-        private SendOnReleaseCompletedEventHandler ql;
+        private SendOnReleaseCompletedEventHandler SendOnReleaseCompletedEvent;
         
-        private GetRobosInputParametersCompletedEventHandler qm;
+        private GetRobosInputParametersCompletedEventHandler GetRobosInputParametersCompletedEvent;
         
-        private CanUserDoWFOperationCompletedEventHandler qn;
+        private CanUserDoWFOperationCompletedEventHandler CanUserDoWFOperationCompletedEvent;
         
-        private ValidateWFCompletionCompletedEventHandler qo;
+        private ValidateWFCompletionCompletedEventHandler ValidateWFCompletionCompletedEvent;
         
-        private GetObjectWorkFlowActiveStageDetailsCompletedEventHandler qp;
+        private GetObjectWorkFlowActiveStageDetailsCompletedEventHandler GetObjectWorkFlowActiveStageDetailsCompletedEvent;
         
-        private HasDirectOrIndirectWFCompletedEventHandler qq;
+        private HasDirectOrIndirectWFCompletedEventHandler HasDirectOrIndirectWFCompletedEvent;
         
-        private HasWorkFlowCompletedEventHandler qr;
+        private HasWorkFlowCompletedEventHandler HasWorkFlowCompletedEvent;
         
-        private ValidateWFStageCustomPropertiesCompletedEventHandler qs;
+        private ValidateWFStageCustomPropertiesCompletedEventHandler ValidateWFStageCustomPropertiesCompletedEvent;
         
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 

@@ -16,12 +16,12 @@ namespace BelraVio.WebReference {
             add {
                 // Delegate.Combine with a null value returns the current list unchanged, so adding
                 // null is ignored. Combining onto a null field returns the new handler alone.
-                this.ho = ((AttachMainDocumentAsSpecterCompletedEventHandler)(System.Delegate.Combine(this.ho, value)));
+                this.AttachMainDocumentAsSpecterCompletedEvent = ((AttachMainDocumentAsSpecterCompletedEventHandler)(System.Delegate.Combine(this.AttachMainDocumentAsSpecterCompletedEvent, value)));
             }
             remove {
                 // Delegate.Remove takes off the last matching occurrence only. If the same handler
                 // was added twice, it stays subscribed once after one removal.
-                this.ho = ((AttachMainDocumentAsSpecterCompletedEventHandler)(System.Delegate.Remove(this.ho, value)));
+                this.AttachMainDocumentAsSpecterCompletedEvent = ((AttachMainDocumentAsSpecterCompletedEventHandler)(System.Delegate.Remove(this.AttachMainDocumentAsSpecterCompletedEvent, value)));
             }
         }
         
@@ -33,12 +33,12 @@ namespace BelraVio.WebReference {
             add {
                 // Combine builds a new delegate instance instead of changing the old one. A caller
                 // that copied the field before this line still holds the earlier handler list.
-                this.hp = ((ManageXrefsCompletedEventHandler)(System.Delegate.Combine(this.hp, value)));
+                this.ManageXrefsCompletedEvent = ((ManageXrefsCompletedEventHandler)(System.Delegate.Combine(this.ManageXrefsCompletedEvent, value)));
             }
             remove {
                 // The cast is always valid here. Remove returns either null or a delegate of the
                 // same type as its first argument.
-                this.hp = ((ManageXrefsCompletedEventHandler)(System.Delegate.Remove(this.hp, value)));
+                this.ManageXrefsCompletedEvent = ((ManageXrefsCompletedEventHandler)(System.Delegate.Remove(this.ManageXrefsCompletedEvent, value)));
             }
         }
         
@@ -48,19 +48,19 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event PreValidateUpdateInternalStatusCompletedEventHandler PreValidateUpdateInternalStatusCompleted {
             add {
-                this.hq = ((PreValidateUpdateInternalStatusCompletedEventHandler)(System.Delegate.Combine(this.hq, value)));
+                this.PreValidateUpdateInternalStatusCompletedEvent = ((PreValidateUpdateInternalStatusCompletedEventHandler)(System.Delegate.Combine(this.PreValidateUpdateInternalStatusCompletedEvent, value)));
             }
             remove {
-                this.hq = ((PreValidateUpdateInternalStatusCompletedEventHandler)(System.Delegate.Remove(this.hq, value)));
+                this.PreValidateUpdateInternalStatusCompletedEvent = ((PreValidateUpdateInternalStatusCompletedEventHandler)(System.Delegate.Remove(this.PreValidateUpdateInternalStatusCompletedEvent, value)));
             }
         }
         
         public event GetXrefDocumentsCompletedEventHandler GetXrefDocumentsCompleted {
             add {
-                this.hr = ((GetXrefDocumentsCompletedEventHandler)(System.Delegate.Combine(this.hr, value)));
+                this.GetXrefDocumentsCompletedEvent = ((GetXrefDocumentsCompletedEventHandler)(System.Delegate.Combine(this.GetXrefDocumentsCompletedEvent, value)));
             }
             remove {
-                this.hr = ((GetXrefDocumentsCompletedEventHandler)(System.Delegate.Remove(this.hr, value)));
+                this.GetXrefDocumentsCompletedEvent = ((GetXrefDocumentsCompletedEventHandler)(System.Delegate.Remove(this.GetXrefDocumentsCompletedEvent, value)));
             }
         }
         
@@ -70,28 +70,28 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event GetReferenceDocumentGenealogyCompletedEventHandler GetReferenceDocumentGenealogyCompleted {
             add {
-                this.hs = ((GetReferenceDocumentGenealogyCompletedEventHandler)(System.Delegate.Combine(this.hs, value)));
+                this.GetReferenceDocumentGenealogyCompletedEvent = ((GetReferenceDocumentGenealogyCompletedEventHandler)(System.Delegate.Combine(this.GetReferenceDocumentGenealogyCompletedEvent, value)));
             }
             remove {
-                this.hs = ((GetReferenceDocumentGenealogyCompletedEventHandler)(System.Delegate.Remove(this.hs, value)));
+                this.GetReferenceDocumentGenealogyCompletedEvent = ((GetReferenceDocumentGenealogyCompletedEventHandler)(System.Delegate.Remove(this.GetReferenceDocumentGenealogyCompletedEvent, value)));
             }
         }
         
         public event GetDefaultGenealogyForCorrespondenceCompletedEventHandler GetDefaultGenealogyForCorrespondenceCompleted {
             add {
-                this.ht = ((GetDefaultGenealogyForCorrespondenceCompletedEventHandler)(System.Delegate.Combine(this.ht, value)));
+                this.GetDefaultGenealogyForCorrespondenceCompletedEvent = ((GetDefaultGenealogyForCorrespondenceCompletedEventHandler)(System.Delegate.Combine(this.GetDefaultGenealogyForCorrespondenceCompletedEvent, value)));
             }
             remove {
-                this.ht = ((GetDefaultGenealogyForCorrespondenceCompletedEventHandler)(System.Delegate.Remove(this.ht, value)));
+                this.GetDefaultGenealogyForCorrespondenceCompletedEvent = ((GetDefaultGenealogyForCorrespondenceCompletedEventHandler)(System.Delegate.Remove(this.GetDefaultGenealogyForCorrespondenceCompletedEvent, value)));
             }
         }
         
         public event GetMailTrackingDetailsCompletedEventHandler GetMailTrackingDetailsCompleted {
             add {
-                this.hu = ((GetMailTrackingDetailsCompletedEventHandler)(System.Delegate.Combine(this.hu, value)));
+                this.GetMailTrackingDetailsCompletedEvent = ((GetMailTrackingDetailsCompletedEventHandler)(System.Delegate.Combine(this.GetMailTrackingDetailsCompletedEvent, value)));
             }
             remove {
-                this.hu = ((GetMailTrackingDetailsCompletedEventHandler)(System.Delegate.Remove(this.hu, value)));
+                this.GetMailTrackingDetailsCompletedEvent = ((GetMailTrackingDetailsCompletedEventHandler)(System.Delegate.Remove(this.GetMailTrackingDetailsCompletedEvent, value)));
             }
         }
         
@@ -101,28 +101,28 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event WriteTemplateDetailsToFileCompletedEventHandler WriteTemplateDetailsToFileCompleted {
             add {
-                this.hv = ((WriteTemplateDetailsToFileCompletedEventHandler)(System.Delegate.Combine(this.hv, value)));
+                this.WriteTemplateDetailsToFileCompletedEvent = ((WriteTemplateDetailsToFileCompletedEventHandler)(System.Delegate.Combine(this.WriteTemplateDetailsToFileCompletedEvent, value)));
             }
             remove {
-                this.hv = ((WriteTemplateDetailsToFileCompletedEventHandler)(System.Delegate.Remove(this.hv, value)));
+                this.WriteTemplateDetailsToFileCompletedEvent = ((WriteTemplateDetailsToFileCompletedEventHandler)(System.Delegate.Remove(this.WriteTemplateDetailsToFileCompletedEvent, value)));
             }
         }
         
         public event UpdateTemplateAttachmentCompletedEventHandler UpdateTemplateAttachmentCompleted {
             add {
-                this.hw = ((UpdateTemplateAttachmentCompletedEventHandler)(System.Delegate.Combine(this.hw, value)));
+                this.UpdateTemplateAttachmentCompletedEvent = ((UpdateTemplateAttachmentCompletedEventHandler)(System.Delegate.Combine(this.UpdateTemplateAttachmentCompletedEvent, value)));
             }
             remove {
-                this.hw = ((UpdateTemplateAttachmentCompletedEventHandler)(System.Delegate.Remove(this.hw, value)));
+                this.UpdateTemplateAttachmentCompletedEvent = ((UpdateTemplateAttachmentCompletedEventHandler)(System.Delegate.Remove(this.UpdateTemplateAttachmentCompletedEvent, value)));
             }
         }
         
         public event GetDocumentTrackMailSettingsCompletedEventHandler GetDocumentTrackMailSettingsCompleted {
             add {
-                this.hx = ((GetDocumentTrackMailSettingsCompletedEventHandler)(System.Delegate.Combine(this.hx, value)));
+                this.GetDocumentTrackMailSettingsCompletedEvent = ((GetDocumentTrackMailSettingsCompletedEventHandler)(System.Delegate.Combine(this.GetDocumentTrackMailSettingsCompletedEvent, value)));
             }
             remove {
-                this.hx = ((GetDocumentTrackMailSettingsCompletedEventHandler)(System.Delegate.Remove(this.hx, value)));
+                this.GetDocumentTrackMailSettingsCompletedEvent = ((GetDocumentTrackMailSettingsCompletedEventHandler)(System.Delegate.Remove(this.GetDocumentTrackMailSettingsCompletedEvent, value)));
             }
         }
         
@@ -132,37 +132,37 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event GetAllEmailAttachmentsCompletedEventHandler GetAllEmailAttachmentsCompleted {
             add {
-                this.hy = ((GetAllEmailAttachmentsCompletedEventHandler)(System.Delegate.Combine(this.hy, value)));
+                this.GetAllEmailAttachmentsCompletedEvent = ((GetAllEmailAttachmentsCompletedEventHandler)(System.Delegate.Combine(this.GetAllEmailAttachmentsCompletedEvent, value)));
             }
             remove {
-                this.hy = ((GetAllEmailAttachmentsCompletedEventHandler)(System.Delegate.Remove(this.hy, value)));
+                this.GetAllEmailAttachmentsCompletedEvent = ((GetAllEmailAttachmentsCompletedEventHandler)(System.Delegate.Remove(this.GetAllEmailAttachmentsCompletedEvent, value)));
             }
         }
         
         public event NumberingOptionBasedOnFileCompletedEventHandler NumberingOptionBasedOnFileCompleted {
             add {
-                this.hz = ((NumberingOptionBasedOnFileCompletedEventHandler)(System.Delegate.Combine(this.hz, value)));
+                this.NumberingOptionBasedOnFileCompletedEvent = ((NumberingOptionBasedOnFileCompletedEventHandler)(System.Delegate.Combine(this.NumberingOptionBasedOnFileCompletedEvent, value)));
             }
             remove {
-                this.hz = ((NumberingOptionBasedOnFileCompletedEventHandler)(System.Delegate.Remove(this.hz, value)));
+                this.NumberingOptionBasedOnFileCompletedEvent = ((NumberingOptionBasedOnFileCompletedEventHandler)(System.Delegate.Remove(this.NumberingOptionBasedOnFileCompletedEvent, value)));
             }
         }
         
         public event ValidateAddAssoDocumentCompletedEventHandler ValidateAddAssoDocumentCompleted {
             add {
-                this.ia = ((ValidateAddAssoDocumentCompletedEventHandler)(System.Delegate.Combine(this.ia, value)));
+                this.ValidateAddAssoDocumentCompletedEvent = ((ValidateAddAssoDocumentCompletedEventHandler)(System.Delegate.Combine(this.ValidateAddAssoDocumentCompletedEvent, value)));
             }
             remove {
-                this.ia = ((ValidateAddAssoDocumentCompletedEventHandler)(System.Delegate.Remove(this.ia, value)));
+                this.ValidateAddAssoDocumentCompletedEvent = ((ValidateAddAssoDocumentCompletedEventHandler)(System.Delegate.Remove(this.ValidateAddAssoDocumentCompletedEvent, value)));
             }
         }
         
         public event HideReplyPendingCompletedEventHandler HideReplyPendingCompleted {
             add {
-                this.ib = ((HideReplyPendingCompletedEventHandler)(System.Delegate.Combine(this.ib, value)));
+                this.HideReplyPendingCompletedEvent = ((HideReplyPendingCompletedEventHandler)(System.Delegate.Combine(this.HideReplyPendingCompletedEvent, value)));
             }
             remove {
-                this.ib = ((HideReplyPendingCompletedEventHandler)(System.Delegate.Remove(this.ib, value)));
+                this.HideReplyPendingCompletedEvent = ((HideReplyPendingCompletedEventHandler)(System.Delegate.Remove(this.HideReplyPendingCompletedEvent, value)));
             }
         }
         
@@ -172,28 +172,28 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event DownloadAttachedDocumentCompletedEventHandler DownloadAttachedDocumentCompleted {
             add {
-                this.ic = ((DownloadAttachedDocumentCompletedEventHandler)(System.Delegate.Combine(this.ic, value)));
+                this.DownloadAttachedDocumentCompletedEvent = ((DownloadAttachedDocumentCompletedEventHandler)(System.Delegate.Combine(this.DownloadAttachedDocumentCompletedEvent, value)));
             }
             remove {
-                this.ic = ((DownloadAttachedDocumentCompletedEventHandler)(System.Delegate.Remove(this.ic, value)));
+                this.DownloadAttachedDocumentCompletedEvent = ((DownloadAttachedDocumentCompletedEventHandler)(System.Delegate.Remove(this.DownloadAttachedDocumentCompletedEvent, value)));
             }
         }
         
         public event GetReferencedDocumentDetailsCompletedEventHandler GetReferencedDocumentDetailsCompleted {
             add {
-                this.id = ((GetReferencedDocumentDetailsCompletedEventHandler)(System.Delegate.Combine(this.id, value)));
+                this.GetReferencedDocumentDetailsCompletedEvent = ((GetReferencedDocumentDetailsCompletedEventHandler)(System.Delegate.Combine(this.GetReferencedDocumentDetailsCompletedEvent, value)));
             }
             remove {
-                this.id = ((GetReferencedDocumentDetailsCompletedEventHandler)(System.Delegate.Remove(this.id, value)));
+                this.GetReferencedDocumentDetailsCompletedEvent = ((GetReferencedDocumentDetailsCompletedEventHandler)(System.Delegate.Remove(this.GetReferencedDocumentDetailsCompletedEvent, value)));
             }
         }
         
         public event GetSelectedDocumentPropertiesForBulkAddCompletedEventHandler GetSelectedDocumentPropertiesForBulkAddCompleted {
             add {
-                this.ie = ((GetSelectedDocumentPropertiesForBulkAddCompletedEventHandler)(System.Delegate.Combine(this.ie, value)));
+                this.GetSelectedDocumentPropertiesForBulkAddCompletedEvent = ((GetSelectedDocumentPropertiesForBulkAddCompletedEventHandler)(System.Delegate.Combine(this.GetSelectedDocumentPropertiesForBulkAddCompletedEvent, value)));
             }
             remove {
-                this.ie = ((GetSelectedDocumentPropertiesForBulkAddCompletedEventHandler)(System.Delegate.Remove(this.ie, value)));
+                this.GetSelectedDocumentPropertiesForBulkAddCompletedEvent = ((GetSelectedDocumentPropertiesForBulkAddCompletedEventHandler)(System.Delegate.Remove(this.GetSelectedDocumentPropertiesForBulkAddCompletedEvent, value)));
             }
         }
         
@@ -203,28 +203,28 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event GetAllAttachmentsCompletedEventHandler GetAllAttachmentsCompleted {
             add {
-                this.ig = ((GetAllAttachmentsCompletedEventHandler)(System.Delegate.Combine(this.ig, value)));
+                this.GetAllAttachmentsCompletedEvent = ((GetAllAttachmentsCompletedEventHandler)(System.Delegate.Combine(this.GetAllAttachmentsCompletedEvent, value)));
             }
             remove {
-                this.ig = ((GetAllAttachmentsCompletedEventHandler)(System.Delegate.Remove(this.ig, value)));
+                this.GetAllAttachmentsCompletedEvent = ((GetAllAttachmentsCompletedEventHandler)(System.Delegate.Remove(this.GetAllAttachmentsCompletedEvent, value)));
             }
         }
         
         public event GetConversationListCompletedEventHandler GetConversationListCompleted {
             add {
-                this.ih = ((GetConversationListCompletedEventHandler)(System.Delegate.Combine(this.ih, value)));
+                this.GetConversationListCompletedEvent = ((GetConversationListCompletedEventHandler)(System.Delegate.Combine(this.GetConversationListCompletedEvent, value)));
             }
             remove {
-                this.ih = ((GetConversationListCompletedEventHandler)(System.Delegate.Remove(this.ih, value)));
+                this.GetConversationListCompletedEvent = ((GetConversationListCompletedEventHandler)(System.Delegate.Remove(this.GetConversationListCompletedEvent, value)));
             }
         }
         
         public event UpdateTemplateCompletedEventHandler UpdateTemplateCompleted {
             add {
-                this.ii = ((UpdateTemplateCompletedEventHandler)(System.Delegate.Combine(this.ii, value)));
+                this.UpdateTemplateCompletedEvent = ((UpdateTemplateCompletedEventHandler)(System.Delegate.Combine(this.UpdateTemplateCompletedEvent, value)));
             }
             remove {
-                this.ii = ((UpdateTemplateCompletedEventHandler)(System.Delegate.Remove(this.ii, value)));
+                this.UpdateTemplateCompletedEvent = ((UpdateTemplateCompletedEventHandler)(System.Delegate.Remove(this.UpdateTemplateCompletedEvent, value)));
             }
         }
         
@@ -234,10 +234,10 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event GetDocumentDetailsRevisionIndexBasedCompletedEventHandler GetDocumentDetailsRevisionIndexBasedCompleted {
             add {
-                this.ij = ((GetDocumentDetailsRevisionIndexBasedCompletedEventHandler)(System.Delegate.Combine(this.ij, value)));
+                this.GetDocumentDetailsRevisionIndexBasedCompletedEvent = ((GetDocumentDetailsRevisionIndexBasedCompletedEventHandler)(System.Delegate.Combine(this.GetDocumentDetailsRevisionIndexBasedCompletedEvent, value)));
             }
             remove {
-                this.ij = ((GetDocumentDetailsRevisionIndexBasedCompletedEventHandler)(System.Delegate.Remove(this.ij, value)));
+                this.GetDocumentDetailsRevisionIndexBasedCompletedEvent = ((GetDocumentDetailsRevisionIndexBasedCompletedEventHandler)(System.Delegate.Remove(this.GetDocumentDetailsRevisionIndexBasedCompletedEvent, value)));
             }
         }
         
@@ -247,19 +247,19 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event PreValidateDownloadDocumentCompletedEventHandler PreValidateDownloadDocumentCompleted {
             add {
-                this.ik = ((PreValidateDownloadDocumentCompletedEventHandler)(System.Delegate.Combine(this.ik, value)));
+                this.PreValidateDownloadDocumentCompletedEvent = ((PreValidateDownloadDocumentCompletedEventHandler)(System.Delegate.Combine(this.PreValidateDownloadDocumentCompletedEvent, value)));
             }
             remove {
-                this.ik = ((PreValidateDownloadDocumentCompletedEventHandler)(System.Delegate.Remove(this.ik, value)));
+                this.PreValidateDownloadDocumentCompletedEvent = ((PreValidateDownloadDocumentCompletedEventHandler)(System.Delegate.Remove(this.PreValidateDownloadDocumentCompletedEvent, value)));
             }
         }
         
         public event PreValidateDownloadAssociatedDocumentCompletedEventHandler PreValidateDownloadAssociatedDocumentCompleted {
             add {
-                this.il = ((PreValidateDownloadAssociatedDocumentCompletedEventHandler)(System.Delegate.Combine(this.il, value)));
+                this.PreValidateDownloadAssociatedDocumentCompletedEvent = ((PreValidateDownloadAssociatedDocumentCompletedEventHandler)(System.Delegate.Combine(this.PreValidateDownloadAssociatedDocumentCompletedEvent, value)));
             }
             remove {
-                this.il = ((PreValidateDownloadAssociatedDocumentCompletedEventHandler)(System.Delegate.Remove(this.il, value)));
+                this.PreValidateDownloadAssociatedDocumentCompletedEvent = ((PreValidateDownloadAssociatedDocumentCompletedEventHandler)(System.Delegate.Remove(this.PreValidateDownloadAssociatedDocumentCompletedEvent, value)));
             }
         }
         
@@ -269,10 +269,10 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event CorrespondenceDetailsFromDocumentDetailsCompletedEventHandler CorrespondenceDetailsFromDocumentDetailsCompleted {
             add {
-                this.im = ((CorrespondenceDetailsFromDocumentDetailsCompletedEventHandler)(System.Delegate.Combine(this.im, value)));
+                this.CorrespondenceDetailsFromDocumentDetailsCompletedEvent = ((CorrespondenceDetailsFromDocumentDetailsCompletedEventHandler)(System.Delegate.Combine(this.CorrespondenceDetailsFromDocumentDetailsCompletedEvent, value)));
             }
             remove {
-                this.im = ((CorrespondenceDetailsFromDocumentDetailsCompletedEventHandler)(System.Delegate.Remove(this.im, value)));
+                this.CorrespondenceDetailsFromDocumentDetailsCompletedEvent = ((CorrespondenceDetailsFromDocumentDetailsCompletedEventHandler)(System.Delegate.Remove(this.CorrespondenceDetailsFromDocumentDetailsCompletedEvent, value)));
             }
         }
     }

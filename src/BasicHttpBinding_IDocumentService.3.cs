@@ -26,146 +26,146 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetDocumentDetailsInBatchCompletedEventHandler GetDocumentDetailsInBatchCompleted {
-            add { io += value; }
-            remove { io -= value; }
+            add { GetDocumentDetailsInBatchCompletedEvent += value; }
+            remove { GetDocumentDetailsInBatchCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetListofAssociatedDocumentsCompletedEventHandler GetListofAssociatedDocumentsCompleted {
-            add { ip += value; }
-            remove { ip -= value; }
+            add { GetListofAssociatedDocumentsCompletedEvent += value; }
+            remove { GetListofAssociatedDocumentsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetUpdateMultipleDocumentPropertiesCompletedEventHandler GetUpdateMultipleDocumentPropertiesCompleted {
-            add { iq += value; }
-            remove { iq -= value; }
+            add { GetUpdateMultipleDocumentPropertiesCompletedEvent += value; }
+            remove { GetUpdateMultipleDocumentPropertiesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetDisplayBulkDocumentUpdationDetailsCompletedEventHandler GetDisplayBulkDocumentUpdationDetailsCompleted {
-            add { ir += value; }
-            remove { ir -= value; }
+            add { GetDisplayBulkDocumentUpdationDetailsCompletedEvent += value; }
+            remove { GetDisplayBulkDocumentUpdationDetailsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAllAssociatedDocumentsCompletedEventHandler GetAllAssociatedDocumentsCompleted {
-            add { it += value; }
-            remove { it -= value; }
+            add { GetAllAssociatedDocumentsCompletedEvent += value; }
+            remove { GetAllAssociatedDocumentsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetWrenchTypeCorrespondenceGenealogyDetailsCompletedEventHandler GetWrenchTypeCorrespondenceGenealogyDetailsCompleted {
-            add { iu += value; }
-            remove { iu -= value; }
+            add { GetWrenchTypeCorrespondenceGenealogyDetailsCompletedEvent += value; }
+            remove { GetWrenchTypeCorrespondenceGenealogyDetailsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetCorrespondenceExternalMailIDsCompletedEventHandler GetCorrespondenceExternalMailIDsCompleted {
-            add { iv += value; }
-            remove { iv -= value; }
+            add { GetCorrespondenceExternalMailIDsCompletedEvent += value; }
+            remove { GetCorrespondenceExternalMailIDsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetDocumentSettingsCompletedEventHandler GetDocumentSettingsCompleted {
-            add { iw += value; }
-            remove { iw -= value; }
+            add { GetDocumentSettingsCompletedEvent += value; }
+            remove { GetDocumentSettingsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event MapParentDocumentPropertiesCompletedEventHandler MapParentDocumentPropertiesCompleted {
-            add { ix += value; }
-            remove { ix -= value; }
+            add { MapParentDocumentPropertiesCompletedEvent += value; }
+            remove { MapParentDocumentPropertiesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CheckDocumentLatestVersionCompletedEventHandler CheckDocumentLatestVersionCompleted {
-            add { iy += value; }
-            remove { iy -= value; }
+            add { CheckDocumentLatestVersionCompletedEvent += value; }
+            remove { CheckDocumentLatestVersionCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetOperationDataForSaveAsSpectreCompletedEventHandler GetOperationDataForSaveAsSpectreCompleted {
-            add { iz += value; }
-            remove { iz -= value; }
+            add { GetOperationDataForSaveAsSpectreCompletedEvent += value; }
+            remove { GetOperationDataForSaveAsSpectreCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetWorkflowDetailsForDocumentCompletedEventHandler GetWorkflowDetailsForDocumentCompleted {
-            add { ja += value; }
-            remove { ja -= value; }
+            add { GetWorkflowDetailsForDocumentCompletedEvent += value; }
+            remove { GetWorkflowDetailsForDocumentCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event PreValidateDocumentPropertiesCompletedEventHandler PreValidateDocumentPropertiesCompleted {
-            add { jb += value; }
-            remove { jb -= value; }
+            add { PreValidateDocumentPropertiesCompletedEvent += value; }
+            remove { PreValidateDocumentPropertiesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAttachmentsDetailsCompletedEventHandler GetAttachmentsDetailsCompleted {
-            add { jc += value; }
-            remove { jc -= value; }
+            add { GetAttachmentsDetailsCompletedEvent += value; }
+            remove { GetAttachmentsDetailsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DownloadAllAttachmentsandDocumentCompletedEventHandler DownloadAllAttachmentsandDocumentCompleted {
-            add { jd += value; }
-            remove { jd -= value; }
+            add { DownloadAllAttachmentsandDocumentCompletedEvent += value; }
+            remove { DownloadAllAttachmentsandDocumentCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event PreValidateDownloadAllAttachmentsAndDocumentCompletedEventHandler PreValidateDownloadAllAttachmentsAndDocumentCompleted {
-            add { je += value; }
-            remove { je -= value; }
+            add { PreValidateDownloadAllAttachmentsAndDocumentCompletedEvent += value; }
+            remove { PreValidateDownloadAllAttachmentsAndDocumentCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ExportCommentCompletedEventHandler ExportCommentCompleted {
-            add { jf += value; }
-            remove { jf -= value; }
+            add { ExportCommentCompletedEvent += value; }
+            remove { ExportCommentCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetDocumentInfoCompletedEventHandler GetDocumentInfoCompleted {
-            add { jg += value; }
-            remove { jg -= value; }
+            add { GetDocumentInfoCompletedEvent += value; }
+            remove { GetDocumentInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ValidateCopyDocumentCompletedEventHandler ValidateCopyDocumentCompleted {
-            add { jh += value; }
-            remove { jh -= value; }
+            add { ValidateCopyDocumentCompletedEvent += value; }
+            remove { ValidateCopyDocumentCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetDocumentTransmittalListCompletedEventHandler GetDocumentTransmittalListCompleted {
-            add { ji += value; }
-            remove { ji -= value; }
+            add { GetDocumentTransmittalListCompletedEvent += value; }
+            remove { GetDocumentTransmittalListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetSpecterForStampingCompletedEventHandler GetSpecterForStampingCompleted {
-            add { jj += value; }
-            remove { jj -= value; }
+            add { GetSpecterForStampingCompletedEvent += value; }
+            remove { GetSpecterForStampingCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetSpecterForSignCompletedEventHandler GetSpecterForSignCompleted {
-            add { jk += value; }
-            remove { jk -= value; }
+            add { GetSpecterForSignCompletedEvent += value; }
+            remove { GetSpecterForSignCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ProcessSpecterForStampingCompletedEventHandler ProcessSpecterForStampingCompleted {
-            add { jl += value; }
-            remove { jl -= value; }
+            add { ProcessSpecterForStampingCompletedEvent += value; }
+            remove { ProcessSpecterForStampingCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DownloadSignCompletedEventHandler DownloadSignCompleted {
-            add { jm += value; }
-            remove { jm -= value; }
+            add { DownloadSignCompletedEvent += value; }
+            remove { DownloadSignCompletedEvent -= value; }
         }
     }
 }

@@ -21,19 +21,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event DownloadStampsCompletedEventHandler DownloadStampsCompleted {
             add {
-                DownloadStampsCompletedEventHandler current = this.jn;
+                DownloadStampsCompletedEventHandler current = this.DownloadStampsCompletedEvent;
                 DownloadStampsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jn, (DownloadStampsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadStampsCompletedEvent, (DownloadStampsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                DownloadStampsCompletedEventHandler current = this.jn;
+                DownloadStampsCompletedEventHandler current = this.DownloadStampsCompletedEvent;
                 DownloadStampsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jn, (DownloadStampsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadStampsCompletedEvent, (DownloadStampsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -41,19 +41,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetFileDeletionSettingsCompletedEventHandler GetFileDeletionSettingsCompleted {
             add {
-                GetFileDeletionSettingsCompletedEventHandler current = this.jo;
+                GetFileDeletionSettingsCompletedEventHandler current = this.GetFileDeletionSettingsCompletedEvent;
                 GetFileDeletionSettingsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jo, (GetFileDeletionSettingsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetFileDeletionSettingsCompletedEvent, (GetFileDeletionSettingsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetFileDeletionSettingsCompletedEventHandler current = this.jo;
+                GetFileDeletionSettingsCompletedEventHandler current = this.GetFileDeletionSettingsCompletedEvent;
                 GetFileDeletionSettingsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jo, (GetFileDeletionSettingsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetFileDeletionSettingsCompletedEvent, (GetFileDeletionSettingsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -61,19 +61,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetAdvancedNumberingOptionCompletedEventHandler GetAdvancedNumberingOptionCompleted {
             add {
-                GetAdvancedNumberingOptionCompletedEventHandler current = this.jp;
+                GetAdvancedNumberingOptionCompletedEventHandler current = this.GetAdvancedNumberingOptionCompletedEvent;
                 GetAdvancedNumberingOptionCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jp, (GetAdvancedNumberingOptionCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAdvancedNumberingOptionCompletedEvent, (GetAdvancedNumberingOptionCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetAdvancedNumberingOptionCompletedEventHandler current = this.jp;
+                GetAdvancedNumberingOptionCompletedEventHandler current = this.GetAdvancedNumberingOptionCompletedEvent;
                 GetAdvancedNumberingOptionCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jp, (GetAdvancedNumberingOptionCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAdvancedNumberingOptionCompletedEvent, (GetAdvancedNumberingOptionCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -81,19 +81,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event SaveAdvancedNumberingOptionCompletedEventHandler SaveAdvancedNumberingOptionCompleted {
             add {
-                SaveAdvancedNumberingOptionCompletedEventHandler current = this.jq;
+                SaveAdvancedNumberingOptionCompletedEventHandler current = this.SaveAdvancedNumberingOptionCompletedEvent;
                 SaveAdvancedNumberingOptionCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jq, (SaveAdvancedNumberingOptionCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SaveAdvancedNumberingOptionCompletedEvent, (SaveAdvancedNumberingOptionCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                SaveAdvancedNumberingOptionCompletedEventHandler current = this.jq;
+                SaveAdvancedNumberingOptionCompletedEventHandler current = this.SaveAdvancedNumberingOptionCompletedEvent;
                 SaveAdvancedNumberingOptionCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jq, (SaveAdvancedNumberingOptionCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SaveAdvancedNumberingOptionCompletedEvent, (SaveAdvancedNumberingOptionCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -101,19 +101,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event ReviseDocumentCompletedEventHandler ReviseDocumentCompleted {
             add {
-                ReviseDocumentCompletedEventHandler current = this.jr;
+                ReviseDocumentCompletedEventHandler current = this.ReviseDocumentCompletedEvent;
                 ReviseDocumentCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jr, (ReviseDocumentCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ReviseDocumentCompletedEvent, (ReviseDocumentCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                ReviseDocumentCompletedEventHandler current = this.jr;
+                ReviseDocumentCompletedEventHandler current = this.ReviseDocumentCompletedEvent;
                 ReviseDocumentCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jr, (ReviseDocumentCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ReviseDocumentCompletedEvent, (ReviseDocumentCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -121,19 +121,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetObjectsAllDocumentAttachmentsCompletedEventHandler GetObjectsAllDocumentAttachmentsCompleted {
             add {
-                GetObjectsAllDocumentAttachmentsCompletedEventHandler current = this.js;
+                GetObjectsAllDocumentAttachmentsCompletedEventHandler current = this.GetObjectsAllDocumentAttachmentsCompletedEvent;
                 GetObjectsAllDocumentAttachmentsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.js, (GetObjectsAllDocumentAttachmentsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetObjectsAllDocumentAttachmentsCompletedEvent, (GetObjectsAllDocumentAttachmentsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetObjectsAllDocumentAttachmentsCompletedEventHandler current = this.js;
+                GetObjectsAllDocumentAttachmentsCompletedEventHandler current = this.GetObjectsAllDocumentAttachmentsCompletedEvent;
                 GetObjectsAllDocumentAttachmentsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.js, (GetObjectsAllDocumentAttachmentsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetObjectsAllDocumentAttachmentsCompletedEvent, (GetObjectsAllDocumentAttachmentsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -141,19 +141,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event CompareSpecterFilesCompletedEventHandler CompareSpecterFilesCompleted {
             add {
-                CompareSpecterFilesCompletedEventHandler current = this.jt;
+                CompareSpecterFilesCompletedEventHandler current = this.CompareSpecterFilesCompletedEvent;
                 CompareSpecterFilesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jt, (CompareSpecterFilesCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CompareSpecterFilesCompletedEvent, (CompareSpecterFilesCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                CompareSpecterFilesCompletedEventHandler current = this.jt;
+                CompareSpecterFilesCompletedEventHandler current = this.CompareSpecterFilesCompletedEvent;
                 CompareSpecterFilesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jt, (CompareSpecterFilesCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CompareSpecterFilesCompletedEvent, (CompareSpecterFilesCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -161,19 +161,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event CompareSpecterFilesUsingJViewCompletedEventHandler CompareSpecterFilesUsingJViewCompleted {
             add {
-                CompareSpecterFilesUsingJViewCompletedEventHandler current = this.ju;
+                CompareSpecterFilesUsingJViewCompletedEventHandler current = this.CompareSpecterFilesUsingJViewCompletedEvent;
                 CompareSpecterFilesUsingJViewCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ju, (CompareSpecterFilesUsingJViewCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CompareSpecterFilesUsingJViewCompletedEvent, (CompareSpecterFilesUsingJViewCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                CompareSpecterFilesUsingJViewCompletedEventHandler current = this.ju;
+                CompareSpecterFilesUsingJViewCompletedEventHandler current = this.CompareSpecterFilesUsingJViewCompletedEvent;
                 CompareSpecterFilesUsingJViewCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ju, (CompareSpecterFilesUsingJViewCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CompareSpecterFilesUsingJViewCompletedEvent, (CompareSpecterFilesUsingJViewCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -181,19 +181,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetDocumentSchedulesCompletedEventHandler GetDocumentSchedulesCompleted {
             add {
-                GetDocumentSchedulesCompletedEventHandler current = this.jv;
+                GetDocumentSchedulesCompletedEventHandler current = this.GetDocumentSchedulesCompletedEvent;
                 GetDocumentSchedulesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jv, (GetDocumentSchedulesCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDocumentSchedulesCompletedEvent, (GetDocumentSchedulesCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetDocumentSchedulesCompletedEventHandler current = this.jv;
+                GetDocumentSchedulesCompletedEventHandler current = this.GetDocumentSchedulesCompletedEvent;
                 GetDocumentSchedulesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jv, (GetDocumentSchedulesCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDocumentSchedulesCompletedEvent, (GetDocumentSchedulesCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -201,19 +201,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event ObsoleteDocumentsCompletedEventHandler ObsoleteDocumentsCompleted {
             add {
-                ObsoleteDocumentsCompletedEventHandler current = this.jw;
+                ObsoleteDocumentsCompletedEventHandler current = this.ObsoleteDocumentsCompletedEvent;
                 ObsoleteDocumentsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jw, (ObsoleteDocumentsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ObsoleteDocumentsCompletedEvent, (ObsoleteDocumentsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                ObsoleteDocumentsCompletedEventHandler current = this.jw;
+                ObsoleteDocumentsCompletedEventHandler current = this.ObsoleteDocumentsCompletedEvent;
                 ObsoleteDocumentsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jw, (ObsoleteDocumentsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ObsoleteDocumentsCompletedEvent, (ObsoleteDocumentsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -221,19 +221,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event RevokeDocumentsCompletedEventHandler RevokeDocumentsCompleted {
             add {
-                RevokeDocumentsCompletedEventHandler current = this.jx;
+                RevokeDocumentsCompletedEventHandler current = this.RevokeDocumentsCompletedEvent;
                 RevokeDocumentsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jx, (RevokeDocumentsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RevokeDocumentsCompletedEvent, (RevokeDocumentsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                RevokeDocumentsCompletedEventHandler current = this.jx;
+                RevokeDocumentsCompletedEventHandler current = this.RevokeDocumentsCompletedEvent;
                 RevokeDocumentsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jx, (RevokeDocumentsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.RevokeDocumentsCompletedEvent, (RevokeDocumentsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -241,19 +241,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event getFileNameStructureCompletedEventHandler getFileNameStructureCompleted {
             add {
-                getFileNameStructureCompletedEventHandler current = this.jy;
+                getFileNameStructureCompletedEventHandler current = this.getFileNameStructureCompletedEvent;
                 getFileNameStructureCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jy, (getFileNameStructureCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFileNameStructureCompletedEvent, (getFileNameStructureCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                getFileNameStructureCompletedEventHandler current = this.jy;
+                getFileNameStructureCompletedEventHandler current = this.getFileNameStructureCompletedEvent;
                 getFileNameStructureCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jy, (getFileNameStructureCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFileNameStructureCompletedEvent, (getFileNameStructureCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -261,19 +261,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event SaveFileContentCompletedEventHandler SaveFileContentCompleted {
             add {
-                SaveFileContentCompletedEventHandler current = this.jz;
+                SaveFileContentCompletedEventHandler current = this.SaveFileContentCompletedEvent;
                 SaveFileContentCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jz, (SaveFileContentCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SaveFileContentCompletedEvent, (SaveFileContentCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                SaveFileContentCompletedEventHandler current = this.jz;
+                SaveFileContentCompletedEventHandler current = this.SaveFileContentCompletedEvent;
                 SaveFileContentCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jz, (SaveFileContentCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SaveFileContentCompletedEvent, (SaveFileContentCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -281,19 +281,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetAvailableTemplatesCompletedEventHandler GetAvailableTemplatesCompleted {
             add {
-                GetAvailableTemplatesCompletedEventHandler current = this.ka;
+                GetAvailableTemplatesCompletedEventHandler current = this.GetAvailableTemplatesCompletedEvent;
                 GetAvailableTemplatesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ka, (GetAvailableTemplatesCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAvailableTemplatesCompletedEvent, (GetAvailableTemplatesCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetAvailableTemplatesCompletedEventHandler current = this.ka;
+                GetAvailableTemplatesCompletedEventHandler current = this.GetAvailableTemplatesCompletedEvent;
                 GetAvailableTemplatesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ka, (GetAvailableTemplatesCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetAvailableTemplatesCompletedEvent, (GetAvailableTemplatesCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -301,19 +301,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event ReplaceWithTemplateCompletedEventHandler ReplaceWithTemplateCompleted {
             add {
-                ReplaceWithTemplateCompletedEventHandler current = this.kb;
+                ReplaceWithTemplateCompletedEventHandler current = this.ReplaceWithTemplateCompletedEvent;
                 ReplaceWithTemplateCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kb, (ReplaceWithTemplateCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ReplaceWithTemplateCompletedEvent, (ReplaceWithTemplateCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                ReplaceWithTemplateCompletedEventHandler current = this.kb;
+                ReplaceWithTemplateCompletedEventHandler current = this.ReplaceWithTemplateCompletedEvent;
                 ReplaceWithTemplateCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kb, (ReplaceWithTemplateCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ReplaceWithTemplateCompletedEvent, (ReplaceWithTemplateCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -321,19 +321,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event DownloadAutocadTemplateCompletedEventHandler DownloadAutocadTemplateCompleted {
             add {
-                DownloadAutocadTemplateCompletedEventHandler current = this.kc;
+                DownloadAutocadTemplateCompletedEventHandler current = this.DownloadAutocadTemplateCompletedEvent;
                 DownloadAutocadTemplateCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kc, (DownloadAutocadTemplateCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadAutocadTemplateCompletedEvent, (DownloadAutocadTemplateCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                DownloadAutocadTemplateCompletedEventHandler current = this.kc;
+                DownloadAutocadTemplateCompletedEventHandler current = this.DownloadAutocadTemplateCompletedEvent;
                 DownloadAutocadTemplateCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kc, (DownloadAutocadTemplateCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DownloadAutocadTemplateCompletedEvent, (DownloadAutocadTemplateCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -341,19 +341,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetTemplateFileDetailsCompletedEventHandler GetTemplateFileDetailsCompleted {
             add {
-                GetTemplateFileDetailsCompletedEventHandler current = this.kd;
+                GetTemplateFileDetailsCompletedEventHandler current = this.GetTemplateFileDetailsCompletedEvent;
                 GetTemplateFileDetailsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kd, (GetTemplateFileDetailsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetTemplateFileDetailsCompletedEvent, (GetTemplateFileDetailsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetTemplateFileDetailsCompletedEventHandler current = this.kd;
+                GetTemplateFileDetailsCompletedEventHandler current = this.GetTemplateFileDetailsCompletedEvent;
                 GetTemplateFileDetailsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kd, (GetTemplateFileDetailsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetTemplateFileDetailsCompletedEvent, (GetTemplateFileDetailsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -361,19 +361,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event UpdateTemplateIdCompletedEventHandler UpdateTemplateIdCompleted {
             add {
-                UpdateTemplateIdCompletedEventHandler current = this.ke;
+                UpdateTemplateIdCompletedEventHandler current = this.UpdateTemplateIdCompletedEvent;
                 UpdateTemplateIdCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ke, (UpdateTemplateIdCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateTemplateIdCompletedEvent, (UpdateTemplateIdCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                UpdateTemplateIdCompletedEventHandler current = this.ke;
+                UpdateTemplateIdCompletedEventHandler current = this.UpdateTemplateIdCompletedEvent;
                 UpdateTemplateIdCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ke, (UpdateTemplateIdCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateTemplateIdCompletedEvent, (UpdateTemplateIdCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -381,19 +381,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event ExportCommentToExcelCompletedEventHandler ExportCommentToExcelCompleted {
             add {
-                ExportCommentToExcelCompletedEventHandler current = this.kf;
+                ExportCommentToExcelCompletedEventHandler current = this.ExportCommentToExcelCompletedEvent;
                 ExportCommentToExcelCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kf, (ExportCommentToExcelCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ExportCommentToExcelCompletedEvent, (ExportCommentToExcelCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                ExportCommentToExcelCompletedEventHandler current = this.kf;
+                ExportCommentToExcelCompletedEventHandler current = this.ExportCommentToExcelCompletedEvent;
                 ExportCommentToExcelCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kf, (ExportCommentToExcelCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ExportCommentToExcelCompletedEvent, (ExportCommentToExcelCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -401,19 +401,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event SaveCommentsCompletedEventHandler SaveCommentsCompleted {
             add {
-                SaveCommentsCompletedEventHandler current = this.kg;
+                SaveCommentsCompletedEventHandler current = this.SaveCommentsCompletedEvent;
                 SaveCommentsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kg, (SaveCommentsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SaveCommentsCompletedEvent, (SaveCommentsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                SaveCommentsCompletedEventHandler current = this.kg;
+                SaveCommentsCompletedEventHandler current = this.SaveCommentsCompletedEvent;
                 SaveCommentsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kg, (SaveCommentsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SaveCommentsCompletedEvent, (SaveCommentsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -421,19 +421,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event ComparePDFFilesCompletedEventHandler ComparePDFFilesCompleted {
             add {
-                ComparePDFFilesCompletedEventHandler current = this.kh;
+                ComparePDFFilesCompletedEventHandler current = this.ComparePDFFilesCompletedEvent;
                 ComparePDFFilesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kh, (ComparePDFFilesCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ComparePDFFilesCompletedEvent, (ComparePDFFilesCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                ComparePDFFilesCompletedEventHandler current = this.kh;
+                ComparePDFFilesCompletedEventHandler current = this.ComparePDFFilesCompletedEvent;
                 ComparePDFFilesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kh, (ComparePDFFilesCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ComparePDFFilesCompletedEvent, (ComparePDFFilesCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -441,19 +441,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetParentCorrespondenceDetailsCompletedEventHandler GetParentCorrespondenceDetailsCompleted {
             add {
-                GetParentCorrespondenceDetailsCompletedEventHandler current = this.ki;
+                GetParentCorrespondenceDetailsCompletedEventHandler current = this.GetParentCorrespondenceDetailsCompletedEvent;
                 GetParentCorrespondenceDetailsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ki, (GetParentCorrespondenceDetailsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetParentCorrespondenceDetailsCompletedEvent, (GetParentCorrespondenceDetailsCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetParentCorrespondenceDetailsCompletedEventHandler current = this.ki;
+                GetParentCorrespondenceDetailsCompletedEventHandler current = this.GetParentCorrespondenceDetailsCompletedEvent;
                 GetParentCorrespondenceDetailsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ki, (GetParentCorrespondenceDetailsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetParentCorrespondenceDetailsCompletedEvent, (GetParentCorrespondenceDetailsCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -461,19 +461,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler CheckTemplateMappingUsingDesktopConnectorCompleted {
             add {
-                CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler current = this.kj;
+                CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler current = this.CheckTemplateMappingUsingDesktopConnectorCompletedEvent;
                 CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kj, (CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CheckTemplateMappingUsingDesktopConnectorCompletedEvent, (CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler current = this.kj;
+                CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler current = this.CheckTemplateMappingUsingDesktopConnectorCompletedEvent;
                 CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kj, (CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CheckTemplateMappingUsingDesktopConnectorCompletedEvent, (CheckTemplateMappingUsingDesktopConnectorCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -481,19 +481,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler GenerateDataForTemplateMappingDesktopConectorCompleted {
             add {
-                GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler current = this.kk;
+                GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler current = this.GenerateDataForTemplateMappingDesktopConectorCompletedEvent;
                 GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kk, (GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GenerateDataForTemplateMappingDesktopConectorCompletedEvent, (GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler current = this.kk;
+                GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler current = this.GenerateDataForTemplateMappingDesktopConectorCompletedEvent;
                 GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kk, (GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GenerateDataForTemplateMappingDesktopConectorCompletedEvent, (GenerateDataForTemplateMappingDesktopConectorCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -501,19 +501,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetMultipleDocumentPropertiesForUpdateCompletedEventHandler GetMultipleDocumentPropertiesForUpdateCompleted {
             add {
-                GetMultipleDocumentPropertiesForUpdateCompletedEventHandler current = this.kl;
+                GetMultipleDocumentPropertiesForUpdateCompletedEventHandler current = this.GetMultipleDocumentPropertiesForUpdateCompletedEvent;
                 GetMultipleDocumentPropertiesForUpdateCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kl, (GetMultipleDocumentPropertiesForUpdateCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetMultipleDocumentPropertiesForUpdateCompletedEvent, (GetMultipleDocumentPropertiesForUpdateCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetMultipleDocumentPropertiesForUpdateCompletedEventHandler current = this.kl;
+                GetMultipleDocumentPropertiesForUpdateCompletedEventHandler current = this.GetMultipleDocumentPropertiesForUpdateCompletedEvent;
                 GetMultipleDocumentPropertiesForUpdateCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kl, (GetMultipleDocumentPropertiesForUpdateCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetMultipleDocumentPropertiesForUpdateCompletedEvent, (GetMultipleDocumentPropertiesForUpdateCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }

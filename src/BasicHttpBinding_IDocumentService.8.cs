@@ -13,10 +13,10 @@ namespace BelraVio.WebReference {
         public event GetAdvancedFileMatchingOptionDetailsCompletedEventHandler GetAdvancedFileMatchingOptionDetailsCompleted {
             // The += on a delegate field is not atomic, so two threads subscribing at once can
             // lose a handler; subscribe from one thread, such as the UI thread.
-            add { this.nh += value; }
+            add { this.GetAdvancedFileMatchingOptionDetailsCompletedEvent += value; }
             // Removing a handler that was never added leaves the field unchanged and throws
             // nothing; removing the last one sets the field back to null.
-            remove { this.nh -= value; }
+            remove { this.GetAdvancedFileMatchingOptionDetailsCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -24,67 +24,67 @@ namespace BelraVio.WebReference {
         /// subscribed after one removal and runs twice per completion until then.
         /// </summary>
         public event GetDocumentDetailsForBulkReplaceCompletedEventHandler GetDocumentDetailsForBulkReplaceCompleted {
-            add { this.ni += value; }
-            remove { this.ni -= value; }
+            add { this.GetDocumentDetailsForBulkReplaceCompletedEvent += value; }
+            remove { this.GetDocumentDetailsForBulkReplaceCompletedEvent -= value; }
         }
         
         public event GetMatchingFilesCompletedEventHandler GetMatchingFilesCompleted {
-            add { this.nj += value; }
-            remove { this.nj -= value; }
+            add { this.GetMatchingFilesCompletedEvent += value; }
+            remove { this.GetMatchingFilesCompletedEvent -= value; }
         }
         
         public event GetPropertySetListCompletedEventHandler GetPropertySetListCompleted {
-            add { this.nk += value; }
-            remove { this.nk -= value; }
+            add { this.GetPropertySetListCompletedEvent += value; }
+            remove { this.GetPropertySetListCompletedEvent -= value; }
         }
         
         public event GetPropertySetDetailsCompletedEventHandler GetPropertySetDetailsCompleted {
-            add { this.nl += value; }
-            remove { this.nl -= value; }
+            add { this.GetPropertySetDetailsCompletedEvent += value; }
+            remove { this.GetPropertySetDetailsCompletedEvent -= value; }
         }
         
         public event SavePropertySetCompletedEventHandler SavePropertySetCompleted {
-            add { this.nm += value; }
-            remove { this.nm -= value; }
+            add { this.SavePropertySetCompletedEvent += value; }
+            remove { this.SavePropertySetCompletedEvent -= value; }
         }
         
         public event RemovePropertySetCompletedEventHandler RemovePropertySetCompleted {
-            add { this.nn += value; }
-            remove { this.nn -= value; }
+            add { this.RemovePropertySetCompletedEvent += value; }
+            remove { this.RemovePropertySetCompletedEvent -= value; }
         }
         
         public event GetDocumentCustomPropertiesCompletedEventHandler GetDocumentCustomPropertiesCompleted {
-            add { this.no += value; }
-            remove { this.no -= value; }
+            add { this.GetDocumentCustomPropertiesCompletedEvent += value; }
+            remove { this.GetDocumentCustomPropertiesCompletedEvent -= value; }
         }
         
         public event GetCorrespondenceDetailsBasedOnDocumentIdCompletedEventHandler GetCorrespondenceDetailsBasedOnDocumentIdCompleted {
-            add { this.np += value; }
-            remove { this.np -= value; }
+            add { this.GetCorrespondenceDetailsBasedOnDocumentIdCompletedEvent += value; }
+            remove { this.GetCorrespondenceDetailsBasedOnDocumentIdCompletedEvent -= value; }
         }
         
         public event ValidateAndDisplayBulkUpdateCompletedEventHandler ValidateAndDisplayBulkUpdateCompleted {
-            add { this.nq += value; }
-            remove { this.nq -= value; }
+            add { this.ValidateAndDisplayBulkUpdateCompletedEvent += value; }
+            remove { this.ValidateAndDisplayBulkUpdateCompletedEvent -= value; }
         }
         
         /// <summary>
-        /// The handler type must match the one the field nr is declared with, or this accessor will
+        /// The handler type must match the one the field CreatePDFRequestCompletedEvent is declared with, or this accessor will
         /// not compile.
         /// </summary>
         public event CreatePDFRequestCompletedEventHandler CreatePDFRequestCompleted {
-            add { this.nr += value; }
-            remove { this.nr -= value; }
+            add { this.CreatePDFRequestCompletedEvent += value; }
+            remove { this.CreatePDFRequestCompletedEvent -= value; }
         }
         
         public event CheckPDFCommentFileAttachedCompletedEventHandler CheckPDFCommentFileAttachedCompleted {
-            add { this.ns += value; }
-            remove { this.ns -= value; }
+            add { this.CheckPDFCommentFileAttachedCompletedEvent += value; }
+            remove { this.CheckPDFCommentFileAttachedCompletedEvent -= value; }
         }
         
         public event UpdateCommentingCompletedEventHandler UpdateCommentingCompleted {
-            add { this.nt += value; }
-            remove { this.nt -= value; }
+            add { this.UpdateCommentingCompletedEvent += value; }
+            remove { this.UpdateCommentingCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -92,62 +92,61 @@ namespace BelraVio.WebReference {
         /// the next one, until they are removed.
         /// </summary>
         public event CreateSpecterCompletedEventHandler CreateSpecterCompleted {
-            add { this.nu += value; }
-            remove { this.nu -= value; }
+            add { this.CreateSpecterCompletedEvent += value; }
+            remove { this.CreateSpecterCompletedEvent -= value; }
         }
         
         public event CheckCommentFileExistsCompletedEventHandler CheckCommentFileExistsCompleted {
-            add { this.nv += value; }
-            remove { this.nv -= value; }
+            add { this.CheckCommentFileExistsCompletedEvent += value; }
+            remove { this.CheckCommentFileExistsCompletedEvent -= value; }
         }
         
         public event GetPDFCommentsCompletedEventHandler GetPDFCommentsCompleted {
-            add { this.nw += value; }
-            remove { this.nw -= value; }
+            add { this.GetPDFCommentsCompletedEvent += value; }
+            remove { this.GetPDFCommentsCompletedEvent -= value; }
         }
         
         public event CancelCommentingCompletedEventHandler CancelCommentingCompleted {
-            add { this.nx += value; }
-            remove { this.nx -= value; }
+            add { this.CancelCommentingCompletedEvent += value; }
+            remove { this.CancelCommentingCompletedEvent -= value; }
         }
         
         public event UpdateReviewCommentingCompletedEventHandler UpdateReviewCommentingCompleted {
-            add { this.ny += value; }
-            remove { this.ny -= value; }
+            add { this.UpdateReviewCommentingCompletedEvent += value; }
+            remove { this.UpdateReviewCommentingCompletedEvent -= value; }
         }
         
         public event GetPDFCommentOpenSessionDetailsCompletedEventHandler GetPDFCommentOpenSessionDetailsCompleted {
-            add { this.nz += value; }
-            remove { this.nz -= value; }
+            add { this.GetPDFCommentOpenSessionDetailsCompletedEvent += value; }
+            remove { this.GetPDFCommentOpenSessionDetailsCompletedEvent -= value; }
         }
         
         public event GetAutoAttachedSpecterFileDetailsCompletedEventHandler GetAutoAttachedSpecterFileDetailsCompleted {
-            add { this.oa += value; }
-            remove { this.oa -= value; }
+            add { this.GetAutoAttachedSpecterFileDetailsCompletedEvent += value; }
+            remove { this.GetAutoAttachedSpecterFileDetailsCompletedEvent -= value; }
         }
         
         public event AttachConsolidatedCommentFileCompletedEventHandler AttachConsolidatedCommentFileCompleted {
-            add { this.ob += value; }
-            remove { this.ob -= value; }
+            add { this.AttachConsolidatedCommentFileCompletedEvent += value; }
+            remove { this.AttachConsolidatedCommentFileCompletedEvent -= value; }
         }
         
         public event GetDocumentSourceCompletedEventHandler GetDocumentSourceCompleted {
-            add { this.oc += value; }
-            remove { this.oc -= value; }
+            add { this.GetDocumentSourceCompletedEvent += value; }
+            remove { this.GetDocumentSourceCompletedEvent -= value; }
         }
         
         public event GetSpecterDetailsForPDFReviewCommentCompletedEventHandler GetSpecterDetailsForPDFReviewCommentCompleted {
-            add { this.od += value; }
-            remove { this.od -= value; }
+            add { this.GetSpecterDetailsForPDFReviewCommentCompletedEvent += value; }
+            remove { this.GetSpecterDetailsForPDFReviewCommentCompletedEvent -= value; }
         }
         
         /// <summary>
-        /// This is the last event shown here; its field oe follows on from od used by the event
-        /// above.
+        /// This is the last event shown here; its field is named after it, as for the events above.
         /// </summary>
         public event PreValidateUpdateReceiptDetailsCompletedEventHandler PreValidateUpdateReceiptDetailsCompleted {
-            add { this.oe += value; }
-            remove { this.oe -= value; }
+            add { this.PreValidateUpdateReceiptDetailsCompletedEvent += value; }
+            remove { this.PreValidateUpdateReceiptDetailsCompletedEvent -= value; }
         }
     }
 }

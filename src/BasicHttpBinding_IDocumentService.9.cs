@@ -239,10 +239,10 @@ namespace BelraVio.WebReference
 
         private void OnGetAdvancedFileMatchingOptionDetailsOperationCompleted(object arg)
         {
-            if (nh != null)
+            if (GetAdvancedFileMatchingOptionDetailsCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                nh(this, new GetAdvancedFileMatchingOptionDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                GetAdvancedFileMatchingOptionDetailsCompletedEvent(this, new GetAdvancedFileMatchingOptionDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -281,10 +281,10 @@ namespace BelraVio.WebReference
 
         private void OnGetDocumentDetailsForBulkReplaceOperationCompleted(object arg)
         {
-            if (ni != null)
+            if (GetDocumentDetailsForBulkReplaceCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                ni(this, new GetDocumentDetailsForBulkReplaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                GetDocumentDetailsForBulkReplaceCompletedEvent(this, new GetDocumentDetailsForBulkReplaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -324,10 +324,10 @@ namespace BelraVio.WebReference
 
         private void OnGetMatchingFilesOperationCompleted(object arg)
         {
-            if (nj != null)
+            if (GetMatchingFilesCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                nj(this, new GetMatchingFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                GetMatchingFilesCompletedEvent(this, new GetMatchingFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -362,10 +362,10 @@ namespace BelraVio.WebReference
 
         private void OnGetPropertySetListOperationCompleted(object arg)
         {
-            if (nk != null)
+            if (GetPropertySetListCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                nk(this, new GetPropertySetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                GetPropertySetListCompletedEvent(this, new GetPropertySetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -400,10 +400,10 @@ namespace BelraVio.WebReference
 
         private void OnGetPropertySetDetailsOperationCompleted(object arg)
         {
-            if (nl != null)
+            if (GetPropertySetDetailsCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                nl(this, new GetPropertySetDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                GetPropertySetDetailsCompletedEvent(this, new GetPropertySetDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -438,10 +438,10 @@ namespace BelraVio.WebReference
 
         private void OnSavePropertySetOperationCompleted(object arg)
         {
-            if (nm != null)
+            if (SavePropertySetCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                nm(this, new SavePropertySetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                SavePropertySetCompletedEvent(this, new SavePropertySetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -492,10 +492,10 @@ namespace BelraVio.WebReference
 
         private void OnRemovePropertySetOperationCompleted(object arg)
         {
-            if (nn != null)
+            if (RemovePropertySetCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                nn(this, new RemovePropertySetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                RemovePropertySetCompletedEvent(this, new RemovePropertySetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -531,10 +531,10 @@ namespace BelraVio.WebReference
 
         private void OnGetDocumentCustomPropertiesOperationCompleted(object arg)
         {
-            if (no != null)
+            if (GetDocumentCustomPropertiesCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                no(this, new GetDocumentCustomPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                GetDocumentCustomPropertiesCompletedEvent(this, new GetDocumentCustomPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -573,10 +573,10 @@ namespace BelraVio.WebReference
 
         private void OnGetCorrespondenceDetailsBasedOnDocumentIdOperationCompleted(object arg)
         {
-            if (np != null)
+            if (GetCorrespondenceDetailsBasedOnDocumentIdCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                np(this, new GetCorrespondenceDetailsBasedOnDocumentIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                GetCorrespondenceDetailsBasedOnDocumentIdCompletedEvent(this, new GetCorrespondenceDetailsBasedOnDocumentIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -624,10 +624,10 @@ namespace BelraVio.WebReference
         {
             // The receiver should check Error and Cancelled before reading the result, since on
             // failure there is no valid result in Results.
-            if (nq != null)
+            if (ValidateAndDisplayBulkUpdateCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                nq(this, new ValidateAndDisplayBulkUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                ValidateAndDisplayBulkUpdateCompletedEvent(this, new ValidateAndDisplayBulkUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -11,48 +11,48 @@ namespace BelraVio.WebReference {
         /// handler attached and still called.
         /// </summary>
         public event GetProjectCorrespondencesCompletedEventHandler GetProjectCorrespondencesCompleted {
-            add { da += value; }
-            remove { da -= value; }
+            add { GetProjectCorrespondencesCompletedEvent += value; }
+            remove { GetProjectCorrespondencesCompletedEvent -= value; }
         }
         
         public event GetProjectCorrespondenceSettingsCompletedEventHandler GetProjectCorrespondenceSettingsCompleted {
-            add { db += value; }
-            remove { db -= value; }
+            add { GetProjectCorrespondenceSettingsCompletedEvent += value; }
+            remove { GetProjectCorrespondenceSettingsCompletedEvent -= value; }
         }
         
         public event CreateProjectCompletedEventHandler CreateProjectCompleted {
-            add { dc += value; }
-            remove { dc -= value; }
+            add { CreateProjectCompletedEvent += value; }
+            remove { CreateProjectCompletedEvent -= value; }
         }
         
         public event CopyCreateProjectCompletedEventHandler CopyCreateProjectCompleted {
-            add { dd += value; }
-            remove { dd -= value; }
+            add { CopyCreateProjectCompletedEvent += value; }
+            remove { CopyCreateProjectCompletedEvent -= value; }
         }
         
         public event ReleaseProjectCompletedEventHandler ReleaseProjectCompleted {
-            add { de += value; }
-            remove { de -= value; }
+            add { ReleaseProjectCompletedEvent += value; }
+            remove { ReleaseProjectCompletedEvent -= value; }
         }
         
         public event CompleteProjectCompletedEventHandler CompleteProjectCompleted {
-            add { df += value; }
-            remove { df -= value; }
+            add { CompleteProjectCompletedEvent += value; }
+            remove { CompleteProjectCompletedEvent -= value; }
         }
         
         public event RemoveProjectCompletedEventHandler RemoveProjectCompleted {
-            add { dg += value; }
-            remove { dg -= value; }
+            add { RemoveProjectCompletedEvent += value; }
+            remove { RemoveProjectCompletedEvent -= value; }
         }
         
         public event GetProjectSettingsCompletedEventHandler GetProjectSettingsCompleted {
-            add { dh += value; }
-            remove { dh -= value; }
+            add { GetProjectSettingsCompletedEvent += value; }
+            remove { GetProjectSettingsCompletedEvent -= value; }
         }
         
         public event GetProjectTypesInProjectCompletedEventHandler GetProjectTypesInProjectCompleted {
-            add { di += value; }
-            remove { di -= value; }
+            add { GetProjectTypesInProjectCompletedEvent += value; }
+            remove { GetProjectTypesInProjectCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -60,53 +60,53 @@ namespace BelraVio.WebReference {
         /// one is not called when the other completes.
         /// </summary>
         public event GetProjectTypeFromMasterCompletedEventHandler GetProjectTypeFromMasterCompleted {
-            add { dj += value; }
-            remove { dj -= value; }
+            add { GetProjectTypeFromMasterCompletedEvent += value; }
+            remove { GetProjectTypeFromMasterCompletedEvent -= value; }
         }
         
         public event GetProjectAreaCompletedEventHandler GetProjectAreaCompleted {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { GetProjectAreaCompletedEvent += value; }
+            remove { GetProjectAreaCompletedEvent -= value; }
         }
         
         public event ReleaseAreaCompletedEventHandler ReleaseAreaCompleted {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { ReleaseAreaCompletedEvent += value; }
+            remove { ReleaseAreaCompletedEvent -= value; }
         }
         
         public event RevokeAreaCompletedEventHandler RevokeAreaCompleted {
-            add { dm += value; }
-            remove { dm -= value; }
+            add { RevokeAreaCompletedEvent += value; }
+            remove { RevokeAreaCompletedEvent -= value; }
         }
         
         public event GetAreaResourcesCompletedEventHandler GetAreaResourcesCompleted {
-            add { dn += value; }
-            remove { dn -= value; }
+            add { GetAreaResourcesCompletedEvent += value; }
+            remove { GetAreaResourcesCompletedEvent -= value; }
         }
         
         public event BulkImportAreaCompletedEventHandler BulkImportAreaCompleted {
-            add { dp += value; }
-            remove { dp -= value; }
+            add { BulkImportAreaCompletedEvent += value; }
+            remove { BulkImportAreaCompletedEvent -= value; }
         }
         
         public event GetProjectSystemCompletedEventHandler GetProjectSystemCompleted {
-            add { dq += value; }
-            remove { dq -= value; }
+            add { GetProjectSystemCompletedEvent += value; }
+            remove { GetProjectSystemCompletedEvent -= value; }
         }
         
         public event GetSystemResourcesCompletedEventHandler GetSystemResourcesCompleted {
-            add { dr += value; }
-            remove { dr -= value; }
+            add { GetSystemResourcesCompletedEvent += value; }
+            remove { GetSystemResourcesCompletedEvent -= value; }
         }
         
         public event GetSystemVendorsCompletedEventHandler GetSystemVendorsCompleted {
-            add { ds += value; }
-            remove { ds -= value; }
+            add { GetSystemVendorsCompletedEvent += value; }
+            remove { GetSystemVendorsCompletedEvent -= value; }
         }
         
         public event GetProjectSubmissionTypesCompletedEventHandler GetProjectSubmissionTypesCompleted {
-            add { dt += value; }
-            remove { dt -= value; }
+            add { GetProjectSubmissionTypesCompletedEvent += value; }
+            remove { GetProjectSubmissionTypesCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -114,18 +114,18 @@ namespace BelraVio.WebReference {
         /// both calls are awaited.
         /// </summary>
         public event GetProjectSubmissionTypeDetailsCompletedEventHandler GetProjectSubmissionTypeDetailsCompleted {
-            add { du += value; }
-            remove { du -= value; }
+            add { GetProjectSubmissionTypeDetailsCompletedEvent += value; }
+            remove { GetProjectSubmissionTypeDetailsCompletedEvent -= value; }
         }
         
         public event SaveSubmissionTypesCompletedEventHandler SaveSubmissionTypesCompleted {
-            add { dv += value; }
-            remove { dv -= value; }
+            add { SaveSubmissionTypesCompletedEvent += value; }
+            remove { SaveSubmissionTypesCompletedEvent -= value; }
         }
         
         public event GetProjectDistributionUsersandGroupCompletedEventHandler GetProjectDistributionUsersandGroupCompleted {
-            add { dw += value; }
-            remove { dw -= value; }
+            add { GetProjectDistributionUsersandGroupCompletedEvent += value; }
+            remove { GetProjectDistributionUsersandGroupCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -134,13 +134,13 @@ namespace BelraVio.WebReference {
         /// removing it.
         /// </summary>
         public event GetDistributionUsersandGroupCompletedEventHandler GetDistributionUsersandGroupCompleted {
-            add { dx += value; }
-            remove { dx -= value; }
+            add { GetDistributionUsersandGroupCompletedEvent += value; }
+            remove { GetDistributionUsersandGroupCompletedEvent -= value; }
         }
         
         public event GetGroupWiseSubmissionTypeForProjectCompletedEventHandler GetGroupWiseSubmissionTypeForProjectCompleted {
-            add { dy += value; }
-            remove { dy -= value; }
+            add { GetGroupWiseSubmissionTypeForProjectCompletedEvent += value; }
+            remove { GetGroupWiseSubmissionTypeForProjectCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -148,8 +148,8 @@ namespace BelraVio.WebReference {
         /// the read is not called when the save completes.
         /// </summary>
         public event SaveGroupWiseSubmissionTypeForProjectCompletedEventHandler SaveGroupWiseSubmissionTypeForProjectCompleted {
-            add { dz += value; }
-            remove { dz -= value; }
+            add { SaveGroupWiseSubmissionTypeForProjectCompletedEvent += value; }
+            remove { SaveGroupWiseSubmissionTypeForProjectCompletedEvent -= value; }
         }
     }
 }

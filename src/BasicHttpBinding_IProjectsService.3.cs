@@ -11,146 +11,146 @@ namespace BelraVio.WebReference {
             // AddHandler and RemoveHandler instead of the default field-like event code. Every
             // accessor must pass its own field; sharing one between two events would mix their
             // subscribers.
-            add { AddHandler(ref this.ea, value); }
-            remove { RemoveHandler(ref this.ea, value); }
+            add { AddHandler(ref this.GetProjectRulesInfoCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectRulesInfoCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event RefreshProjectRuleSetCompletedEventHandler RefreshProjectRuleSetCompleted {
-            add { AddHandler(ref this.eb, value); }
-            remove { RemoveHandler(ref this.eb, value); }
+            add { AddHandler(ref this.RefreshProjectRuleSetCompletedEvent, value); }
+            remove { RemoveHandler(ref this.RefreshProjectRuleSetCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectRuleSetsCompletedEventHandler GetProjectRuleSetsCompleted {
-            add { AddHandler(ref this.ec, value); }
-            remove { RemoveHandler(ref this.ec, value); }
+            add { AddHandler(ref this.GetProjectRuleSetsCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectRuleSetsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectRuleSetDetailsCompletedEventHandler GetProjectRuleSetDetailsCompleted {
-            add { AddHandler(ref this.ed, value); }
-            remove { RemoveHandler(ref this.ed, value); }
+            add { AddHandler(ref this.GetProjectRuleSetDetailsCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectRuleSetDetailsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event CopyFromExistingRuleSetCompletedEventHandler CopyFromExistingRuleSetCompleted {
-            add { AddHandler(ref this.ee, value); }
-            remove { RemoveHandler(ref this.ee, value); }
+            add { AddHandler(ref this.CopyFromExistingRuleSetCompletedEvent, value); }
+            remove { RemoveHandler(ref this.CopyFromExistingRuleSetCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event RefreshWorkflowCompletedEventHandler RefreshWorkflowCompleted {
-            add { AddHandler(ref this.ef, value); }
-            remove { RemoveHandler(ref this.ef, value); }
+            add { AddHandler(ref this.RefreshWorkflowCompletedEvent, value); }
+            remove { RemoveHandler(ref this.RefreshWorkflowCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectIssuePurposesCompletedEventHandler GetProjectIssuePurposesCompleted {
-            add { AddHandler(ref this.eg, value); }
-            remove { RemoveHandler(ref this.eg, value); }
+            add { AddHandler(ref this.GetProjectIssuePurposesCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectIssuePurposesCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectRevisionNumberCompletedEventHandler GetProjectRevisionNumberCompleted {
-            add { AddHandler(ref this.eh, value); }
-            remove { RemoveHandler(ref this.eh, value); }
+            add { AddHandler(ref this.GetProjectRevisionNumberCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectRevisionNumberCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectRuleDetailsCompletedEventHandler GetProjectRuleDetailsCompleted {
-            add { AddHandler(ref this.ei, value); }
-            remove { RemoveHandler(ref this.ei, value); }
+            add { AddHandler(ref this.GetProjectRuleDetailsCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectRuleDetailsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectRolesCompletedEventHandler GetProjectRolesCompleted {
-            add { AddHandler(ref this.ej, value); }
-            remove { RemoveHandler(ref this.ej, value); }
+            add { AddHandler(ref this.GetProjectRolesCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectRolesCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectServerCofigurationCompletedEventHandler GetProjectServerCofigurationCompleted {
-            add { AddHandler(ref this.ek, value); }
-            remove { RemoveHandler(ref this.ek, value); }
+            add { AddHandler(ref this.GetProjectServerCofigurationCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectServerCofigurationCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectGenealogyLevelDetailsCompletedEventHandler GetProjectGenealogyLevelDetailsCompleted {
-            add { AddHandler(ref this.el, value); }
-            remove { RemoveHandler(ref this.el, value); }
+            add { AddHandler(ref this.GetProjectGenealogyLevelDetailsCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectGenealogyLevelDetailsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectGenealogyNumberingDetailsCompletedEventHandler GetProjectGenealogyNumberingDetailsCompleted {
-            add { AddHandler(ref this.em, value); }
-            remove { RemoveHandler(ref this.em, value); }
+            add { AddHandler(ref this.GetProjectGenealogyNumberingDetailsCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectGenealogyNumberingDetailsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetRuleTextFromRuleAttributesCompletedEventHandler GetRuleTextFromRuleAttributesCompleted {
-            add { AddHandler(ref this.en, value); }
-            remove { RemoveHandler(ref this.en, value); }
+            add { AddHandler(ref this.GetRuleTextFromRuleAttributesCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetRuleTextFromRuleAttributesCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectLCSDistributionListCompletedEventHandler GetProjectLCSDistributionListCompleted {
-            add { AddHandler(ref this.eo, value); }
-            remove { RemoveHandler(ref this.eo, value); }
+            add { AddHandler(ref this.GetProjectLCSDistributionListCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectLCSDistributionListCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetLCSDistributionListCompletedEventHandler GetLCSDistributionListCompleted {
-            add { AddHandler(ref this.ep, value); }
-            remove { RemoveHandler(ref this.ep, value); }
+            add { AddHandler(ref this.GetLCSDistributionListCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetLCSDistributionListCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetSubmissionTypeDistributionListCompletedEventHandler GetSubmissionTypeDistributionListCompleted {
-            add { AddHandler(ref this.eq, value); }
-            remove { RemoveHandler(ref this.eq, value); }
+            add { AddHandler(ref this.GetSubmissionTypeDistributionListCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetSubmissionTypeDistributionListCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetRulePropertyCompletedEventHandler GetRulePropertyCompleted {
-            add { AddHandler(ref this.er, value); }
-            remove { RemoveHandler(ref this.er, value); }
+            add { AddHandler(ref this.GetRulePropertyCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetRulePropertyCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectApprovalRequirementCodesCompletedEventHandler GetProjectApprovalRequirementCodesCompleted {
-            add { AddHandler(ref this.es, value); }
-            remove { RemoveHandler(ref this.es, value); }
+            add { AddHandler(ref this.GetProjectApprovalRequirementCodesCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectApprovalRequirementCodesCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectRuleSetAndRuleInfoCompletedEventHandler GetProjectRuleSetAndRuleInfoCompleted {
-            add { AddHandler(ref this.et, value); }
-            remove { RemoveHandler(ref this.et, value); }
+            add { AddHandler(ref this.GetProjectRuleSetAndRuleInfoCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectRuleSetAndRuleInfoCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectDocumentNumberingTemplateCompletedEventHandler GetProjectDocumentNumberingTemplateCompleted {
-            add { AddHandler(ref this.eu, value); }
-            remove { RemoveHandler(ref this.eu, value); }
+            add { AddHandler(ref this.GetProjectDocumentNumberingTemplateCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectDocumentNumberingTemplateCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectBookingsCompletedEventHandler GetProjectBookingsCompleted {
-            add { AddHandler(ref this.ev, value); }
-            remove { RemoveHandler(ref this.ev, value); }
+            add { AddHandler(ref this.GetProjectBookingsCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectBookingsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event GetProjectBookingDetailsCompletedEventHandler GetProjectBookingDetailsCompleted {
-            add { AddHandler(ref this.ew, value); }
-            remove { RemoveHandler(ref this.ew, value); }
+            add { AddHandler(ref this.GetProjectBookingDetailsCompletedEvent, value); }
+            remove { RemoveHandler(ref this.GetProjectBookingDetailsCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event ManageProjectBookingDetailsCompletedEventHandler ManageProjectBookingDetailsCompleted {
-            add { AddHandler(ref this.ex, value); }
-            remove { RemoveHandler(ref this.ex, value); }
+            add { AddHandler(ref this.ManageProjectBookingDetailsCompletedEvent, value); }
+            remove { RemoveHandler(ref this.ManageProjectBookingDetailsCompletedEvent, value); }
         }
         
         /// <remarks/>

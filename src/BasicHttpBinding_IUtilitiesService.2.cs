@@ -16,14 +16,14 @@ namespace BelraVio.WebReference {
             add {
                 // The cast is needed because Delegate.Combine returns the base Delegate type, and
                 // it always succeeds because both operands are the same handler type.
-                this.acd = ((DeleteDashboardCompletedEventHandler)(System.Delegate.Combine(this.acd, value)));
+                this.DeleteDashboardCompletedEvent = ((DeleteDashboardCompletedEventHandler)(System.Delegate.Combine(this.DeleteDashboardCompletedEvent, value)));
             }
             // Removing a handler that was never added leaves the stored delegate as it was, so
             // unsubscribing twice is harmless.
             remove {
                 // When the last handler is removed, Delegate.Remove returns null, which puts the
                 // backing field back to its unsubscribed state.
-                this.acd = ((DeleteDashboardCompletedEventHandler)(System.Delegate.Remove(this.acd, value)));
+                this.DeleteDashboardCompletedEvent = ((DeleteDashboardCompletedEventHandler)(System.Delegate.Remove(this.DeleteDashboardCompletedEvent, value)));
             }
         }
 
@@ -32,12 +32,12 @@ namespace BelraVio.WebReference {
             // A handler added twice is called twice per completion, because Delegate.Combine
             // appends duplicates instead of ignoring them.
             add {
-                this.ace = ((UpdateDashboardCompletedEventHandler)(System.Delegate.Combine(this.ace, value)));
+                this.UpdateDashboardCompletedEvent = ((UpdateDashboardCompletedEventHandler)(System.Delegate.Combine(this.UpdateDashboardCompletedEvent, value)));
             }
             remove {
                 // When the same handler is subscribed more than once, Delegate.Remove takes out
                 // only its last occurrence, so each add needs its own remove.
-                this.ace = ((UpdateDashboardCompletedEventHandler)(System.Delegate.Remove(this.ace, value)));
+                this.UpdateDashboardCompletedEvent = ((UpdateDashboardCompletedEventHandler)(System.Delegate.Remove(this.UpdateDashboardCompletedEvent, value)));
             }
         }
 
@@ -46,22 +46,22 @@ namespace BelraVio.WebReference {
             add {
                 // Each event here has its own backing field, and the order of Combine is the order
                 // in which handlers are called, first added first.
-                this.acf = ((GetNextDashboardNameCompletedEventHandler)(System.Delegate.Combine(this.acf, value)));
+                this.GetNextDashboardNameCompletedEvent = ((GetNextDashboardNameCompletedEventHandler)(System.Delegate.Combine(this.GetNextDashboardNameCompletedEvent, value)));
             }
             remove {
                 // Remove matches on both the method and the target instance, so a new lambda with
                 // the same body does not unsubscribe an earlier one.
-                this.acf = ((GetNextDashboardNameCompletedEventHandler)(System.Delegate.Remove(this.acf, value)));
+                this.GetNextDashboardNameCompletedEvent = ((GetNextDashboardNameCompletedEventHandler)(System.Delegate.Remove(this.GetNextDashboardNameCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event HideDashboardCompletedEventHandler HideDashboardCompleted {
             add {
-                this.acg = ((HideDashboardCompletedEventHandler)(System.Delegate.Combine(this.acg, value)));
+                this.HideDashboardCompletedEvent = ((HideDashboardCompletedEventHandler)(System.Delegate.Combine(this.HideDashboardCompletedEvent, value)));
             }
             remove {
-                this.acg = ((HideDashboardCompletedEventHandler)(System.Delegate.Remove(this.acg, value)));
+                this.HideDashboardCompletedEvent = ((HideDashboardCompletedEventHandler)(System.Delegate.Remove(this.HideDashboardCompletedEvent, value)));
             }
         }
 
@@ -70,30 +70,30 @@ namespace BelraVio.WebReference {
             add {
                 // The lowercase event name follows the operation name as it stands, so callers
                 // must subscribe to exactly this spelling.
-                this.ach = ((hiddenDashboardListCompletedEventHandler)(System.Delegate.Combine(this.ach, value)));
+                this.hiddenDashboardListCompletedEvent = ((hiddenDashboardListCompletedEventHandler)(System.Delegate.Combine(this.hiddenDashboardListCompletedEvent, value)));
             }
             remove {
-                this.ach = ((hiddenDashboardListCompletedEventHandler)(System.Delegate.Remove(this.ach, value)));
+                this.hiddenDashboardListCompletedEvent = ((hiddenDashboardListCompletedEventHandler)(System.Delegate.Remove(this.hiddenDashboardListCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event UnHideDashboardCompletedEventHandler UnHideDashboardCompleted {
             add {
-                this.aci = ((UnHideDashboardCompletedEventHandler)(System.Delegate.Combine(this.aci, value)));
+                this.UnHideDashboardCompletedEvent = ((UnHideDashboardCompletedEventHandler)(System.Delegate.Combine(this.UnHideDashboardCompletedEvent, value)));
             }
             remove {
-                this.aci = ((UnHideDashboardCompletedEventHandler)(System.Delegate.Remove(this.aci, value)));
+                this.UnHideDashboardCompletedEvent = ((UnHideDashboardCompletedEventHandler)(System.Delegate.Remove(this.UnHideDashboardCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event PublishDashboardCompletedEventHandler PublishDashboardCompleted {
             add {
-                this.acj = ((PublishDashboardCompletedEventHandler)(System.Delegate.Combine(this.acj, value)));
+                this.PublishDashboardCompletedEvent = ((PublishDashboardCompletedEventHandler)(System.Delegate.Combine(this.PublishDashboardCompletedEvent, value)));
             }
             remove {
-                this.acj = ((PublishDashboardCompletedEventHandler)(System.Delegate.Remove(this.acj, value)));
+                this.PublishDashboardCompletedEvent = ((PublishDashboardCompletedEventHandler)(System.Delegate.Remove(this.PublishDashboardCompletedEvent, value)));
             }
         }
 
@@ -102,20 +102,20 @@ namespace BelraVio.WebReference {
             add {
                 // A combined delegate is immutable, so reassigning the field means a raise that
                 // has already read the old value still calls the old set of handlers.
-                this.ack = ((GetPublishedDashboardDetailsCompletedEventHandler)(System.Delegate.Combine(this.ack, value)));
+                this.GetPublishedDashboardDetailsCompletedEvent = ((GetPublishedDashboardDetailsCompletedEventHandler)(System.Delegate.Combine(this.GetPublishedDashboardDetailsCompletedEvent, value)));
             }
             remove {
-                this.ack = ((GetPublishedDashboardDetailsCompletedEventHandler)(System.Delegate.Remove(this.ack, value)));
+                this.GetPublishedDashboardDetailsCompletedEvent = ((GetPublishedDashboardDetailsCompletedEventHandler)(System.Delegate.Remove(this.GetPublishedDashboardDetailsCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetCountInfoObjectTypeWiseCompletedEventHandler GetCountInfoObjectTypeWiseCompleted {
             add {
-                this.acl = ((GetCountInfoObjectTypeWiseCompletedEventHandler)(System.Delegate.Combine(this.acl, value)));
+                this.GetCountInfoObjectTypeWiseCompletedEvent = ((GetCountInfoObjectTypeWiseCompletedEventHandler)(System.Delegate.Combine(this.GetCountInfoObjectTypeWiseCompletedEvent, value)));
             }
             remove {
-                this.acl = ((GetCountInfoObjectTypeWiseCompletedEventHandler)(System.Delegate.Remove(this.acl, value)));
+                this.GetCountInfoObjectTypeWiseCompletedEvent = ((GetCountInfoObjectTypeWiseCompletedEventHandler)(System.Delegate.Remove(this.GetCountInfoObjectTypeWiseCompletedEvent, value)));
             }
         }
 
@@ -124,50 +124,50 @@ namespace BelraVio.WebReference {
             add {
                 // Passing a null handler to add leaves the stored delegate unchanged, because
                 // Delegate.Combine ignores a null operand.
-                this.acm = ((GetCheckedOutDocumentsCompletedEventHandler)(System.Delegate.Combine(this.acm, value)));
+                this.GetCheckedOutDocumentsCompletedEvent = ((GetCheckedOutDocumentsCompletedEventHandler)(System.Delegate.Combine(this.GetCheckedOutDocumentsCompletedEvent, value)));
             }
             remove {
-                this.acm = ((GetCheckedOutDocumentsCompletedEventHandler)(System.Delegate.Remove(this.acm, value)));
+                this.GetCheckedOutDocumentsCompletedEvent = ((GetCheckedOutDocumentsCompletedEventHandler)(System.Delegate.Remove(this.GetCheckedOutDocumentsCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetWebLinksCompletedEventHandler GetWebLinksCompleted {
             add {
-                this.acn = ((GetWebLinksCompletedEventHandler)(System.Delegate.Combine(this.acn, value)));
+                this.GetWebLinksCompletedEvent = ((GetWebLinksCompletedEventHandler)(System.Delegate.Combine(this.GetWebLinksCompletedEvent, value)));
             }
             remove {
-                this.acn = ((GetWebLinksCompletedEventHandler)(System.Delegate.Remove(this.acn, value)));
+                this.GetWebLinksCompletedEvent = ((GetWebLinksCompletedEventHandler)(System.Delegate.Remove(this.GetWebLinksCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetObjectsClosedWFEntriesCompletedEventHandler GetObjectsClosedWFEntriesCompleted {
             add {
-                this.aco = ((GetObjectsClosedWFEntriesCompletedEventHandler)(System.Delegate.Combine(this.aco, value)));
+                this.GetObjectsClosedWFEntriesCompletedEvent = ((GetObjectsClosedWFEntriesCompletedEventHandler)(System.Delegate.Combine(this.GetObjectsClosedWFEntriesCompletedEvent, value)));
             }
             remove {
-                this.aco = ((GetObjectsClosedWFEntriesCompletedEventHandler)(System.Delegate.Remove(this.aco, value)));
+                this.GetObjectsClosedWFEntriesCompletedEvent = ((GetObjectsClosedWFEntriesCompletedEventHandler)(System.Delegate.Remove(this.GetObjectsClosedWFEntriesCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetTaskDetailsForEVMSCompletedEventHandler GetTaskDetailsForEVMSCompleted {
             add {
-                this.acp = ((GetTaskDetailsForEVMSCompletedEventHandler)(System.Delegate.Combine(this.acp, value)));
+                this.GetTaskDetailsForEVMSCompletedEvent = ((GetTaskDetailsForEVMSCompletedEventHandler)(System.Delegate.Combine(this.GetTaskDetailsForEVMSCompletedEvent, value)));
             }
             remove {
-                this.acp = ((GetTaskDetailsForEVMSCompletedEventHandler)(System.Delegate.Remove(this.acp, value)));
+                this.GetTaskDetailsForEVMSCompletedEvent = ((GetTaskDetailsForEVMSCompletedEventHandler)(System.Delegate.Remove(this.GetTaskDetailsForEVMSCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetJBMVersionCompletedEventHandler GetJBMVersionCompleted {
             add {
-                this.acq = ((GetJBMVersionCompletedEventHandler)(System.Delegate.Combine(this.acq, value)));
+                this.GetJBMVersionCompletedEvent = ((GetJBMVersionCompletedEventHandler)(System.Delegate.Combine(this.GetJBMVersionCompletedEvent, value)));
             }
             remove {
-                this.acq = ((GetJBMVersionCompletedEventHandler)(System.Delegate.Remove(this.acq, value)));
+                this.GetJBMVersionCompletedEvent = ((GetJBMVersionCompletedEventHandler)(System.Delegate.Remove(this.GetJBMVersionCompletedEvent, value)));
             }
         }
 
@@ -176,40 +176,40 @@ namespace BelraVio.WebReference {
             add {
                 // The event name keeps the operation's mixed-case spelling, and renaming it would
                 // break every subscriber that refers to it.
-                this.acr = ((GetUtilityFileVersioNDetailsCompletedEventHandler)(System.Delegate.Combine(this.acr, value)));
+                this.GetUtilityFileVersioNDetailsCompletedEvent = ((GetUtilityFileVersioNDetailsCompletedEventHandler)(System.Delegate.Combine(this.GetUtilityFileVersioNDetailsCompletedEvent, value)));
             }
             remove {
-                this.acr = ((GetUtilityFileVersioNDetailsCompletedEventHandler)(System.Delegate.Remove(this.acr, value)));
+                this.GetUtilityFileVersioNDetailsCompletedEvent = ((GetUtilityFileVersioNDetailsCompletedEventHandler)(System.Delegate.Remove(this.GetUtilityFileVersioNDetailsCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetUserPersonalSettingsCompletedEventHandler GetUserPersonalSettingsCompleted {
             add {
-                this.acs = ((GetUserPersonalSettingsCompletedEventHandler)(System.Delegate.Combine(this.acs, value)));
+                this.GetUserPersonalSettingsCompletedEvent = ((GetUserPersonalSettingsCompletedEventHandler)(System.Delegate.Combine(this.GetUserPersonalSettingsCompletedEvent, value)));
             }
             remove {
-                this.acs = ((GetUserPersonalSettingsCompletedEventHandler)(System.Delegate.Remove(this.acs, value)));
+                this.GetUserPersonalSettingsCompletedEvent = ((GetUserPersonalSettingsCompletedEventHandler)(System.Delegate.Remove(this.GetUserPersonalSettingsCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetRevisionBasedChecklistCompletedEventHandler GetRevisionBasedChecklistCompleted {
             add {
-                this.act = ((GetRevisionBasedChecklistCompletedEventHandler)(System.Delegate.Combine(this.act, value)));
+                this.GetRevisionBasedChecklistCompletedEvent = ((GetRevisionBasedChecklistCompletedEventHandler)(System.Delegate.Combine(this.GetRevisionBasedChecklistCompletedEvent, value)));
             }
             remove {
-                this.act = ((GetRevisionBasedChecklistCompletedEventHandler)(System.Delegate.Remove(this.act, value)));
+                this.GetRevisionBasedChecklistCompletedEvent = ((GetRevisionBasedChecklistCompletedEventHandler)(System.Delegate.Remove(this.GetRevisionBasedChecklistCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetObjectRevisionsCompletedEventHandler GetObjectRevisionsCompleted {
             add {
-                this.acu = ((GetObjectRevisionsCompletedEventHandler)(System.Delegate.Combine(this.acu, value)));
+                this.GetObjectRevisionsCompletedEvent = ((GetObjectRevisionsCompletedEventHandler)(System.Delegate.Combine(this.GetObjectRevisionsCompletedEvent, value)));
             }
             remove {
-                this.acu = ((GetObjectRevisionsCompletedEventHandler)(System.Delegate.Remove(this.acu, value)));
+                this.GetObjectRevisionsCompletedEvent = ((GetObjectRevisionsCompletedEventHandler)(System.Delegate.Remove(this.GetObjectRevisionsCompletedEvent, value)));
             }
         }
 
@@ -218,50 +218,50 @@ namespace BelraVio.WebReference {
             add {
                 // As with the events above, a handler left subscribed keeps its target object
                 // reachable for as long as this proxy is.
-                this.acv = ((GetChecklistAttachedStagesCompletedEventHandler)(System.Delegate.Combine(this.acv, value)));
+                this.GetChecklistAttachedStagesCompletedEvent = ((GetChecklistAttachedStagesCompletedEventHandler)(System.Delegate.Combine(this.GetChecklistAttachedStagesCompletedEvent, value)));
             }
             remove {
-                this.acv = ((GetChecklistAttachedStagesCompletedEventHandler)(System.Delegate.Remove(this.acv, value)));
+                this.GetChecklistAttachedStagesCompletedEvent = ((GetChecklistAttachedStagesCompletedEventHandler)(System.Delegate.Remove(this.GetChecklistAttachedStagesCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetStageIterationsCompletedEventHandler GetStageIterationsCompleted {
             add {
-                this.acw = ((GetStageIterationsCompletedEventHandler)(System.Delegate.Combine(this.acw, value)));
+                this.GetStageIterationsCompletedEvent = ((GetStageIterationsCompletedEventHandler)(System.Delegate.Combine(this.GetStageIterationsCompletedEvent, value)));
             }
             remove {
-                this.acw = ((GetStageIterationsCompletedEventHandler)(System.Delegate.Remove(this.acw, value)));
+                this.GetStageIterationsCompletedEvent = ((GetStageIterationsCompletedEventHandler)(System.Delegate.Remove(this.GetStageIterationsCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetStageChecklistDetailsCompletedEventHandler GetStageChecklistDetailsCompleted {
             add {
-                this.acx = ((GetStageChecklistDetailsCompletedEventHandler)(System.Delegate.Combine(this.acx, value)));
+                this.GetStageChecklistDetailsCompletedEvent = ((GetStageChecklistDetailsCompletedEventHandler)(System.Delegate.Combine(this.GetStageChecklistDetailsCompletedEvent, value)));
             }
             remove {
-                this.acx = ((GetStageChecklistDetailsCompletedEventHandler)(System.Delegate.Remove(this.acx, value)));
+                this.GetStageChecklistDetailsCompletedEvent = ((GetStageChecklistDetailsCompletedEventHandler)(System.Delegate.Remove(this.GetStageChecklistDetailsCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetListOfChecklistsCompletedEventHandler GetListOfChecklistsCompleted {
             add {
-                this.acy = ((GetListOfChecklistsCompletedEventHandler)(System.Delegate.Combine(this.acy, value)));
+                this.GetListOfChecklistsCompletedEvent = ((GetListOfChecklistsCompletedEventHandler)(System.Delegate.Combine(this.GetListOfChecklistsCompletedEvent, value)));
             }
             remove {
-                this.acy = ((GetListOfChecklistsCompletedEventHandler)(System.Delegate.Remove(this.acy, value)));
+                this.GetListOfChecklistsCompletedEvent = ((GetListOfChecklistsCompletedEventHandler)(System.Delegate.Remove(this.GetListOfChecklistsCompletedEvent, value)));
             }
         }
 
         /// <remarks/>
         public event GetChecklistDetailsAssignedToObjectCompletedEventHandler GetChecklistDetailsAssignedToObjectCompleted {
             add {
-                this.acz = ((GetChecklistDetailsAssignedToObjectCompletedEventHandler)(System.Delegate.Combine(this.acz, value)));
+                this.GetChecklistDetailsAssignedToObjectCompletedEvent = ((GetChecklistDetailsAssignedToObjectCompletedEventHandler)(System.Delegate.Combine(this.GetChecklistDetailsAssignedToObjectCompletedEvent, value)));
             }
             remove {
-                this.acz = ((GetChecklistDetailsAssignedToObjectCompletedEventHandler)(System.Delegate.Remove(this.acz, value)));
+                this.GetChecklistDetailsAssignedToObjectCompletedEvent = ((GetChecklistDetailsAssignedToObjectCompletedEventHandler)(System.Delegate.Remove(this.GetChecklistDetailsAssignedToObjectCompletedEvent, value)));
             }
         }
 
@@ -270,10 +270,10 @@ namespace BelraVio.WebReference {
             add {
                 // For example, with handlers A and B added in that order, removing A leaves only
                 // B, and removing B as well sets the field back to null.
-                this.ada = ((AssignChecklistToObjectCompletedEventHandler)(System.Delegate.Combine(this.ada, value)));
+                this.AssignChecklistToObjectCompletedEvent = ((AssignChecklistToObjectCompletedEventHandler)(System.Delegate.Combine(this.AssignChecklistToObjectCompletedEvent, value)));
             }
             remove {
-                this.ada = ((AssignChecklistToObjectCompletedEventHandler)(System.Delegate.Remove(this.ada, value)));
+                this.AssignChecklistToObjectCompletedEvent = ((AssignChecklistToObjectCompletedEventHandler)(System.Delegate.Remove(this.AssignChecklistToObjectCompletedEvent, value)));
             }
         }
 
@@ -282,10 +282,10 @@ namespace BelraVio.WebReference {
             add {
                 // This accessor pair follows the same Combine and Remove rules as the others, so a
                 // subscriber's duplicate, null and missing-handler cases behave the same way.
-                this.adb = ((CreateAndAssignCheckpointToChecklistCompletedEventHandler)(System.Delegate.Combine(this.adb, value)));
+                this.CreateAndAssignCheckpointToChecklistCompletedEvent = ((CreateAndAssignCheckpointToChecklistCompletedEventHandler)(System.Delegate.Combine(this.CreateAndAssignCheckpointToChecklistCompletedEvent, value)));
             }
             remove {
-                this.adb = ((CreateAndAssignCheckpointToChecklistCompletedEventHandler)(System.Delegate.Remove(this.adb, value)));
+                this.CreateAndAssignCheckpointToChecklistCompletedEvent = ((CreateAndAssignCheckpointToChecklistCompletedEventHandler)(System.Delegate.Remove(this.CreateAndAssignCheckpointToChecklistCompletedEvent, value)));
             }
         }
     }

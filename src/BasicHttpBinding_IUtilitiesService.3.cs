@@ -12,12 +12,12 @@ namespace BelraVio.WebReference {
             add {
                 // Delegate += builds a new combined delegate and assigns it back, so a handler
                 // added twice is invoked twice when the completion is raised.
-                adc += value;
+                DeleteManuallyAssignedCheckpointCompletedEvent += value;
             }
             remove {
                 // Delegate -= removes only the last matching occurrence of the handler; removing a
                 // handler that was never added leaves the field unchanged and does not throw.
-                adc -= value;
+                DeleteManuallyAssignedCheckpointCompletedEvent -= value;
             }
         }
         
@@ -28,19 +28,19 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event GetActiveChecklistDetailsCompletedEventHandler GetActiveChecklistDetailsCompleted {
             add {
-                ade += value;
+                GetActiveChecklistDetailsCompletedEvent += value;
             }
             remove {
-                ade -= value;
+                GetActiveChecklistDetailsCompletedEvent -= value;
             }
         }
         
         public event GetChecklistHistoryDetailsCompletedEventHandler GetChecklistHistoryDetailsCompleted {
             add {
-                adf += value;
+                GetChecklistHistoryDetailsCompletedEvent += value;
             }
             remove {
-                adf -= value;
+                GetChecklistHistoryDetailsCompletedEvent -= value;
             }
         }
         
@@ -50,10 +50,10 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event UpdateCheckpointStatusCompletedEventHandler UpdateCheckpointStatusCompleted {
             add {
-                adg += value;
+                UpdateCheckpointStatusCompletedEvent += value;
             }
             remove {
-                adg -= value;
+                UpdateCheckpointStatusCompletedEvent -= value;
             }
         }
         
@@ -63,55 +63,55 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event UpdateCheckpointStatusOfMultipleObjectsCompletedEventHandler UpdateCheckpointStatusOfMultipleObjectsCompleted {
             add {
-                adh += value;
+                UpdateCheckpointStatusOfMultipleObjectsCompletedEvent += value;
             }
             remove {
-                adh -= value;
+                UpdateCheckpointStatusOfMultipleObjectsCompletedEvent -= value;
             }
         }
         
         public event GetChecklistSecurityCompletedEventHandler GetChecklistSecurityCompleted {
             add {
-                adi += value;
+                GetChecklistSecurityCompletedEvent += value;
             }
             remove {
-                adi -= value;
+                GetChecklistSecurityCompletedEvent -= value;
             }
         }
         
         public event GetChecklistsOfMultipleObjectsCompletedEventHandler GetChecklistsOfMultipleObjectsCompleted {
             add {
-                adj += value;
+                GetChecklistsOfMultipleObjectsCompletedEvent += value;
             }
             remove {
-                adj -= value;
+                GetChecklistsOfMultipleObjectsCompletedEvent -= value;
             }
         }
         
         public event AssignAndActivateChecklistsCompletedEventHandler AssignAndActivateChecklistsCompleted {
             add {
-                adk += value;
+                AssignAndActivateChecklistsCompletedEvent += value;
             }
             remove {
-                adk -= value;
+                AssignAndActivateChecklistsCompletedEvent -= value;
             }
         }
         
         public event ExportChecklistDataCompletedEventHandler ExportChecklistDataCompleted {
             add {
-                adl += value;
+                ExportChecklistDataCompletedEvent += value;
             }
             remove {
-                adl -= value;
+                ExportChecklistDataCompletedEvent -= value;
             }
         }
         
         public event GetListOfChecklistRulesCompletedEventHandler GetListOfChecklistRulesCompleted {
             add {
-                adm += value;
+                GetListOfChecklistRulesCompletedEvent += value;
             }
             remove {
-                adm -= value;
+                GetListOfChecklistRulesCompletedEvent -= value;
             }
         }
         
@@ -122,118 +122,118 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event GetDataTemplatesCompletedEventHandler GetDataTemplatesCompleted {
             add {
-                adn += value;
+                GetDataTemplatesCompletedEvent += value;
             }
             remove {
-                adn -= value;
+                GetDataTemplatesCompletedEvent -= value;
             }
         }
         
         public event PrepareDataForSaveDataTemplateUICompletedEventHandler PrepareDataForSaveDataTemplateUICompleted {
             add {
-                ado += value;
+                PrepareDataForSaveDataTemplateUICompletedEvent += value;
             }
             remove {
-                ado -= value;
+                PrepareDataForSaveDataTemplateUICompletedEvent -= value;
             }
         }
         
         public event SaveDataTemplateCompletedEventHandler SaveDataTemplateCompleted {
             add {
-                adp += value;
+                SaveDataTemplateCompletedEvent += value;
             }
             remove {
-                adp -= value;
+                SaveDataTemplateCompletedEvent -= value;
             }
         }
         
         public event RemoveDataTemplatesCompletedEventHandler RemoveDataTemplatesCompleted {
             add {
-                adq += value;
+                RemoveDataTemplatesCompletedEvent += value;
             }
             remove {
-                adq -= value;
+                RemoveDataTemplatesCompletedEvent -= value;
             }
         }
         
         public event PrepareDataForTemplateFieldSelectionUICompletedEventHandler PrepareDataForTemplateFieldSelectionUICompleted {
             add {
-                adr += value;
+                PrepareDataForTemplateFieldSelectionUICompletedEvent += value;
             }
             remove {
-                adr -= value;
+                PrepareDataForTemplateFieldSelectionUICompletedEvent -= value;
             }
         }
         
         public event GetTemplateFieldPoolCompletedEventHandler GetTemplateFieldPoolCompleted {
             add {
-                ads += value;
+                GetTemplateFieldPoolCompletedEvent += value;
             }
             remove {
-                ads -= value;
+                GetTemplateFieldPoolCompletedEvent -= value;
             }
         }
         
         public event GetTemplateSelectedFieldsCompletedEventHandler GetTemplateSelectedFieldsCompleted {
             add {
-                adt += value;
+                GetTemplateSelectedFieldsCompletedEvent += value;
             }
             remove {
-                adt -= value;
+                GetTemplateSelectedFieldsCompletedEvent -= value;
             }
         }
         
         public event CreateDataTemplateFileCompletedEventHandler CreateDataTemplateFileCompleted {
             add {
-                adu += value;
+                CreateDataTemplateFileCompletedEvent += value;
             }
             remove {
-                adu -= value;
+                CreateDataTemplateFileCompletedEvent -= value;
             }
         }
         
         public event GetWebLinkConfigurationCompletedEventHandler GetWebLinkConfigurationCompleted {
             add {
-                adv += value;
+                GetWebLinkConfigurationCompletedEvent += value;
             }
             remove {
-                adv -= value;
+                GetWebLinkConfigurationCompletedEvent -= value;
             }
         }
         
         public event GetLevelDetailsCompletedEventHandler GetLevelDetailsCompleted {
             add {
-                adw += value;
+                GetLevelDetailsCompletedEvent += value;
             }
             remove {
-                adw -= value;
+                GetLevelDetailsCompletedEvent -= value;
             }
         }
         
         public event ViewerSettingsCompletedEventHandler ViewerSettingsCompleted {
             add {
-                adx += value;
+                ViewerSettingsCompletedEvent += value;
             }
             remove {
-                adx -= value;
+                ViewerSettingsCompletedEvent -= value;
             }
         }
         
         public event GetCalendarTimingDetailsCompletedEventHandler GetCalendarTimingDetailsCompleted {
             add {
-                ady += value;
+                GetCalendarTimingDetailsCompletedEvent += value;
             }
             remove {
-                ady -= value;
+                GetCalendarTimingDetailsCompletedEvent -= value;
             }
         }
         
         public event GetExternalMailIDsCompletedEventHandler GetExternalMailIDsCompleted {
             add {
-                adz += value;
+                GetExternalMailIDsCompletedEvent += value;
             }
             remove {
-                adz -= value;
+                GetExternalMailIDsCompletedEvent -= value;
             }
         }
         
@@ -243,10 +243,10 @@ namespace BelraVio.WebReference {
         /// </summary>
         public event GetBulkOperationLogCompletedEventHandler GetBulkOperationLogCompleted {
             add {
-                aea += value;
+                GetBulkOperationLogCompletedEvent += value;
             }
             remove {
-                aea -= value;
+                GetBulkOperationLogCompletedEvent -= value;
             }
         }
     }

@@ -17,31 +17,31 @@ namespace BelraVio.WebReference {
             // Plain delegate += is not atomic. Unlike a field-like event, these accessors take no
             // lock and do no interlocked swap, so subscribe and unsubscribe from one thread, such
             // as the form's UI thread.
-            add { aeb += value; }
+            add { UpdateBulkOperationDetailsCompletedEvent += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing. If the same handler was added twice, it runs twice, and one removal
             // detaches only its last occurrence.
-            remove { aeb -= value; }
+            remove { UpdateBulkOperationDetailsCompletedEvent -= value; }
         }
         public event GetWrenchMetaDataCompletedEventHandler GetWrenchMetaDataCompleted {
-            add { aec += value; }
-            remove { aec -= value; }
+            add { GetWrenchMetaDataCompletedEvent += value; }
+            remove { GetWrenchMetaDataCompletedEvent -= value; }
         }
         public event IsObjectPinnedToRecentListCompletedEventHandler IsObjectPinnedToRecentListCompleted {
-            add { aed += value; }
-            remove { aed -= value; }
+            add { IsObjectPinnedToRecentListCompletedEvent += value; }
+            remove { IsObjectPinnedToRecentListCompletedEvent -= value; }
         }
         public event CanUSerAccessSmartFolderCompletedEventHandler CanUSerAccessSmartFolderCompleted {
-            add { aee += value; }
-            remove { aee -= value; }
+            add { CanUSerAccessSmartFolderCompletedEvent += value; }
+            remove { CanUSerAccessSmartFolderCompletedEvent -= value; }
         }
         public event GetSystemViewsCompletedEventHandler GetSystemViewsCompleted {
-            add { aef += value; }
-            remove { aef -= value; }
+            add { GetSystemViewsCompletedEvent += value; }
+            remove { GetSystemViewsCompletedEvent -= value; }
         }
         public event IsCurrentUserProjResourceCompletedEventHandler IsCurrentUserProjResourceCompleted {
-            add { aeg += value; }
-            remove { aeg -= value; }
+            add { IsCurrentUserProjResourceCompletedEvent += value; }
+            remove { IsCurrentUserProjResourceCompletedEvent -= value; }
         }
         /// <summary>
         /// Every subscriber to this event hears about every ConvertToPDF call made on this client
@@ -49,88 +49,88 @@ namespace BelraVio.WebReference {
         /// passed in.
         /// </summary>
         public event ConvertToPDFCompletedEventHandler ConvertToPDFCompleted {
-            add { aeh += value; }
-            remove { aeh -= value; }
+            add { ConvertToPDFCompletedEvent += value; }
+            remove { ConvertToPDFCompletedEvent -= value; }
         }
         public event ManageFileConvertedPDFUsingWrenchConverterCompletedEventHandler ManageFileConvertedPDFUsingWrenchConverterCompleted {
-            add { aei += value; }
-            remove { aei -= value; }
+            add { ManageFileConvertedPDFUsingWrenchConverterCompletedEvent += value; }
+            remove { ManageFileConvertedPDFUsingWrenchConverterCompletedEvent -= value; }
         }
         public event IsIntendedURLCompletedEventHandler IsIntendedURLCompleted {
-            add { aej += value; }
-            remove { aej -= value; }
+            add { IsIntendedURLCompletedEvent += value; }
+            remove { IsIntendedURLCompletedEvent -= value; }
         }
         public event CreateLinkCompletedEventHandler CreateLinkCompleted {
-            add { aek += value; }
-            remove { aek -= value; }
+            add { CreateLinkCompletedEvent += value; }
+            remove { CreateLinkCompletedEvent -= value; }
         }
         public event ValidateManageLinkCompletedEventHandler ValidateManageLinkCompleted {
-            add { ael += value; }
-            remove { ael -= value; }
+            add { ValidateManageLinkCompletedEvent += value; }
+            remove { ValidateManageLinkCompletedEvent -= value; }
         }
         public event SaveLinkDetailsCompletedEventHandler SaveLinkDetailsCompleted {
-            add { aem += value; }
-            remove { aem -= value; }
+            add { SaveLinkDetailsCompletedEvent += value; }
+            remove { SaveLinkDetailsCompletedEvent -= value; }
         }
         public event DeleteLinkCompletedEventHandler DeleteLinkCompleted {
-            add { aen += value; }
-            remove { aen -= value; }
+            add { DeleteLinkCompletedEvent += value; }
+            remove { DeleteLinkCompletedEvent -= value; }
         }
         public event GetLinkDetailsCompletedEventHandler GetLinkDetailsCompleted {
-            add { aeo += value; }
-            remove { aeo -= value; }
+            add { GetLinkDetailsCompletedEvent += value; }
+            remove { GetLinkDetailsCompletedEvent -= value; }
         }
         /// <summary>
         /// A handler attached here stays referenced by this client object until it is removed. A
         /// form that subscribes should unsubscribe before it is disposed if the client outlives it.
         /// </summary>
         public event GenerateOTPCompletedEventHandler GenerateOTPCompleted {
-            add { aep += value; }
-            remove { aep -= value; }
+            add { GenerateOTPCompletedEvent += value; }
+            remove { GenerateOTPCompletedEvent -= value; }
         }
         public event AccessLinkCompletedEventHandler AccessLinkCompleted {
-            add { aeq += value; }
-            remove { aeq -= value; }
+            add { AccessLinkCompletedEvent += value; }
+            remove { AccessLinkCompletedEvent -= value; }
         }
         public event GetLinkCollectionCompletedEventHandler GetLinkCollectionCompleted {
-            add { aer += value; }
-            remove { aer -= value; }
+            add { GetLinkCollectionCompletedEvent += value; }
+            remove { GetLinkCollectionCompletedEvent -= value; }
         }
         public event GetRulesetCompletedEventHandler GetRulesetCompleted {
-            add { aes += value; }
-            remove { aes -= value; }
+            add { GetRulesetCompletedEvent += value; }
+            remove { GetRulesetCompletedEvent -= value; }
         }
         public event GetRulesCompletedEventHandler GetRulesCompleted {
-            add { aet += value; }
-            remove { aet -= value; }
+            add { GetRulesCompletedEvent += value; }
+            remove { GetRulesCompletedEvent -= value; }
         }
         public event CheckURLIsValidCompletedEventHandler CheckURLIsValidCompleted {
-            add { aeu += value; }
-            remove { aeu -= value; }
+            add { CheckURLIsValidCompletedEvent += value; }
+            remove { CheckURLIsValidCompletedEvent -= value; }
         }
         public event GetMailTemplateForTransTypeCompletedEventHandler GetMailTemplateForTransTypeCompleted {
-            add { aev += value; }
-            remove { aev -= value; }
+            add { GetMailTemplateForTransTypeCompletedEvent += value; }
+            remove { GetMailTemplateForTransTypeCompletedEvent -= value; }
         }
         public event GetRestrictedFileTypesCompletedEventHandler GetRestrictedFileTypesCompleted {
-            add { aew += value; }
-            remove { aew -= value; }
+            add { GetRestrictedFileTypesCompletedEvent += value; }
+            remove { GetRestrictedFileTypesCompletedEvent -= value; }
         }
         public event GetDecimalPrecisionCompletedEventHandler GetDecimalPrecisionCompleted {
-            add { aex += value; }
-            remove { aex -= value; }
+            add { GetDecimalPrecisionCompletedEvent += value; }
+            remove { GetDecimalPrecisionCompletedEvent -= value; }
         }
         public event PasswordPoliciesCompletedEventHandler PasswordPoliciesCompleted {
-            add { aey += value; }
-            remove { aey -= value; }
+            add { PasswordPoliciesCompletedEvent += value; }
+            remove { PasswordPoliciesCompletedEvent -= value; }
         }
         public event GetApplicationConfigurationCompletedEventHandler GetApplicationConfigurationCompleted {
-            add { aez += value; }
-            remove { aez -= value; }
+            add { GetApplicationConfigurationCompletedEvent += value; }
+            remove { GetApplicationConfigurationCompletedEvent -= value; }
         }
         public event SaveApplicationConfigurationCompletedEventHandler SaveApplicationConfigurationCompleted {
-            add { afa += value; }
-            remove { afa -= value; }
+            add { SaveApplicationConfigurationCompletedEvent += value; }
+            remove { SaveApplicationConfigurationCompletedEvent -= value; }
         }
     }
 }

@@ -17,7 +17,7 @@ namespace BelraVio.WebReference {
             add {
                 // The field is read once before the loop. After that, each round reuses the value
                 // CompareExchange returns, so no second plain read is needed.
-                GetDisciplinesCompletedEventHandler current = this.aga;
+                GetDisciplinesCompletedEventHandler current = this.GetDisciplinesCompletedEvent;
                 GetDisciplinesCompletedEventHandler previous;
                 // The loop ends only when the returned value is the same instance as previous,
                 // which means this thread's write landed. ReferenceEquals matters here because
@@ -33,13 +33,13 @@ namespace BelraVio.WebReference {
                     // returns what the field held. Example: the field holds [A], one thread adds B
                     // while another adds C. The first stores [A,B]. The second gets [A,B] back
                     // instead of [A], so it loops and stores [A,B,C].
-                    current = System.Threading.Interlocked.CompareExchange(ref this.aga, ((GetDisciplinesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDisciplinesCompletedEvent, ((GetDisciplinesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             // Unsubscribing uses the same retry loop, so a removal racing with an addition on
             // another thread cannot undo that addition.
             remove {
-                GetDisciplinesCompletedEventHandler current = this.aga;
+                GetDisciplinesCompletedEventHandler current = this.GetDisciplinesCompletedEvent;
                 GetDisciplinesCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -47,7 +47,7 @@ namespace BelraVio.WebReference {
                     // minus A gives [A,B]. If value is null or not subscribed, previous comes back
                     // unchanged, the swap writes the same instance and the loop exits after one
                     // round. Removing the only handler leaves the field null.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.aga, ((GetDisciplinesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDisciplinesCompletedEvent, ((GetDisciplinesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -57,23 +57,23 @@ namespace BelraVio.WebReference {
             // This uses the same pattern on its own field, so contention on one event never forces
             // another event's subscribers to retry.
             add {
-                GetVendorsCompletedEventHandler current = this.agb;
+                GetVendorsCompletedEventHandler current = this.GetVendorsCompletedEvent;
                 GetVendorsCompletedEventHandler previous;
                 do {
                     previous = current;
                     // When the field is null, Combine returns value itself, so the first
                     // subscriber becomes the whole list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agb, ((GetVendorsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetVendorsCompletedEvent, ((GetVendorsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetVendorsCompletedEventHandler current = this.agb;
+                GetVendorsCompletedEventHandler current = this.GetVendorsCompletedEvent;
                 GetVendorsCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Each failed swap means another thread's update succeeded, so the loop makes
                     // progress overall even if this thread retries.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agb, ((GetVendorsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetVendorsCompletedEvent, ((GetVendorsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -81,23 +81,23 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetOtherUnitsCompletedEventHandler GetOtherUnitsCompleted {
             add {
-                GetOtherUnitsCompletedEventHandler current = this.agc;
+                GetOtherUnitsCompletedEventHandler current = this.GetOtherUnitsCompletedEvent;
                 GetOtherUnitsCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Adding the same handler twice keeps both entries, so it runs twice per
                     // completion and needs two removals to go away.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agc, ((GetOtherUnitsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetOtherUnitsCompletedEvent, ((GetOtherUnitsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetOtherUnitsCompletedEventHandler current = this.agc;
+                GetOtherUnitsCompletedEventHandler current = this.GetOtherUnitsCompletedEvent;
                 GetOtherUnitsCompletedEventHandler previous;
                 do {
                     previous = current;
                     // A null handler leaves the list as it was: Remove returns previous and the
                     // loop exits after one round.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agc, ((GetOtherUnitsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetOtherUnitsCompletedEvent, ((GetOtherUnitsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -105,24 +105,24 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetSystemCompletedEventHandler GetSystemCompleted {
             add {
-                GetSystemCompletedEventHandler current = this.agd;
+                GetSystemCompletedEventHandler current = this.GetSystemCompletedEvent;
                 GetSystemCompletedEventHandler previous;
                 do {
                     previous = current;
                     // The cast is needed because Combine is declared to return Delegate. Combine
                     // throws when its two inputs differ in exact type, and here both are of this
                     // handler type.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agd, ((GetSystemCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetSystemCompletedEvent, ((GetSystemCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetSystemCompletedEventHandler current = this.agd;
+                GetSystemCompletedEventHandler current = this.GetSystemCompletedEvent;
                 GetSystemCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Any copy of the list taken before this swap still contains the removed
                     // handler. Only later reads of the field miss it.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agd, ((GetSystemCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetSystemCompletedEvent, ((GetSystemCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -130,22 +130,22 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetOrderSystemCompletedEventHandler GetOrderSystemCompleted {
             add {
-                GetOrderSystemCompletedEventHandler current = this.age;
+                GetOrderSystemCompletedEventHandler current = this.GetOrderSystemCompletedEvent;
                 GetOrderSystemCompletedEventHandler previous;
                 do {
                     previous = current;
                     // A null value leaves the list unchanged here too: Combine returns previous
                     // and the swap writes the same instance.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.age, ((GetOrderSystemCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetOrderSystemCompletedEvent, ((GetOrderSystemCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetOrderSystemCompletedEventHandler current = this.age;
+                GetOrderSystemCompletedEventHandler current = this.GetOrderSystemCompletedEvent;
                 GetOrderSystemCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Remaining handlers keep their order, so removing B from [A,B,C] gives [A,C].
-                    current = System.Threading.Interlocked.CompareExchange(ref this.age, ((GetOrderSystemCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetOrderSystemCompletedEvent, ((GetOrderSystemCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -153,24 +153,24 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetApprovalRequirementDetailsCompletedEventHandler GetApprovalRequirementDetailsCompleted {
             add {
-                GetApprovalRequirementDetailsCompletedEventHandler current = this.agf;
+                GetApprovalRequirementDetailsCompletedEventHandler current = this.GetApprovalRequirementDetailsCompletedEvent;
                 GetApprovalRequirementDetailsCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Every retry builds a fresh combined delegate and throws the losing one away.
                     // The cost of a round grows with the number of handlers already in the list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agf, ((GetApprovalRequirementDetailsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetApprovalRequirementDetailsCompletedEvent, ((GetApprovalRequirementDetailsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetApprovalRequirementDetailsCompletedEventHandler current = this.agf;
+                GetApprovalRequirementDetailsCompletedEventHandler current = this.GetApprovalRequirementDetailsCompletedEvent;
                 GetApprovalRequirementDetailsCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Removal matches handlers by target and method, not by instance. A new
                     // delegate wrapping the same method on the same object removes a subscription
                     // added earlier.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agf, ((GetApprovalRequirementDetailsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetApprovalRequirementDetailsCompletedEvent, ((GetApprovalRequirementDetailsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -178,23 +178,23 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetTransmittalTypesCompletedEventHandler GetTransmittalTypesCompleted {
             add {
-                GetTransmittalTypesCompletedEventHandler current = this.agg;
+                GetTransmittalTypesCompletedEventHandler current = this.GetTransmittalTypesCompletedEvent;
                 GetTransmittalTypesCompletedEventHandler previous;
                 do {
                     previous = current;
                     // A lambda subscribed here can only be removed through the same delegate
                     // instance, because two separately written lambdas are not equal delegates.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agg, ((GetTransmittalTypesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetTransmittalTypesCompletedEvent, ((GetTransmittalTypesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetTransmittalTypesCompletedEventHandler current = this.agg;
+                GetTransmittalTypesCompletedEventHandler current = this.GetTransmittalTypesCompletedEvent;
                 GetTransmittalTypesCompletedEventHandler previous;
                 do {
                     previous = current;
                     // A multicast value is removed only where its whole list appears as a
                     // contiguous run. [A,B,C] minus [A,C] stays [A,B,C].
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agg, ((GetTransmittalTypesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetTransmittalTypesCompletedEvent, ((GetTransmittalTypesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -206,7 +206,7 @@ namespace BelraVio.WebReference {
             // the same.
             add
             {
-                GetServersCompletedEventHandler current = this.agh;
+                GetServersCompletedEventHandler current = this.GetServersCompletedEvent;
                 GetServersCompletedEventHandler previous;
                 do
                 {
@@ -214,19 +214,19 @@ namespace BelraVio.WebReference {
                     // The field holds either the list before this swap or the full list after it,
                     // never one half-built. A reader copying the field always gets a complete
                     // list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agh, ((GetServersCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetServersCompletedEvent, ((GetServersCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                GetServersCompletedEventHandler current = this.agh;
+                GetServersCompletedEventHandler current = this.GetServersCompletedEvent;
                 GetServersCompletedEventHandler previous;
                 do
                 {
                     previous = current;
                     // Removing a handler that was never added costs one round and changes nothing,
                     // so unbalanced removals do not throw.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agh, ((GetServersCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetServersCompletedEvent, ((GetServersCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -234,23 +234,23 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetStartupPagesCompletedEventHandler GetStartupPagesCompleted {
             add {
-                GetStartupPagesCompletedEventHandler current = this.agi;
+                GetStartupPagesCompletedEventHandler current = this.GetStartupPagesCompletedEvent;
                 GetStartupPagesCompletedEventHandler previous;
                 do {
                     previous = current;
                     // If value is already a multicast delegate, all of its handlers are appended
                     // in their order as one block.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agi, ((GetStartupPagesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetStartupPagesCompletedEvent, ((GetStartupPagesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetStartupPagesCompletedEventHandler current = this.agi;
+                GetStartupPagesCompletedEventHandler current = this.GetStartupPagesCompletedEvent;
                 GetStartupPagesCompletedEventHandler previous;
                 do {
                     previous = current;
                     // When the last handler goes, the field becomes null rather than an empty
                     // list, so anything reading it must allow for null.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agi, ((GetStartupPagesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetStartupPagesCompletedEvent, ((GetStartupPagesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -258,23 +258,23 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetGlobalMenusCompletedEventHandler GetGlobalMenusCompleted {
             add {
-                GetGlobalMenusCompletedEventHandler current = this.agj;
+                GetGlobalMenusCompletedEventHandler current = this.GetGlobalMenusCompletedEvent;
                 GetGlobalMenusCompletedEventHandler previous;
                 do {
                     previous = current;
                     // The handler is stored by reference, so its target stays reachable from this
                     // object until the handler is removed.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agj, ((GetGlobalMenusCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetGlobalMenusCompletedEvent, ((GetGlobalMenusCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetGlobalMenusCompletedEventHandler current = this.agj;
+                GetGlobalMenusCompletedEventHandler current = this.GetGlobalMenusCompletedEvent;
                 GetGlobalMenusCompletedEventHandler previous;
                 do {
                     previous = current;
                     // If several threads remove the same handler once each, each removal takes out
                     // one occurrence. Extra removals find nothing and leave the list as it is.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agj, ((GetGlobalMenusCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetGlobalMenusCompletedEvent, ((GetGlobalMenusCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -282,24 +282,24 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetSubMenusCompletedEventHandler GetSubMenusCompleted {
             add {
-                GetSubMenusCompletedEventHandler current = this.agk;
+                GetSubMenusCompletedEventHandler current = this.GetSubMenusCompletedEvent;
                 GetSubMenusCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Subscriptions on this event do not touch the other events' fields. Adding
                     // here and removing from a different event leaves this handler in place.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agk, ((GetSubMenusCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetSubMenusCompletedEvent, ((GetSubMenusCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetSubMenusCompletedEventHandler current = this.agk;
+                GetSubMenusCompletedEventHandler current = this.GetSubMenusCompletedEvent;
                 GetSubMenusCompletedEventHandler previous;
                 do {
                     previous = current;
                     // The swap compares references, not contents. A list that another thread
                     // replaced with an equal copy still counts as changed and forces one more
                     // round.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agk, ((GetSubMenusCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetSubMenusCompletedEvent, ((GetSubMenusCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -307,23 +307,23 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetCustomViewsCompletedEventHandler GetCustomViewsCompleted {
             add {
-                GetCustomViewsCompletedEventHandler current = this.agl;
+                GetCustomViewsCompletedEventHandler current = this.GetCustomViewsCompletedEvent;
                 GetCustomViewsCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Handlers run in the order they were added, because Combine always appends to
                     // the end of previous.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agl, ((GetCustomViewsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCustomViewsCompletedEvent, ((GetCustomViewsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetCustomViewsCompletedEventHandler current = this.agl;
+                GetCustomViewsCompletedEventHandler current = this.GetCustomViewsCompletedEvent;
                 GetCustomViewsCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Nothing here checks for duplicates, so code that may subscribe more than
                     // once has to guard against it itself.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agl, ((GetCustomViewsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetCustomViewsCompletedEvent, ((GetCustomViewsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -331,23 +331,23 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetOperationMenusCompletedEventHandler GetOperationMenusCompleted {
             add {
-                GetOperationMenusCompletedEventHandler current = this.agm;
+                GetOperationMenusCompletedEventHandler current = this.GetOperationMenusCompletedEvent;
                 GetOperationMenusCompletedEventHandler previous;
                 do {
                     previous = current;
                     // value is the handler passed to the += operator on this event; any subscriber
                     // can add one.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agm, ((GetOperationMenusCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetOperationMenusCompletedEvent, ((GetOperationMenusCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetOperationMenusCompletedEventHandler current = this.agm;
+                GetOperationMenusCompletedEventHandler current = this.GetOperationMenusCompletedEvent;
                 GetOperationMenusCompletedEventHandler previous;
                 do {
                     previous = current;
                     // value is the handler passed to -= on this event; removing a handler from
                     // another event type will not compile, since the types differ.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agm, ((GetOperationMenusCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetOperationMenusCompletedEvent, ((GetOperationMenusCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -355,23 +355,23 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetTabPagesCompletedEventHandler GetTabPagesCompleted {
             add {
-                GetTabPagesCompletedEventHandler current = this.agn;
+                GetTabPagesCompletedEventHandler current = this.GetTabPagesCompletedEvent;
                 GetTabPagesCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Combine allocates a new array of handlers on every add, so subscribing many
                     // times in a tight loop costs more than the handlers themselves.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agn, ((GetTabPagesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetTabPagesCompletedEvent, ((GetTabPagesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetTabPagesCompletedEventHandler current = this.agn;
+                GetTabPagesCompletedEventHandler current = this.GetTabPagesCompletedEvent;
                 GetTabPagesCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Remove returns a new list and never edits previous, so a thread that is
                     // mid-way through invoking previous is unaffected.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agn, ((GetTabPagesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetTabPagesCompletedEvent, ((GetTabPagesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -379,19 +379,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event SelectResourceCompletedEventHandler SelectResourceCompleted {
             add {
-                SelectResourceCompletedEventHandler current = this.ago;
+                SelectResourceCompletedEventHandler current = this.SelectResourceCompletedEvent;
                 SelectResourceCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ago, ((SelectResourceCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SelectResourceCompletedEvent, ((SelectResourceCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                SelectResourceCompletedEventHandler current = this.ago;
+                SelectResourceCompletedEventHandler current = this.SelectResourceCompletedEvent;
                 SelectResourceCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ago, ((SelectResourceCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SelectResourceCompletedEvent, ((SelectResourceCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -399,19 +399,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetOriginTypeCompletedEventHandler GetOriginTypeCompleted {
             add {
-                GetOriginTypeCompletedEventHandler current = this.agp;
+                GetOriginTypeCompletedEventHandler current = this.GetOriginTypeCompletedEvent;
                 GetOriginTypeCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agp, ((GetOriginTypeCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetOriginTypeCompletedEvent, ((GetOriginTypeCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetOriginTypeCompletedEventHandler current = this.agp;
+                GetOriginTypeCompletedEventHandler current = this.GetOriginTypeCompletedEvent;
                 GetOriginTypeCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agp, ((GetOriginTypeCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetOriginTypeCompletedEvent, ((GetOriginTypeCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -419,19 +419,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetUserGroupsCompletedEventHandler GetUserGroupsCompleted {
             add {
-                GetUserGroupsCompletedEventHandler current = this.agq;
+                GetUserGroupsCompletedEventHandler current = this.GetUserGroupsCompletedEvent;
                 GetUserGroupsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agq, ((GetUserGroupsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetUserGroupsCompletedEvent, ((GetUserGroupsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetUserGroupsCompletedEventHandler current = this.agq;
+                GetUserGroupsCompletedEventHandler current = this.GetUserGroupsCompletedEvent;
                 GetUserGroupsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agq, ((GetUserGroupsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetUserGroupsCompletedEvent, ((GetUserGroupsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -439,19 +439,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event LoadGenealogyCompletedEventHandler LoadGenealogyCompleted {
             add {
-                LoadGenealogyCompletedEventHandler current = this.agr;
+                LoadGenealogyCompletedEventHandler current = this.LoadGenealogyCompletedEvent;
                 LoadGenealogyCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agr, ((LoadGenealogyCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadGenealogyCompletedEvent, ((LoadGenealogyCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                LoadGenealogyCompletedEventHandler current = this.agr;
+                LoadGenealogyCompletedEventHandler current = this.LoadGenealogyCompletedEvent;
                 LoadGenealogyCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agr, ((LoadGenealogyCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadGenealogyCompletedEvent, ((LoadGenealogyCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -459,19 +459,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event LoadParentGenealogyCompletedEventHandler LoadParentGenealogyCompleted {
             add {
-                LoadParentGenealogyCompletedEventHandler current = this.ags;
+                LoadParentGenealogyCompletedEventHandler current = this.LoadParentGenealogyCompletedEvent;
                 LoadParentGenealogyCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ags, ((LoadParentGenealogyCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadParentGenealogyCompletedEvent, ((LoadParentGenealogyCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                LoadParentGenealogyCompletedEventHandler current = this.ags;
+                LoadParentGenealogyCompletedEventHandler current = this.LoadParentGenealogyCompletedEvent;
                 LoadParentGenealogyCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ags, ((LoadParentGenealogyCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadParentGenealogyCompletedEvent, ((LoadParentGenealogyCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -479,19 +479,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetDistributionOptionsCompletedEventHandler GetDistributionOptionsCompleted {
             add {
-                GetDistributionOptionsCompletedEventHandler current = this.agt;
+                GetDistributionOptionsCompletedEventHandler current = this.GetDistributionOptionsCompletedEvent;
                 GetDistributionOptionsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agt, ((GetDistributionOptionsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionOptionsCompletedEvent, ((GetDistributionOptionsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetDistributionOptionsCompletedEventHandler current = this.agt;
+                GetDistributionOptionsCompletedEventHandler current = this.GetDistributionOptionsCompletedEvent;
                 GetDistributionOptionsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agt, ((GetDistributionOptionsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDistributionOptionsCompletedEvent, ((GetDistributionOptionsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -499,19 +499,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetLifeCycleStatusCompletedEventHandler GetLifeCycleStatusCompleted {
             add {
-                GetLifeCycleStatusCompletedEventHandler current = this.agu;
+                GetLifeCycleStatusCompletedEventHandler current = this.GetLifeCycleStatusCompletedEvent;
                 GetLifeCycleStatusCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agu, ((GetLifeCycleStatusCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetLifeCycleStatusCompletedEvent, ((GetLifeCycleStatusCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetLifeCycleStatusCompletedEventHandler current = this.agu;
+                GetLifeCycleStatusCompletedEventHandler current = this.GetLifeCycleStatusCompletedEvent;
                 GetLifeCycleStatusCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agu, ((GetLifeCycleStatusCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetLifeCycleStatusCompletedEvent, ((GetLifeCycleStatusCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -519,19 +519,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetEnableProjectSecurityCompletedEventHandler GetEnableProjectSecurityCompleted {
             add {
-                GetEnableProjectSecurityCompletedEventHandler current = this.agv;
+                GetEnableProjectSecurityCompletedEventHandler current = this.GetEnableProjectSecurityCompletedEvent;
                 GetEnableProjectSecurityCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agv, ((GetEnableProjectSecurityCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetEnableProjectSecurityCompletedEvent, ((GetEnableProjectSecurityCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetEnableProjectSecurityCompletedEventHandler current = this.agv;
+                GetEnableProjectSecurityCompletedEventHandler current = this.GetEnableProjectSecurityCompletedEvent;
                 GetEnableProjectSecurityCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agv, ((GetEnableProjectSecurityCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetEnableProjectSecurityCompletedEvent, ((GetEnableProjectSecurityCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -539,19 +539,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetDocumentTemplateCompletedEventHandler GetDocumentTemplateCompleted {
             add {
-                GetDocumentTemplateCompletedEventHandler current = this.agw;
+                GetDocumentTemplateCompletedEventHandler current = this.GetDocumentTemplateCompletedEvent;
                 GetDocumentTemplateCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agw, ((GetDocumentTemplateCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDocumentTemplateCompletedEvent, ((GetDocumentTemplateCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetDocumentTemplateCompletedEventHandler current = this.agw;
+                GetDocumentTemplateCompletedEventHandler current = this.GetDocumentTemplateCompletedEvent;
                 GetDocumentTemplateCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agw, ((GetDocumentTemplateCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDocumentTemplateCompletedEvent, ((GetDocumentTemplateCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -559,19 +559,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetMeetingTemplateCompletedEventHandler GetMeetingTemplateCompleted {
             add {
-                GetMeetingTemplateCompletedEventHandler current = this.agx;
+                GetMeetingTemplateCompletedEventHandler current = this.GetMeetingTemplateCompletedEvent;
                 GetMeetingTemplateCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agx, ((GetMeetingTemplateCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetMeetingTemplateCompletedEvent, ((GetMeetingTemplateCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetMeetingTemplateCompletedEventHandler current = this.agx;
+                GetMeetingTemplateCompletedEventHandler current = this.GetMeetingTemplateCompletedEvent;
                 GetMeetingTemplateCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agx, ((GetMeetingTemplateCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetMeetingTemplateCompletedEvent, ((GetMeetingTemplateCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -579,19 +579,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event IsAdminUserCompletedEventHandler IsAdminUserCompleted {
             add {
-                IsAdminUserCompletedEventHandler current = this.agy;
+                IsAdminUserCompletedEventHandler current = this.IsAdminUserCompletedEvent;
                 IsAdminUserCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agy, ((IsAdminUserCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.IsAdminUserCompletedEvent, ((IsAdminUserCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                IsAdminUserCompletedEventHandler current = this.agy;
+                IsAdminUserCompletedEventHandler current = this.IsAdminUserCompletedEvent;
                 IsAdminUserCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agy, ((IsAdminUserCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.IsAdminUserCompletedEvent, ((IsAdminUserCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -599,19 +599,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetGenealogyViewsCompletedEventHandler GetGenealogyViewsCompleted {
             add {
-                GetGenealogyViewsCompletedEventHandler current = this.agz;
+                GetGenealogyViewsCompletedEventHandler current = this.GetGenealogyViewsCompletedEvent;
                 GetGenealogyViewsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agz, ((GetGenealogyViewsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetGenealogyViewsCompletedEvent, ((GetGenealogyViewsCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetGenealogyViewsCompletedEventHandler current = this.agz;
+                GetGenealogyViewsCompletedEventHandler current = this.GetGenealogyViewsCompletedEvent;
                 GetGenealogyViewsCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.agz, ((GetGenealogyViewsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetGenealogyViewsCompletedEvent, ((GetGenealogyViewsCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -619,19 +619,19 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event GetDocGenealogyPropertiesCompletedEventHandler GetDocGenealogyPropertiesCompleted {
             add {
-                GetDocGenealogyPropertiesCompletedEventHandler current = this.aha;
+                GetDocGenealogyPropertiesCompletedEventHandler current = this.GetDocGenealogyPropertiesCompletedEvent;
                 GetDocGenealogyPropertiesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.aha, ((GetDocGenealogyPropertiesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDocGenealogyPropertiesCompletedEvent, ((GetDocGenealogyPropertiesCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
             remove {
-                GetDocGenealogyPropertiesCompletedEventHandler current = this.aha;
+                GetDocGenealogyPropertiesCompletedEventHandler current = this.GetDocGenealogyPropertiesCompletedEvent;
                 GetDocGenealogyPropertiesCompletedEventHandler previous;
                 do {
                     previous = current;
-                    current = System.Threading.Interlocked.CompareExchange(ref this.aha, ((GetDocGenealogyPropertiesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDocGenealogyPropertiesCompletedEvent, ((GetDocGenealogyPropertiesCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
                 } while (!object.ReferenceEquals(current, previous));
             }
         }

@@ -24,8 +24,8 @@ namespace BelraVio.WebReference {
                 // subscription is lost. ReferenceEquals is needed because delegate == compares
                 // invocation lists: a failed exchange against a different instance with an equal
                 // list would look like success, and this handler would silently never be stored.
-                do { current = ahb; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahb, updated, current), current));
+                do { current = GetDocumentGenealogyDefaultPropertiesCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetDocumentGenealogyDefaultPropertiesCompletedEvent, updated, current), current));
             }
             // Removal takes out only the last occurrence of the handler, so a handler added twice
             // needs two removals. Removing one that is not subscribed, or null, produces the same
@@ -36,8 +36,8 @@ namespace BelraVio.WebReference {
                 // path starts from, so an event can go back and forth between empty and subscribed
                 // any number of times. The retry rule matches the add path, so a removal racing an
                 // add keeps both effects whichever thread wins the first exchange.
-                do { current = ahb; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahb, updated, current), current));
+                do { current = GetDocumentGenealogyDefaultPropertiesCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetDocumentGenealogyDefaultPropertiesCompletedEvent, updated, current), current));
             }
         }
         
@@ -51,13 +51,13 @@ namespace BelraVio.WebReference {
                 GetUserDetailsCompletedEventHandler current, updated;
                 // The snapshot is taken fresh on every pass; reusing the first read after a failed
                 // exchange would loop forever, because the comparison could never succeed again.
-                do { current = ahc; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahc, updated, current), current));
+                do { current = GetUserDetailsCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetUserDetailsCompletedEvent, updated, current), current));
             }
             remove {
                 GetUserDetailsCompletedEventHandler current, updated;
-                do { current = ahc; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahc, updated, current), current));
+                do { current = GetUserDetailsCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetUserDetailsCompletedEvent, updated, current), current));
             }
         }
         
@@ -69,286 +69,286 @@ namespace BelraVio.WebReference {
         public event GetSmartFolderDetailsCompletedEventHandler GetSmartFolderDetailsCompleted {
             add {
                 GetSmartFolderDetailsCompletedEventHandler current, updated;
-                do { current = ahd; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahd, updated, current), current));
+                do { current = GetSmartFolderDetailsCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetSmartFolderDetailsCompletedEvent, updated, current), current));
             }
             remove {
                 GetSmartFolderDetailsCompletedEventHandler current, updated;
-                do { current = ahd; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahd, updated, current), current));
+                do { current = GetSmartFolderDetailsCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetSmartFolderDetailsCompletedEvent, updated, current), current));
             }
         }
         
         public event GetUsersByMailIdCompletedEventHandler GetUsersByMailIdCompleted {
             add {
                 GetUsersByMailIdCompletedEventHandler current, updated;
-                do { current = ahe; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahe, updated, current), current));
+                do { current = GetUsersByMailIdCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetUsersByMailIdCompletedEvent, updated, current), current));
             }
             remove {
                 GetUsersByMailIdCompletedEventHandler current, updated;
-                do { current = ahe; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahe, updated, current), current));
+                do { current = GetUsersByMailIdCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetUsersByMailIdCompletedEvent, updated, current), current));
             }
         }
         
         public event SendNotificationCompletedEventHandler SendNotificationCompleted {
             add {
                 SendNotificationCompletedEventHandler current, updated;
-                do { current = ahf; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahf, updated, current), current));
+                do { current = SendNotificationCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref SendNotificationCompletedEvent, updated, current), current));
             }
             remove {
                 SendNotificationCompletedEventHandler current, updated;
-                do { current = ahf; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahf, updated, current), current));
+                do { current = SendNotificationCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref SendNotificationCompletedEvent, updated, current), current));
             }
         }
         
         public event PinToSmartFolderCompletedEventHandler PinToSmartFolderCompleted {
             add {
                 PinToSmartFolderCompletedEventHandler current, updated;
-                do { current = ahg; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahg, updated, current), current));
+                do { current = PinToSmartFolderCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref PinToSmartFolderCompletedEvent, updated, current), current));
             }
             remove {
                 PinToSmartFolderCompletedEventHandler current, updated;
-                do { current = ahg; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahg, updated, current), current));
+                do { current = PinToSmartFolderCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref PinToSmartFolderCompletedEvent, updated, current), current));
             }
         }
         
         public event GetMailMappingFieldsCompletedEventHandler GetMailMappingFieldsCompleted {
             add {
                 GetMailMappingFieldsCompletedEventHandler current, updated;
-                do { current = ahh; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahh, updated, current), current));
+                do { current = GetMailMappingFieldsCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetMailMappingFieldsCompletedEvent, updated, current), current));
             }
             remove {
                 GetMailMappingFieldsCompletedEventHandler current, updated;
-                do { current = ahh; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahh, updated, current), current));
+                do { current = GetMailMappingFieldsCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetMailMappingFieldsCompletedEvent, updated, current), current));
             }
         }
         
         public event GetUsersCompletedEventHandler GetUsersCompleted {
             add {
                 GetUsersCompletedEventHandler current, updated;
-                do { current = ahi; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahi, updated, current), current));
+                do { current = GetUsersCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetUsersCompletedEvent, updated, current), current));
             }
             remove {
                 GetUsersCompletedEventHandler current, updated;
-                do { current = ahi; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahi, updated, current), current));
+                do { current = GetUsersCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetUsersCompletedEvent, updated, current), current));
             }
         }
         
         public event GetGloablMenuSettingsCompletedEventHandler GetGloablMenuSettingsCompleted {
             add {
                 GetGloablMenuSettingsCompletedEventHandler current, updated;
-                do { current = ahj; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahj, updated, current), current));
+                do { current = GetGloablMenuSettingsCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetGloablMenuSettingsCompletedEvent, updated, current), current));
             }
             remove {
                 GetGloablMenuSettingsCompletedEventHandler current, updated;
-                do { current = ahj; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahj, updated, current), current));
+                do { current = GetGloablMenuSettingsCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetGloablMenuSettingsCompletedEvent, updated, current), current));
             }
         }
         
         public event GetControlSettingsCompletedEventHandler GetControlSettingsCompleted {
             add {
                 GetControlSettingsCompletedEventHandler current, updated;
-                do { current = ahk; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahk, updated, current), current));
+                do { current = GetControlSettingsCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetControlSettingsCompletedEvent, updated, current), current));
             }
             remove {
                 GetControlSettingsCompletedEventHandler current, updated;
-                do { current = ahk; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahk, updated, current), current));
+                do { current = GetControlSettingsCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetControlSettingsCompletedEvent, updated, current), current));
             }
         }
         
         public event GetCustomPropertyFieldNamesCompletedEventHandler GetCustomPropertyFieldNamesCompleted {
             add {
                 GetCustomPropertyFieldNamesCompletedEventHandler current, updated;
-                do { current = ahl; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahl, updated, current), current));
+                do { current = GetCustomPropertyFieldNamesCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetCustomPropertyFieldNamesCompletedEvent, updated, current), current));
             }
             remove {
                 GetCustomPropertyFieldNamesCompletedEventHandler current, updated;
-                do { current = ahl; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahl, updated, current), current));
+                do { current = GetCustomPropertyFieldNamesCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetCustomPropertyFieldNamesCompletedEvent, updated, current), current));
             }
         }
         
         public event UnPinFromSmartFolderDocumentCompletedEventHandler UnPinFromSmartFolderDocumentCompleted {
             add {
                 UnPinFromSmartFolderDocumentCompletedEventHandler current, updated;
-                do { current = ahm; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahm, updated, current), current));
+                do { current = UnPinFromSmartFolderDocumentCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref UnPinFromSmartFolderDocumentCompletedEvent, updated, current), current));
             }
             remove {
                 UnPinFromSmartFolderDocumentCompletedEventHandler current, updated;
-                do { current = ahm; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahm, updated, current), current));
+                do { current = UnPinFromSmartFolderDocumentCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref UnPinFromSmartFolderDocumentCompletedEvent, updated, current), current));
             }
         }
         
         public event UnPinFromSmartFolderTaskCompletedEventHandler UnPinFromSmartFolderTaskCompleted {
             add {
                 UnPinFromSmartFolderTaskCompletedEventHandler current, updated;
-                do { current = ahn; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahn, updated, current), current));
+                do { current = UnPinFromSmartFolderTaskCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref UnPinFromSmartFolderTaskCompletedEvent, updated, current), current));
             }
             remove {
                 UnPinFromSmartFolderTaskCompletedEventHandler current, updated;
-                do { current = ahn; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahn, updated, current), current));
+                do { current = UnPinFromSmartFolderTaskCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref UnPinFromSmartFolderTaskCompletedEvent, updated, current), current));
             }
         }
         
         public event GetReplicationDetailsCompletedEventHandler GetReplicationDetailsCompleted {
             add {
                 GetReplicationDetailsCompletedEventHandler current, updated;
-                do { current = aho; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref aho, updated, current), current));
+                do { current = GetReplicationDetailsCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetReplicationDetailsCompletedEvent, updated, current), current));
             }
             remove {
                 GetReplicationDetailsCompletedEventHandler current, updated;
-                do { current = aho; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref aho, updated, current), current));
+                do { current = GetReplicationDetailsCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetReplicationDetailsCompletedEvent, updated, current), current));
             }
         }
         
         public event RaiseReplicationRequestCompletedEventHandler RaiseReplicationRequestCompleted {
             add {
                 RaiseReplicationRequestCompletedEventHandler current, updated;
-                do { current = ahp; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahp, updated, current), current));
+                do { current = RaiseReplicationRequestCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref RaiseReplicationRequestCompletedEvent, updated, current), current));
             }
             remove {
                 RaiseReplicationRequestCompletedEventHandler current, updated;
-                do { current = ahp; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahp, updated, current), current));
+                do { current = RaiseReplicationRequestCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref RaiseReplicationRequestCompletedEvent, updated, current), current));
             }
         }
         
         public event GetAssociationPurposeCompletedEventHandler GetAssociationPurposeCompleted {
             add {
                 GetAssociationPurposeCompletedEventHandler current, updated;
-                do { current = ahq; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahq, updated, current), current));
+                do { current = GetAssociationPurposeCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetAssociationPurposeCompletedEvent, updated, current), current));
             }
             remove {
                 GetAssociationPurposeCompletedEventHandler current, updated;
-                do { current = ahq; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahq, updated, current), current));
+                do { current = GetAssociationPurposeCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetAssociationPurposeCompletedEvent, updated, current), current));
             }
         }
         
         public event GetInternalApprovalStatusDetailsCompletedEventHandler GetInternalApprovalStatusDetailsCompleted {
             add {
                 GetInternalApprovalStatusDetailsCompletedEventHandler current, updated;
-                do { current = ahr; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahr, updated, current), current));
+                do { current = GetInternalApprovalStatusDetailsCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetInternalApprovalStatusDetailsCompletedEvent, updated, current), current));
             }
             remove {
                 GetInternalApprovalStatusDetailsCompletedEventHandler current, updated;
-                do { current = ahr; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahr, updated, current), current));
+                do { current = GetInternalApprovalStatusDetailsCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetInternalApprovalStatusDetailsCompletedEvent, updated, current), current));
             }
         }
         
         public event GetCustomPropertyLOVsCompletedEventHandler GetCustomPropertyLOVsCompleted {
             add {
                 GetCustomPropertyLOVsCompletedEventHandler current, updated;
-                do { current = ahs; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahs, updated, current), current));
+                do { current = GetCustomPropertyLOVsCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetCustomPropertyLOVsCompletedEvent, updated, current), current));
             }
             remove {
                 GetCustomPropertyLOVsCompletedEventHandler current, updated;
-                do { current = ahs; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahs, updated, current), current));
+                do { current = GetCustomPropertyLOVsCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetCustomPropertyLOVsCompletedEvent, updated, current), current));
             }
         }
         
         public event GetApprovalStatusDetailsCompletedEventHandler GetApprovalStatusDetailsCompleted {
             add {
                 GetApprovalStatusDetailsCompletedEventHandler current, updated;
-                do { current = aht; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref aht, updated, current), current));
+                do { current = GetApprovalStatusDetailsCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetApprovalStatusDetailsCompletedEvent, updated, current), current));
             }
             remove {
                 GetApprovalStatusDetailsCompletedEventHandler current, updated;
-                do { current = aht; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref aht, updated, current), current));
+                do { current = GetApprovalStatusDetailsCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetApprovalStatusDetailsCompletedEvent, updated, current), current));
             }
         }
         
         public event CheckRevisionNumberBelongsToSeriesCompletedEventHandler CheckRevisionNumberBelongsToSeriesCompleted {
             add {
                 CheckRevisionNumberBelongsToSeriesCompletedEventHandler current, updated;
-                do { current = ahu; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahu, updated, current), current));
+                do { current = CheckRevisionNumberBelongsToSeriesCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref CheckRevisionNumberBelongsToSeriesCompletedEvent, updated, current), current));
             }
             remove {
                 CheckRevisionNumberBelongsToSeriesCompletedEventHandler current, updated;
-                do { current = ahu; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahu, updated, current), current));
+                do { current = CheckRevisionNumberBelongsToSeriesCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref CheckRevisionNumberBelongsToSeriesCompletedEvent, updated, current), current));
             }
         }
         
         public event GetUIOperationSubMenusCompletedEventHandler GetUIOperationSubMenusCompleted {
             add {
                 GetUIOperationSubMenusCompletedEventHandler current, updated;
-                do { current = ahv; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahv, updated, current), current));
+                do { current = GetUIOperationSubMenusCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetUIOperationSubMenusCompletedEvent, updated, current), current));
             }
             remove {
                 GetUIOperationSubMenusCompletedEventHandler current, updated;
-                do { current = ahv; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahv, updated, current), current));
+                do { current = GetUIOperationSubMenusCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetUIOperationSubMenusCompletedEvent, updated, current), current));
             }
         }
         
         public event GetCustomPropertiesCompletedEventHandler GetCustomPropertiesCompleted {
             add {
                 GetCustomPropertiesCompletedEventHandler current, updated;
-                do { current = ahw; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahw, updated, current), current));
+                do { current = GetCustomPropertiesCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetCustomPropertiesCompletedEvent, updated, current), current));
             }
             remove {
                 GetCustomPropertiesCompletedEventHandler current, updated;
-                do { current = ahw; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahw, updated, current), current));
+                do { current = GetCustomPropertiesCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetCustomPropertiesCompletedEvent, updated, current), current));
             }
         }
         
         public event GetSmartFolderRuleCriteriaMappingValuesCompletedEventHandler GetSmartFolderRuleCriteriaMappingValuesCompleted {
             add {
                 GetSmartFolderRuleCriteriaMappingValuesCompletedEventHandler current, updated;
-                do { current = ahx; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahx, updated, current), current));
+                do { current = GetSmartFolderRuleCriteriaMappingValuesCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetSmartFolderRuleCriteriaMappingValuesCompletedEvent, updated, current), current));
             }
             remove {
                 GetSmartFolderRuleCriteriaMappingValuesCompletedEventHandler current, updated;
-                do { current = ahx; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahx, updated, current), current));
+                do { current = GetSmartFolderRuleCriteriaMappingValuesCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetSmartFolderRuleCriteriaMappingValuesCompletedEvent, updated, current), current));
             }
         }
         
         public event GetObjectsRootGenoKeyCompletedEventHandler GetObjectsRootGenoKeyCompleted {
             add {
                 GetObjectsRootGenoKeyCompletedEventHandler current, updated;
-                do { current = ahy; updated = current + value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahy, updated, current), current));
+                do { current = GetObjectsRootGenoKeyCompletedEvent; updated = current + value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetObjectsRootGenoKeyCompletedEvent, updated, current), current));
             }
             remove {
                 GetObjectsRootGenoKeyCompletedEventHandler current, updated;
-                do { current = ahy; updated = current - value; }
-                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref ahy, updated, current), current));
+                do { current = GetObjectsRootGenoKeyCompletedEvent; updated = current - value; }
+                while (!ReferenceEquals(System.Threading.Interlocked.CompareExchange(ref GetObjectsRootGenoKeyCompletedEvent, updated, current), current));
             }
         }
     }

@@ -19,7 +19,7 @@ namespace BelraVio.WebReference {
                 // This is a single snapshot of the field. The rest of each pass works on local
                 // copies. A thread that raises the event and copies the field at the same moment
                 // sees either the old list or the new one, never a half-built list.
-                AchievedOnDateImmediateHigherCompletedEventHandler achievedOnDateImmediateHigherCompleted = this.su;
+                AchievedOnDateImmediateHigherCompletedEventHandler achievedOnDateImmediateHigherCompleted = this.AchievedOnDateImmediateHigherCompletedEvent;
                 AchievedOnDateImmediateHigherCompletedEventHandler achievedOnDateImmediateHigherCompleted2;
                 // The condition below compares with casts to object, so it tests reference
                 // identity. Delegate equality would compare invocation lists, and two different
@@ -39,13 +39,13 @@ namespace BelraVio.WebReference {
                     // twice puts it in the list twice, so it runs twice for each completion.
                     AchievedOnDateImmediateHigherCompletedEventHandler value2 = (AchievedOnDateImmediateHigherCompletedEventHandler)
 						Delegate.Combine(achievedOnDateImmediateHigherCompleted2, value);
-                    // CompareExchange writes value2 only if su still holds the snapshot, and in
-                    // every case it returns what su held just before the call. When that return
+                    // CompareExchange writes value2 only if AchievedOnDateImmediateHigherCompletedEvent still holds the snapshot, and in
+                    // every case it returns what AchievedOnDateImmediateHigherCompletedEvent held just before the call. When that return
                     // value equals the snapshot, the write happened and the loop ends. Otherwise
                     // the returned list becomes the next snapshot and the pass runs again.
                     achievedOnDateImmediateHigherCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref su, 
+							ref AchievedOnDateImmediateHigherCompletedEvent, 
 							value2, 
 							achievedOnDateImmediateHigherCompleted2);
                 }
@@ -56,7 +56,7 @@ namespace BelraVio.WebReference {
             remove {
                 // Reading the field once and keeping the copy in a local avoids the case where the
                 // list is read twice and changes between the two reads.
-                AchievedOnDateImmediateHigherCompletedEventHandler achievedOnDateImmediateHigherCompleted = this.su;
+                AchievedOnDateImmediateHigherCompletedEventHandler achievedOnDateImmediateHigherCompleted = this.AchievedOnDateImmediateHigherCompletedEvent;
                 AchievedOnDateImmediateHigherCompletedEventHandler achievedOnDateImmediateHigherCompleted2;
                 do
                 {
@@ -69,11 +69,11 @@ namespace BelraVio.WebReference {
                     AchievedOnDateImmediateHigherCompletedEventHandler value2 = (AchievedOnDateImmediateHigherCompletedEventHandler)
 						Delegate.Remove(achievedOnDateImmediateHigherCompleted2, value);
                     // The exchange must compare against the same snapshot that Remove used.
-                    // Comparing against a fresh read of sv, sw or su would allow a list to be
+                    // Comparing against a fresh read of PrevalidateScheduleDatesCompletedEvent, BulkUpdateCompletedEvent or AchievedOnDateImmediateHigherCompletedEvent would allow a list to be
                     // published that drops a handler another thread has just added.
                     achievedOnDateImmediateHigherCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref su, 
+							ref AchievedOnDateImmediateHigherCompletedEvent, 
 							value2, 
 							achievedOnDateImmediateHigherCompleted2);
                 }
@@ -83,14 +83,14 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event PrevalidateScheduleDatesCompletedEventHandler PrevalidateScheduleDatesCompleted {
-            // This follows the same compare-and-swap subscription pattern on the sv field. It must
+            // This follows the same compare-and-swap subscription pattern on the PrevalidateScheduleDatesCompletedEvent field. It must
             // be kept identical to the other accessors so that every completion event gives the
             // same guarantees under concurrent subscription.
             add {
-                PrevalidateScheduleDatesCompletedEventHandler prevalidateScheduleDatesCompleted = this.sv;
+                PrevalidateScheduleDatesCompletedEventHandler prevalidateScheduleDatesCompleted = this.PrevalidateScheduleDatesCompletedEvent;
                 PrevalidateScheduleDatesCompletedEventHandler prevalidateScheduleDatesCompleted2;
                 // The loop normally runs once. It repeats only when another thread publishes a
-                // different list into sv between the read and the exchange, so the number of
+                // different list into PrevalidateScheduleDatesCompletedEvent between the read and the exchange, so the number of
                 // passes is bounded by the number of competing writers.
                 do
                 {
@@ -104,15 +104,15 @@ namespace BelraVio.WebReference {
                     // one published.
                     prevalidateScheduleDatesCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref sv,
+							ref PrevalidateScheduleDatesCompletedEvent,
 							value2,
 							prevalidateScheduleDatesCompleted2);
                 }
                 while (((object)prevalidateScheduleDatesCompleted != (object)prevalidateScheduleDatesCompleted2));
             }
-            // Removal on sv mirrors the add accessor above and shares its retry rule.
+            // Removal on PrevalidateScheduleDatesCompletedEvent mirrors the add accessor above and shares its retry rule.
             remove {
-                PrevalidateScheduleDatesCompletedEventHandler prevalidateScheduleDatesCompleted = this.sv;
+                PrevalidateScheduleDatesCompletedEventHandler prevalidateScheduleDatesCompleted = this.PrevalidateScheduleDatesCompletedEvent;
                 PrevalidateScheduleDatesCompletedEventHandler prevalidateScheduleDatesCompleted2;
                 do
                 {
@@ -123,7 +123,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(prevalidateScheduleDatesCompleted2, value);
                     prevalidateScheduleDatesCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref sv,
+							ref PrevalidateScheduleDatesCompletedEvent,
 							value2,
 							prevalidateScheduleDatesCompleted2);
                 }
@@ -133,10 +133,10 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event BulkUpdateCompletedEventHandler BulkUpdateCompleted {
-            // Subscription to sw follows the same lock-free pattern. The field is replaced with a
+            // Subscription to BulkUpdateCompletedEvent follows the same lock-free pattern. The field is replaced with a
             // new delegate on every change and is never changed in place.
             add {
-                BulkUpdateCompletedEventHandler bulkUpdateCompleted = this.sw;
+                BulkUpdateCompletedEventHandler bulkUpdateCompleted = this.BulkUpdateCompletedEvent;
                 BulkUpdateCompletedEventHandler bulkUpdateCompleted2;
                 do
                 {
@@ -145,18 +145,18 @@ namespace BelraVio.WebReference {
                     // added, and a newly added handler runs after the existing ones.
                     BulkUpdateCompletedEventHandler value2 = (BulkUpdateCompletedEventHandler)
 						Delegate.Combine(bulkUpdateCompleted2, value);
-                    // This writes only when sw still equals the snapshot. A lost race leaves sw as
+                    // This writes only when BulkUpdateCompletedEvent still equals the snapshot. A lost race leaves BulkUpdateCompletedEvent as
                     // the other thread set it.
                     bulkUpdateCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref sw, value2, bulkUpdateCompleted2);
+							ref BulkUpdateCompletedEvent, value2, bulkUpdateCompleted2);
                 }
                 while (((object)bulkUpdateCompleted != (object)bulkUpdateCompleted2));
             }
-            // Unsubscribing from sw retries until the list without value is published over the
+            // Unsubscribing from BulkUpdateCompletedEvent retries until the list without value is published over the
             // exact snapshot it was built from.
             remove {
-                BulkUpdateCompletedEventHandler bulkUpdateCompleted = this.sw;
+                BulkUpdateCompletedEventHandler bulkUpdateCompleted = this.BulkUpdateCompletedEvent;
                 BulkUpdateCompletedEventHandler bulkUpdateCompleted2;
                 do
                 {
@@ -167,7 +167,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(bulkUpdateCompleted2, value);
                     bulkUpdateCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref sw, value2, bulkUpdateCompleted2);
+							ref BulkUpdateCompletedEvent, value2, bulkUpdateCompleted2);
                 }
                 while (((object)bulkUpdateCompleted != (object)bulkUpdateCompleted2));
             }
@@ -175,30 +175,30 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler FrameAndGenerateTaskManualRuleTemplateCompleted {
-            // This is the same compare-and-swap subscription pattern, applied to the sx field.
+            // This is the same compare-and-swap subscription pattern, applied to the FrameAndGenerateTaskManualRuleTemplateCompletedEvent field.
             add {
-                FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler frameAndGenerateTaskManualRuleTemplateCompleted = this.sx;
+                FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler frameAndGenerateTaskManualRuleTemplateCompleted = this.FrameAndGenerateTaskManualRuleTemplateCompletedEvent;
                 FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler frameAndGenerateTaskManualRuleTemplateCompleted2;
                 do
                 {
                     frameAndGenerateTaskManualRuleTemplateCompleted2 = frameAndGenerateTaskManualRuleTemplateCompleted;
                     FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler value2 = (FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler)
 						Delegate.Combine(frameAndGenerateTaskManualRuleTemplateCompleted2, value);
-                    // CompareExchange is atomic with respect to other writers to sx. Without it,
+                    // CompareExchange is atomic with respect to other writers to FrameAndGenerateTaskManualRuleTemplateCompletedEvent. Without it,
                     // two subscribers could both read the same list and only the second write
                     // would survive.
                     frameAndGenerateTaskManualRuleTemplateCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref sx,
+							ref FrameAndGenerateTaskManualRuleTemplateCompletedEvent,
 							value2,
 							frameAndGenerateTaskManualRuleTemplateCompleted2);
                 }
                 while (((object)frameAndGenerateTaskManualRuleTemplateCompleted != (object)frameAndGenerateTaskManualRuleTemplateCompleted2));
             }
-            // Removal from sx uses the same retry loop, so concurrent add and remove calls leave
-            // sx with every change applied exactly once.
+            // Removal from FrameAndGenerateTaskManualRuleTemplateCompletedEvent uses the same retry loop, so concurrent add and remove calls leave
+            // FrameAndGenerateTaskManualRuleTemplateCompletedEvent with every change applied exactly once.
             remove {
-                FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler frameAndGenerateTaskManualRuleTemplateCompleted = this.sx;
+                FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler frameAndGenerateTaskManualRuleTemplateCompleted = this.FrameAndGenerateTaskManualRuleTemplateCompletedEvent;
                 FrameAndGenerateTaskManualRuleTemplateCompletedEventHandler frameAndGenerateTaskManualRuleTemplateCompleted2;
                 do
                 {
@@ -209,7 +209,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(frameAndGenerateTaskManualRuleTemplateCompleted2, value);
                     frameAndGenerateTaskManualRuleTemplateCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref sx, 
+							ref FrameAndGenerateTaskManualRuleTemplateCompletedEvent, 
 							value2, 
 							frameAndGenerateTaskManualRuleTemplateCompleted2);
                 }
@@ -219,9 +219,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event BulkImportTasksManualRuleFromExcelCompletedEventHandler BulkImportTasksManualRuleFromExcelCompleted {
-            // This is the same lock-free subscription pattern, applied to the sy field.
+            // This is the same lock-free subscription pattern, applied to the BulkImportTasksManualRuleFromExcelCompletedEvent field.
             add {
-                BulkImportTasksManualRuleFromExcelCompletedEventHandler bulkImportTasksManualRuleFromExcelCompleted = this.sy;
+                BulkImportTasksManualRuleFromExcelCompletedEventHandler bulkImportTasksManualRuleFromExcelCompleted = this.BulkImportTasksManualRuleFromExcelCompletedEvent;
                 BulkImportTasksManualRuleFromExcelCompletedEventHandler bulkImportTasksManualRuleFromExcelCompleted2;
                 do
                 {
@@ -229,18 +229,18 @@ namespace BelraVio.WebReference {
                     BulkImportTasksManualRuleFromExcelCompletedEventHandler value2 = (BulkImportTasksManualRuleFromExcelCompletedEventHandler)
 						Delegate.Combine(bulkImportTasksManualRuleFromExcelCompleted2, value);
                     // When the returned value differs from the snapshot, that returned value is
-                    // already the latest list, so the next pass needs no extra read of sy.
+                    // already the latest list, so the next pass needs no extra read of BulkImportTasksManualRuleFromExcelCompletedEvent.
                     bulkImportTasksManualRuleFromExcelCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref sy,
+							ref BulkImportTasksManualRuleFromExcelCompletedEvent,
 							value2,
 							bulkImportTasksManualRuleFromExcelCompleted2);
                 }
                 while (((object)bulkImportTasksManualRuleFromExcelCompleted != (object)bulkImportTasksManualRuleFromExcelCompleted2));
             }
-            // This is the matching lock-free removal for sy.
+            // This is the matching lock-free removal for BulkImportTasksManualRuleFromExcelCompletedEvent.
             remove {
-                BulkImportTasksManualRuleFromExcelCompletedEventHandler bulkImportTasksManualRuleFromExcelCompleted = this.sy;
+                BulkImportTasksManualRuleFromExcelCompletedEventHandler bulkImportTasksManualRuleFromExcelCompleted = this.BulkImportTasksManualRuleFromExcelCompletedEvent;
                 BulkImportTasksManualRuleFromExcelCompletedEventHandler bulkImportTasksManualRuleFromExcelCompleted2;
                 do
                 {
@@ -249,7 +249,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(bulkImportTasksManualRuleFromExcelCompleted2, value);
                     bulkImportTasksManualRuleFromExcelCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref sy,
+							ref BulkImportTasksManualRuleFromExcelCompletedEvent,
 							value2,
 							bulkImportTasksManualRuleFromExcelCompleted2);
                 }
@@ -259,9 +259,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetTasksProgressDetailsCompletedEventHandler GetTasksProgressDetailsCompleted {
-            // This is the same lock-free subscription pattern, applied to the sz field.
+            // This is the same lock-free subscription pattern, applied to the GetTasksProgressDetailsCompletedEvent field.
             add {
-                GetTasksProgressDetailsCompletedEventHandler getTasksProgressDetailsCompleted = this.sz;
+                GetTasksProgressDetailsCompletedEventHandler getTasksProgressDetailsCompleted = this.GetTasksProgressDetailsCompletedEvent;
                 GetTasksProgressDetailsCompletedEventHandler getTasksProgressDetailsCompleted2;
                 do
                 {
@@ -270,15 +270,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getTasksProgressDetailsCompleted2, value);
                     getTasksProgressDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref sz,
+							ref GetTasksProgressDetailsCompletedEvent,
 							value2,
 							getTasksProgressDetailsCompleted2);
                 }
                 while (((object)getTasksProgressDetailsCompleted != (object)getTasksProgressDetailsCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to sz.
+            // This is the same lock-free removal pattern, applied to GetTasksProgressDetailsCompletedEvent.
             remove {
-                GetTasksProgressDetailsCompletedEventHandler getTasksProgressDetailsCompleted = this.sz;
+                GetTasksProgressDetailsCompletedEventHandler getTasksProgressDetailsCompleted = this.GetTasksProgressDetailsCompletedEvent;
                 GetTasksProgressDetailsCompletedEventHandler getTasksProgressDetailsCompleted2;
                 do
                 {
@@ -287,7 +287,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getTasksProgressDetailsCompleted2, value);
                     getTasksProgressDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref sz,
+							ref GetTasksProgressDetailsCompletedEvent,
 							value2,
 							getTasksProgressDetailsCompleted2);
                 }
@@ -297,9 +297,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event UpdateActualProgressForDateTypeCompletedEventHandler UpdateActualProgressForDateTypeCompleted {
-            // This is the same lock-free subscription pattern, applied to the ta field.
+            // This is the same lock-free subscription pattern, applied to the UpdateActualProgressForDateTypeCompletedEvent field.
             add {
-                UpdateActualProgressForDateTypeCompletedEventHandler updateActualProgressForDateTypeCompleted = this.ta;
+                UpdateActualProgressForDateTypeCompletedEventHandler updateActualProgressForDateTypeCompleted = this.UpdateActualProgressForDateTypeCompletedEvent;
                 UpdateActualProgressForDateTypeCompletedEventHandler updateActualProgressForDateTypeCompleted2;
                 do
                 {
@@ -308,15 +308,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(updateActualProgressForDateTypeCompleted2, value);
                     updateActualProgressForDateTypeCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref ta,
+							ref UpdateActualProgressForDateTypeCompletedEvent,
 							value2,
 							updateActualProgressForDateTypeCompleted2);
                 }
                 while (((object)updateActualProgressForDateTypeCompleted != (object)updateActualProgressForDateTypeCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to ta.
+            // This is the same lock-free removal pattern, applied to UpdateActualProgressForDateTypeCompletedEvent.
             remove {
-                UpdateActualProgressForDateTypeCompletedEventHandler updateActualProgressForDateTypeCompleted = this.ta;
+                UpdateActualProgressForDateTypeCompletedEventHandler updateActualProgressForDateTypeCompleted = this.UpdateActualProgressForDateTypeCompletedEvent;
                 UpdateActualProgressForDateTypeCompletedEventHandler updateActualProgressForDateTypeCompleted2;
                 do
                 {
@@ -325,7 +325,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(updateActualProgressForDateTypeCompleted2, value);
                     updateActualProgressForDateTypeCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref ta, value2, updateActualProgressForDateTypeCompleted2);
+							ref UpdateActualProgressForDateTypeCompletedEvent, value2, updateActualProgressForDateTypeCompleted2);
                 }
                 while (((object)updateActualProgressForDateTypeCompleted != (object)updateActualProgressForDateTypeCompleted2));
             }
@@ -333,9 +333,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event WBSGetOptionsCompletedEventHandler WBSGetOptionsCompleted {
-            // This is the same lock-free subscription pattern, applied to the tb field.
+            // This is the same lock-free subscription pattern, applied to the WBSGetOptionsCompletedEvent field.
             add {
-                WBSGetOptionsCompletedEventHandler wBSGetOptionsCompleted = this.tb;
+                WBSGetOptionsCompletedEventHandler wBSGetOptionsCompleted = this.WBSGetOptionsCompletedEvent;
                 WBSGetOptionsCompletedEventHandler wBSGetOptionsCompleted2;
                 do
                 {
@@ -344,15 +344,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(wBSGetOptionsCompleted2, value);
                     wBSGetOptionsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tb,
+							ref WBSGetOptionsCompletedEvent,
 							value2,
 							wBSGetOptionsCompleted2);
                 }
                 while (((object)wBSGetOptionsCompleted != (object)wBSGetOptionsCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tb.
+            // This is the same lock-free removal pattern, applied to WBSGetOptionsCompletedEvent.
             remove {
-                WBSGetOptionsCompletedEventHandler wBSGetOptionsCompleted = this.tb;
+                WBSGetOptionsCompletedEventHandler wBSGetOptionsCompleted = this.WBSGetOptionsCompletedEvent;
                 WBSGetOptionsCompletedEventHandler wBSGetOptionsCompleted2;
                 do
                 {
@@ -361,7 +361,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(wBSGetOptionsCompleted2, value);
                     wBSGetOptionsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tb, 
+							ref WBSGetOptionsCompletedEvent, 
 							value2, 
 							wBSGetOptionsCompleted2);
                 }
@@ -371,9 +371,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event MoveTaskCompletedEventHandler MoveTaskCompleted {
-            // This is the same lock-free subscription pattern, applied to the tc field.
+            // This is the same lock-free subscription pattern, applied to the MoveTaskCompletedEvent field.
             add {
-                MoveTaskCompletedEventHandler moveTaskCompleted = this.tc;
+                MoveTaskCompletedEventHandler moveTaskCompleted = this.MoveTaskCompletedEvent;
                 MoveTaskCompletedEventHandler moveTaskCompleted2;
                 do
                 {
@@ -382,13 +382,13 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(moveTaskCompleted2, value);
                     moveTaskCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tc, value2, moveTaskCompleted2);
+							ref MoveTaskCompletedEvent, value2, moveTaskCompleted2);
                 }
                 while (((object)moveTaskCompleted != (object)moveTaskCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tc.
+            // This is the same lock-free removal pattern, applied to MoveTaskCompletedEvent.
             remove {
-                MoveTaskCompletedEventHandler moveTaskCompleted = this.tc;
+                MoveTaskCompletedEventHandler moveTaskCompleted = this.MoveTaskCompletedEvent;
                 MoveTaskCompletedEventHandler moveTaskCompleted2;
                 do
                 {
@@ -397,7 +397,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(moveTaskCompleted2, value);
                     moveTaskCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tc, value2, moveTaskCompleted2);
+							ref MoveTaskCompletedEvent, value2, moveTaskCompleted2);
                 }
                 while (((object)moveTaskCompleted != (object)moveTaskCompleted2));
             }
@@ -405,9 +405,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetAllTaskResourcesCompletedEventHandler GetAllTaskResourcesCompleted {
-            // This is the same lock-free subscription pattern, applied to the td field.
+            // This is the same lock-free subscription pattern, applied to the GetAllTaskResourcesCompletedEvent field.
             add {
-                GetAllTaskResourcesCompletedEventHandler getAllTaskResourcesCompleted = this.td;
+                GetAllTaskResourcesCompletedEventHandler getAllTaskResourcesCompleted = this.GetAllTaskResourcesCompletedEvent;
                 GetAllTaskResourcesCompletedEventHandler getAllTaskResourcesCompleted2;
                 do
                 {
@@ -416,15 +416,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getAllTaskResourcesCompleted2, value);
                     getAllTaskResourcesCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref td,
+							ref GetAllTaskResourcesCompletedEvent,
 							value2,
 							getAllTaskResourcesCompleted2);
                 }
                 while (((object)getAllTaskResourcesCompleted != (object)getAllTaskResourcesCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to td.
+            // This is the same lock-free removal pattern, applied to GetAllTaskResourcesCompletedEvent.
             remove {
-                GetAllTaskResourcesCompletedEventHandler getAllTaskResourcesCompleted = this.td;
+                GetAllTaskResourcesCompletedEventHandler getAllTaskResourcesCompleted = this.GetAllTaskResourcesCompletedEvent;
                 GetAllTaskResourcesCompletedEventHandler getAllTaskResourcesCompleted2;
                 do
                 {
@@ -433,7 +433,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getAllTaskResourcesCompleted2, value);
                     getAllTaskResourcesCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref td,
+							ref GetAllTaskResourcesCompletedEvent,
 							value2,
 							getAllTaskResourcesCompleted2);
                 }
@@ -443,10 +443,10 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event PasteTaskCompletedEventHandler PasteTaskCompleted {
-            // This is the same lock-free subscription pattern, applied to the te field.
+            // This is the same lock-free subscription pattern, applied to the PasteTaskCompletedEvent field.
             add {
                 PasteTaskCompletedEventHandler pasteTaskCompleted =
-					this.te;
+					this.PasteTaskCompletedEvent;
                 PasteTaskCompletedEventHandler pasteTaskCompleted2;
                 do
                 {
@@ -455,13 +455,13 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(pasteTaskCompleted2, value);
                     pasteTaskCompleted = 
 						System.Threading.Interlocked.CompareExchange(
-							ref te, value2, pasteTaskCompleted2);
+							ref PasteTaskCompletedEvent, value2, pasteTaskCompleted2);
                 }
                 while (((object)pasteTaskCompleted != (object)pasteTaskCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to te.
+            // This is the same lock-free removal pattern, applied to PasteTaskCompletedEvent.
             remove {
-                PasteTaskCompletedEventHandler pasteTaskCompleted = this.te;
+                PasteTaskCompletedEventHandler pasteTaskCompleted = this.PasteTaskCompletedEvent;
                 PasteTaskCompletedEventHandler pasteTaskCompleted2;
                 do
                 {
@@ -470,7 +470,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(pasteTaskCompleted2, value);
                     pasteTaskCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref te, value2, pasteTaskCompleted2);
+							ref PasteTaskCompletedEvent, value2, pasteTaskCompleted2);
                 }
                 while (((object)pasteTaskCompleted != (object)pasteTaskCompleted2));
             }
@@ -478,10 +478,10 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event UpdateTaskCompletedEventHandler UpdateTaskCompleted {
-            // This is the same lock-free subscription pattern, applied to the tf field.
+            // This is the same lock-free subscription pattern, applied to the UpdateTaskCompletedEvent field.
             add {
                 UpdateTaskCompletedEventHandler updateTaskCompleted =
-					this.tf;
+					this.UpdateTaskCompletedEvent;
                 UpdateTaskCompletedEventHandler updateTaskCompleted2;
                 do
                 {
@@ -490,15 +490,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(updateTaskCompleted2, value);
                     updateTaskCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tf, 
+							ref UpdateTaskCompletedEvent, 
 							value2, 
 							updateTaskCompleted2);
                 }
                 while (((object)updateTaskCompleted != (object)updateTaskCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tf.
+            // This is the same lock-free removal pattern, applied to UpdateTaskCompletedEvent.
             remove {
-                UpdateTaskCompletedEventHandler updateTaskCompleted = this.tf;
+                UpdateTaskCompletedEventHandler updateTaskCompleted = this.UpdateTaskCompletedEvent;
                 UpdateTaskCompletedEventHandler updateTaskCompleted2;
                 do
                 {
@@ -507,7 +507,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(updateTaskCompleted2, value);
                     updateTaskCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tf,
+							ref UpdateTaskCompletedEvent,
 							value2,
 							updateTaskCompleted2);
                 }
@@ -517,9 +517,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetTaskBasicDetailsCompletedEventHandler GetTaskBasicDetailsCompleted {
-            // This is the same lock-free subscription pattern, applied to the tg field.
+            // This is the same lock-free subscription pattern, applied to the GetTaskBasicDetailsCompletedEvent field.
             add {
-                GetTaskBasicDetailsCompletedEventHandler getTaskBasicDetailsCompleted = this.tg;
+                GetTaskBasicDetailsCompletedEventHandler getTaskBasicDetailsCompleted = this.GetTaskBasicDetailsCompletedEvent;
                 GetTaskBasicDetailsCompletedEventHandler getTaskBasicDetailsCompleted2;
                 do
                 {
@@ -528,15 +528,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getTaskBasicDetailsCompleted2, value);
                     getTaskBasicDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tg,
+							ref GetTaskBasicDetailsCompletedEvent,
 							value2,
 							getTaskBasicDetailsCompleted2);
                 }
                 while (((object)getTaskBasicDetailsCompleted != (object)getTaskBasicDetailsCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tg.
+            // This is the same lock-free removal pattern, applied to GetTaskBasicDetailsCompletedEvent.
             remove {
-                GetTaskBasicDetailsCompletedEventHandler getTaskBasicDetailsCompleted = this.tg;
+                GetTaskBasicDetailsCompletedEventHandler getTaskBasicDetailsCompleted = this.GetTaskBasicDetailsCompletedEvent;
                 GetTaskBasicDetailsCompletedEventHandler getTaskBasicDetailsCompleted2;
                 do
                 {
@@ -545,7 +545,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getTaskBasicDetailsCompleted2, value);
                     getTaskBasicDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tg,
+							ref GetTaskBasicDetailsCompletedEvent,
 							value2,
 							getTaskBasicDetailsCompleted2);
                 }
@@ -555,9 +555,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetTaskBasicInformationCompletedEventHandler GetTaskBasicInformationCompleted {
-            // This is the same lock-free subscription pattern, applied to the th field.
+            // This is the same lock-free subscription pattern, applied to the GetTaskBasicInformationCompletedEvent field.
             add {
-                GetTaskBasicInformationCompletedEventHandler getTaskBasicInformationCompleted = this.th;
+                GetTaskBasicInformationCompletedEventHandler getTaskBasicInformationCompleted = this.GetTaskBasicInformationCompletedEvent;
                 GetTaskBasicInformationCompletedEventHandler getTaskBasicInformationCompleted2;
                 do
                 {
@@ -566,15 +566,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getTaskBasicInformationCompleted2, value);
                     getTaskBasicInformationCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref th,
+							ref GetTaskBasicInformationCompletedEvent,
 							value2,
 							getTaskBasicInformationCompleted2);
                 }
                 while (((object)getTaskBasicInformationCompleted != (object)getTaskBasicInformationCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to th.
+            // This is the same lock-free removal pattern, applied to GetTaskBasicInformationCompletedEvent.
             remove {
-                GetTaskBasicInformationCompletedEventHandler getTaskBasicInformationCompleted = this.th;
+                GetTaskBasicInformationCompletedEventHandler getTaskBasicInformationCompleted = this.GetTaskBasicInformationCompletedEvent;
                 GetTaskBasicInformationCompletedEventHandler getTaskBasicInformationCompleted2;
                 do
                 {
@@ -583,7 +583,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getTaskBasicInformationCompleted2, value);
                     getTaskBasicInformationCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref th,
+							ref GetTaskBasicInformationCompletedEvent,
 							value2,
 							getTaskBasicInformationCompleted2);
                 }
@@ -593,9 +593,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetDisplayTaskGeneralPropertiesCompletedEventHandler GetDisplayTaskGeneralPropertiesCompleted {
-            // This is the same lock-free subscription pattern, applied to the ti field.
+            // This is the same lock-free subscription pattern, applied to the GetDisplayTaskGeneralPropertiesCompletedEvent field.
             add {
-                GetDisplayTaskGeneralPropertiesCompletedEventHandler getDisplayTaskGeneralPropertiesCompleted = this.ti;
+                GetDisplayTaskGeneralPropertiesCompletedEventHandler getDisplayTaskGeneralPropertiesCompleted = this.GetDisplayTaskGeneralPropertiesCompletedEvent;
                 GetDisplayTaskGeneralPropertiesCompletedEventHandler getDisplayTaskGeneralPropertiesCompleted2;
                 do
                 {
@@ -604,15 +604,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getDisplayTaskGeneralPropertiesCompleted2, value);
                     getDisplayTaskGeneralPropertiesCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref ti,
+							ref GetDisplayTaskGeneralPropertiesCompletedEvent,
 							value2,
 							getDisplayTaskGeneralPropertiesCompleted2);
                 }
                 while (((object)getDisplayTaskGeneralPropertiesCompleted != (object)getDisplayTaskGeneralPropertiesCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to ti.
+            // This is the same lock-free removal pattern, applied to GetDisplayTaskGeneralPropertiesCompletedEvent.
             remove {
-                GetDisplayTaskGeneralPropertiesCompletedEventHandler getDisplayTaskGeneralPropertiesCompleted = this.ti;
+                GetDisplayTaskGeneralPropertiesCompletedEventHandler getDisplayTaskGeneralPropertiesCompleted = this.GetDisplayTaskGeneralPropertiesCompletedEvent;
                 GetDisplayTaskGeneralPropertiesCompletedEventHandler getDisplayTaskGeneralPropertiesCompleted2;
                 do
                 {
@@ -621,7 +621,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getDisplayTaskGeneralPropertiesCompleted2, value);
                     getDisplayTaskGeneralPropertiesCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref ti,
+							ref GetDisplayTaskGeneralPropertiesCompletedEvent,
 							value2,
 							getDisplayTaskGeneralPropertiesCompleted2);
                 }
@@ -631,9 +631,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetTaskListCompletedEventHandler GetTaskListCompleted {
-            // This is the same lock-free subscription pattern, applied to the tj field.
+            // This is the same lock-free subscription pattern, applied to the GetTaskListCompletedEvent field.
             add {
-                GetTaskListCompletedEventHandler getTaskListCompleted = this.tj;
+                GetTaskListCompletedEventHandler getTaskListCompleted = this.GetTaskListCompletedEvent;
                 GetTaskListCompletedEventHandler getTaskListCompleted2;
                 do
                 {
@@ -642,13 +642,13 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getTaskListCompleted2, value);
                     getTaskListCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tj, value2, getTaskListCompleted2);
+							ref GetTaskListCompletedEvent, value2, getTaskListCompleted2);
                 }
                 while (((object)getTaskListCompleted != (object)getTaskListCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tj.
+            // This is the same lock-free removal pattern, applied to GetTaskListCompletedEvent.
             remove {
-                GetTaskListCompletedEventHandler getTaskListCompleted = this.tj;
+                GetTaskListCompletedEventHandler getTaskListCompleted = this.GetTaskListCompletedEvent;
                 GetTaskListCompletedEventHandler getTaskListCompleted2;
                 do
                 {
@@ -657,7 +657,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getTaskListCompleted2, value);
                     getTaskListCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tj,
+							ref GetTaskListCompletedEvent,
 							value2,
 							getTaskListCompleted2);
                 }
@@ -667,9 +667,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event CheckTaskEditPermissionCompletedEventHandler CheckTaskEditPermissionCompleted {
-            // This is the same lock-free subscription pattern, applied to the tk field.
+            // This is the same lock-free subscription pattern, applied to the CheckTaskEditPermissionCompletedEvent field.
             add {
-                CheckTaskEditPermissionCompletedEventHandler checkTaskEditPermissionCompleted = this.tk;
+                CheckTaskEditPermissionCompletedEventHandler checkTaskEditPermissionCompleted = this.CheckTaskEditPermissionCompletedEvent;
                 CheckTaskEditPermissionCompletedEventHandler checkTaskEditPermissionCompleted2;
                 do
                 {
@@ -678,15 +678,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(checkTaskEditPermissionCompleted2, value);
                     checkTaskEditPermissionCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tk,
+							ref CheckTaskEditPermissionCompletedEvent,
 							value2,
 							checkTaskEditPermissionCompleted2);
                 }
                 while (((object)checkTaskEditPermissionCompleted != (object)checkTaskEditPermissionCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tk.
+            // This is the same lock-free removal pattern, applied to CheckTaskEditPermissionCompletedEvent.
             remove {
-                CheckTaskEditPermissionCompletedEventHandler checkTaskEditPermissionCompleted = this.tk;
+                CheckTaskEditPermissionCompletedEventHandler checkTaskEditPermissionCompleted = this.CheckTaskEditPermissionCompletedEvent;
                 CheckTaskEditPermissionCompletedEventHandler checkTaskEditPermissionCompleted2;
                 do
                 {
@@ -695,7 +695,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(checkTaskEditPermissionCompleted2, value);
                     checkTaskEditPermissionCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tk,
+							ref CheckTaskEditPermissionCompletedEvent,
 							value2,
 							checkTaskEditPermissionCompleted2);
                 }
@@ -705,9 +705,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetTaskRelatedTaskDetailsCompletedEventHandler GetTaskRelatedTaskDetailsCompleted {
-            // This is the same lock-free subscription pattern, applied to the tl field.
+            // This is the same lock-free subscription pattern, applied to the GetTaskRelatedTaskDetailsCompletedEvent field.
             add {
-                GetTaskRelatedTaskDetailsCompletedEventHandler getTaskRelatedTaskDetailsCompleted = this.tl;
+                GetTaskRelatedTaskDetailsCompletedEventHandler getTaskRelatedTaskDetailsCompleted = this.GetTaskRelatedTaskDetailsCompletedEvent;
                 GetTaskRelatedTaskDetailsCompletedEventHandler getTaskRelatedTaskDetailsCompleted2;
                 do
                 {
@@ -716,15 +716,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getTaskRelatedTaskDetailsCompleted2, value);
                     getTaskRelatedTaskDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tl,
+							ref GetTaskRelatedTaskDetailsCompletedEvent,
 							value2,
 							getTaskRelatedTaskDetailsCompleted2);
                 }
                 while (((object)getTaskRelatedTaskDetailsCompleted != (object)getTaskRelatedTaskDetailsCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tl.
+            // This is the same lock-free removal pattern, applied to GetTaskRelatedTaskDetailsCompletedEvent.
             remove {
-                GetTaskRelatedTaskDetailsCompletedEventHandler getTaskRelatedTaskDetailsCompleted = this.tl;
+                GetTaskRelatedTaskDetailsCompletedEventHandler getTaskRelatedTaskDetailsCompleted = this.GetTaskRelatedTaskDetailsCompletedEvent;
                 GetTaskRelatedTaskDetailsCompletedEventHandler getTaskRelatedTaskDetailsCompleted2;
                 do
                 {
@@ -733,7 +733,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getTaskRelatedTaskDetailsCompleted2, value);
                     getTaskRelatedTaskDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tl,
+							ref GetTaskRelatedTaskDetailsCompletedEvent,
 							value2,
 							getTaskRelatedTaskDetailsCompleted2);
                 }
@@ -743,9 +743,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetAllAttachmentDetailsCompletedEventHandler GetAllAttachmentDetailsCompleted {
-            // This is the same lock-free subscription pattern, applied to the tm field.
+            // This is the same lock-free subscription pattern, applied to the GetAllAttachmentDetailsCompletedEvent field.
             add {
-                GetAllAttachmentDetailsCompletedEventHandler getAllAttachmentDetailsCompleted = this.tm;
+                GetAllAttachmentDetailsCompletedEventHandler getAllAttachmentDetailsCompleted = this.GetAllAttachmentDetailsCompletedEvent;
                 GetAllAttachmentDetailsCompletedEventHandler getAllAttachmentDetailsCompleted2;
                 do
                 {
@@ -754,15 +754,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getAllAttachmentDetailsCompleted2, value);
                     getAllAttachmentDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tm,
+							ref GetAllAttachmentDetailsCompletedEvent,
 							value2,
 							getAllAttachmentDetailsCompleted2);
                 }
                 while (((object)getAllAttachmentDetailsCompleted != (object)getAllAttachmentDetailsCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tm.
+            // This is the same lock-free removal pattern, applied to GetAllAttachmentDetailsCompletedEvent.
             remove {
-                GetAllAttachmentDetailsCompletedEventHandler getAllAttachmentDetailsCompleted = this.tm;
+                GetAllAttachmentDetailsCompletedEventHandler getAllAttachmentDetailsCompleted = this.GetAllAttachmentDetailsCompletedEvent;
                 GetAllAttachmentDetailsCompletedEventHandler getAllAttachmentDetailsCompleted2;
                 do
                 {
@@ -771,7 +771,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getAllAttachmentDetailsCompleted2, value);
                     getAllAttachmentDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tm,
+							ref GetAllAttachmentDetailsCompletedEvent,
 							value2,
 							getAllAttachmentDetailsCompleted2);
                 }
@@ -781,9 +781,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetTaskRelatedDocumentDetailsCompletedEventHandler GetTaskRelatedDocumentDetailsCompleted {
-            // This is the same lock-free subscription pattern, applied to the tn field.
+            // This is the same lock-free subscription pattern, applied to the GetTaskRelatedDocumentDetailsCompletedEvent field.
             add {
-                GetTaskRelatedDocumentDetailsCompletedEventHandler getTaskRelatedDocumentDetailsCompleted = this.tn;
+                GetTaskRelatedDocumentDetailsCompletedEventHandler getTaskRelatedDocumentDetailsCompleted = this.GetTaskRelatedDocumentDetailsCompletedEvent;
                 GetTaskRelatedDocumentDetailsCompletedEventHandler getTaskRelatedDocumentDetailsCompleted2;
                 do
                 {
@@ -792,15 +792,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getTaskRelatedDocumentDetailsCompleted2, value);
                     getTaskRelatedDocumentDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tn,
+							ref GetTaskRelatedDocumentDetailsCompletedEvent,
 							value2,
 							getTaskRelatedDocumentDetailsCompleted2);
                 }
                 while (((object)getTaskRelatedDocumentDetailsCompleted != (object)getTaskRelatedDocumentDetailsCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tn.
+            // This is the same lock-free removal pattern, applied to GetTaskRelatedDocumentDetailsCompletedEvent.
             remove {
-                GetTaskRelatedDocumentDetailsCompletedEventHandler getTaskRelatedDocumentDetailsCompleted = this.tn;
+                GetTaskRelatedDocumentDetailsCompletedEventHandler getTaskRelatedDocumentDetailsCompleted = this.GetTaskRelatedDocumentDetailsCompletedEvent;
                 GetTaskRelatedDocumentDetailsCompletedEventHandler getTaskRelatedDocumentDetailsCompleted2;
                 do
                 {
@@ -809,7 +809,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getTaskRelatedDocumentDetailsCompleted2, value);
                     getTaskRelatedDocumentDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tn,
+							ref GetTaskRelatedDocumentDetailsCompletedEvent,
 							value2,
 							getTaskRelatedDocumentDetailsCompleted2);
                 }
@@ -819,9 +819,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetTaskCorrespondenceDetailsCompletedEventHandler GetTaskCorrespondenceDetailsCompleted {
-            // This is the same lock-free subscription pattern, applied to the to field.
+            // This is the same lock-free subscription pattern, applied to the GetTaskCorrespondenceDetailsCompletedEvent field.
             add {
-                GetTaskCorrespondenceDetailsCompletedEventHandler getTaskCorrespondenceDetailsCompleted = this.to;
+                GetTaskCorrespondenceDetailsCompletedEventHandler getTaskCorrespondenceDetailsCompleted = this.GetTaskCorrespondenceDetailsCompletedEvent;
                 GetTaskCorrespondenceDetailsCompletedEventHandler getTaskCorrespondenceDetailsCompleted2;
                 do
                 {
@@ -830,7 +830,7 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getTaskCorrespondenceDetailsCompleted2, value);
                     getTaskCorrespondenceDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref to,
+							ref GetTaskCorrespondenceDetailsCompletedEvent,
 							value2,
 							getTaskCorrespondenceDetailsCompleted2);
                 }
@@ -838,7 +838,7 @@ namespace BelraVio.WebReference {
             }
             // This is the same lock-free removal pattern, applied to to.
             remove {
-                GetTaskCorrespondenceDetailsCompletedEventHandler getTaskCorrespondenceDetailsCompleted = this.to;
+                GetTaskCorrespondenceDetailsCompletedEventHandler getTaskCorrespondenceDetailsCompleted = this.GetTaskCorrespondenceDetailsCompletedEvent;
                 GetTaskCorrespondenceDetailsCompletedEventHandler getTaskCorrespondenceDetailsCompleted2;
                 do
                 {
@@ -847,7 +847,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getTaskCorrespondenceDetailsCompleted2, value);
                     getTaskCorrespondenceDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref to,
+							ref GetTaskCorrespondenceDetailsCompletedEvent,
 							value2,
 							getTaskCorrespondenceDetailsCompleted2);
                 }
@@ -857,9 +857,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetTaskScheduleDetailsCompletedEventHandler GetTaskScheduleDetailsCompleted {
-            // This is the same lock-free subscription pattern, applied to the tp field.
+            // This is the same lock-free subscription pattern, applied to the GetTaskScheduleDetailsCompletedEvent field.
             add {
-                GetTaskScheduleDetailsCompletedEventHandler getTaskScheduleDetailsCompleted = this.tp;
+                GetTaskScheduleDetailsCompletedEventHandler getTaskScheduleDetailsCompleted = this.GetTaskScheduleDetailsCompletedEvent;
                 GetTaskScheduleDetailsCompletedEventHandler getTaskScheduleDetailsCompleted2;
                 do
                 {
@@ -868,15 +868,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getTaskScheduleDetailsCompleted2, value);
                     getTaskScheduleDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tp,
+							ref GetTaskScheduleDetailsCompletedEvent,
 							value2,
 							getTaskScheduleDetailsCompleted2);
                 }
                 while (((object)getTaskScheduleDetailsCompleted != (object)getTaskScheduleDetailsCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tp.
+            // This is the same lock-free removal pattern, applied to GetTaskScheduleDetailsCompletedEvent.
             remove {
-                GetTaskScheduleDetailsCompletedEventHandler getTaskScheduleDetailsCompleted = this.tp;
+                GetTaskScheduleDetailsCompletedEventHandler getTaskScheduleDetailsCompleted = this.GetTaskScheduleDetailsCompletedEvent;
                 GetTaskScheduleDetailsCompletedEventHandler getTaskScheduleDetailsCompleted2;
                 do
                 {
@@ -885,7 +885,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getTaskScheduleDetailsCompleted2, value);
                     getTaskScheduleDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tp,
+							ref GetTaskScheduleDetailsCompletedEvent,
 							value2,
 							getTaskScheduleDetailsCompleted2);
                 }
@@ -895,9 +895,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetProjectRuleListCompletedEventHandler GetProjectRuleListCompleted {
-            // This is the same lock-free subscription pattern, applied to the tq field.
+            // This is the same lock-free subscription pattern, applied to the GetProjectRuleListCompletedEvent field.
             add {
-                GetProjectRuleListCompletedEventHandler getProjectRuleListCompleted = this.tq;
+                GetProjectRuleListCompletedEventHandler getProjectRuleListCompleted = this.GetProjectRuleListCompletedEvent;
                 GetProjectRuleListCompletedEventHandler getProjectRuleListCompleted2;
                 do
                 {
@@ -906,15 +906,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getProjectRuleListCompleted2, value);
                     getProjectRuleListCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tq,
+							ref GetProjectRuleListCompletedEvent,
 							value2,
 							getProjectRuleListCompleted2);
                 }
                 while (((object)getProjectRuleListCompleted != (object)getProjectRuleListCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tq.
+            // This is the same lock-free removal pattern, applied to GetProjectRuleListCompletedEvent.
             remove {
-                GetProjectRuleListCompletedEventHandler getProjectRuleListCompleted = this.tq;
+                GetProjectRuleListCompletedEventHandler getProjectRuleListCompleted = this.GetProjectRuleListCompletedEvent;
                 GetProjectRuleListCompletedEventHandler getProjectRuleListCompleted2;
                 do
                 {
@@ -923,7 +923,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getProjectRuleListCompleted2, value);
                     getProjectRuleListCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tq,
+							ref GetProjectRuleListCompletedEvent,
 							value2,
 							getProjectRuleListCompleted2);
                 }
@@ -933,9 +933,9 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event GetTaskRuleDetailsCompletedEventHandler GetTaskRuleDetailsCompleted {
-            // This is the same lock-free subscription pattern, applied to the tr field.
+            // This is the same lock-free subscription pattern, applied to the GetTaskRuleDetailsCompletedEvent field.
             add {
-                GetTaskRuleDetailsCompletedEventHandler getTaskRuleDetailsCompleted = this.tr;
+                GetTaskRuleDetailsCompletedEventHandler getTaskRuleDetailsCompleted = this.GetTaskRuleDetailsCompletedEvent;
                 GetTaskRuleDetailsCompletedEventHandler getTaskRuleDetailsCompleted2;
                 do
                 {
@@ -944,15 +944,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(getTaskRuleDetailsCompleted2, value);
                     getTaskRuleDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tr,
+							ref GetTaskRuleDetailsCompletedEvent,
 							value2,
 							getTaskRuleDetailsCompleted2);
                 }
                 while (((object)getTaskRuleDetailsCompleted != (object)getTaskRuleDetailsCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to tr.
+            // This is the same lock-free removal pattern, applied to GetTaskRuleDetailsCompletedEvent.
             remove {
-                GetTaskRuleDetailsCompletedEventHandler getTaskRuleDetailsCompleted = this.tr;
+                GetTaskRuleDetailsCompletedEventHandler getTaskRuleDetailsCompleted = this.GetTaskRuleDetailsCompletedEvent;
                 GetTaskRuleDetailsCompletedEventHandler getTaskRuleDetailsCompleted2;
                 do
                 {
@@ -961,7 +961,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(getTaskRuleDetailsCompleted2, value);
                     getTaskRuleDetailsCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref tr,
+							ref GetTaskRuleDetailsCompletedEvent,
 							value2,
 							getTaskRuleDetailsCompleted2);
                 }
@@ -971,11 +971,11 @@ namespace BelraVio.WebReference {
         
         /// <remarks/>
         public event StartTaskWorkflowCompletedEventHandler StartTaskWorkflowCompleted {
-            // This is the same lock-free subscription pattern, applied to the ts field. Each event
+            // This is the same lock-free subscription pattern, applied to the StartTaskWorkflowCompletedEvent field. Each event
             // in this class has its own field, so a retry on one event never touches the
             // subscribers of another.
             add {
-                StartTaskWorkflowCompletedEventHandler startTaskWorkflowCompleted = this.ts;
+                StartTaskWorkflowCompletedEventHandler startTaskWorkflowCompleted = this.StartTaskWorkflowCompletedEvent;
                 StartTaskWorkflowCompletedEventHandler startTaskWorkflowCompleted2;
                 do
                 {
@@ -984,15 +984,15 @@ namespace BelraVio.WebReference {
 						Delegate.Combine(startTaskWorkflowCompleted2, value);
                     startTaskWorkflowCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref ts,
+							ref StartTaskWorkflowCompletedEvent,
 							value2,
 							startTaskWorkflowCompleted2);
                 }
                 while (((object)startTaskWorkflowCompleted != (object)startTaskWorkflowCompleted2));
             }
-            // This is the same lock-free removal pattern, applied to ts.
+            // This is the same lock-free removal pattern, applied to StartTaskWorkflowCompletedEvent.
             remove {
-                StartTaskWorkflowCompletedEventHandler startTaskWorkflowCompleted = this.ts;
+                StartTaskWorkflowCompletedEventHandler startTaskWorkflowCompleted = this.StartTaskWorkflowCompletedEvent;
                 StartTaskWorkflowCompletedEventHandler startTaskWorkflowCompleted2;
                 do
                 {
@@ -1001,7 +1001,7 @@ namespace BelraVio.WebReference {
 						Delegate.Remove(startTaskWorkflowCompleted2, value);
                     startTaskWorkflowCompleted =
 						System.Threading.Interlocked.CompareExchange(
-							ref ts,
+							ref StartTaskWorkflowCompletedEvent,
 							value2,
 							startTaskWorkflowCompleted2);
                 }

@@ -12,17 +12,17 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event TaskScheduleCompletedEventHandler TaskScheduleCompleted {
             add {
-                // Explicit accessors keep each handler list in a private field named by two
-                // letters (here tt), not in a field the compiler would generate. The write is not
+                // Explicit accessors keep each handler list in a private field named after the
+                // event (here TaskScheduleCompletedEvent), not in a field the compiler would generate. The write is not
                 // atomic, so adding handlers from two threads at once can lose one.
-                this.tt = ((TaskScheduleCompletedEventHandler)(System.Delegate.Combine(this.tt, value)));
+                this.TaskScheduleCompletedEvent = ((TaskScheduleCompletedEventHandler)(System.Delegate.Combine(this.TaskScheduleCompletedEvent, value)));
             }
             remove {
                 // Delegate.Remove drops only the last matching entry in the invocation list. If
                 // the same handler was added twice, one copy stays. Removing a handler never added
                 // leaves the list unchanged, and removing the last one sets the field to null, so
                 // raising code must check for null first.
-                this.tt = ((TaskScheduleCompletedEventHandler)(System.Delegate.Remove(this.tt, value)));
+                this.TaskScheduleCompletedEvent = ((TaskScheduleCompletedEventHandler)(System.Delegate.Remove(this.TaskScheduleCompletedEvent, value)));
             }
         }
         
@@ -32,10 +32,10 @@ namespace BelraVio.WebReference {
                 // Delegate.Combine with a null field just returns the new handler, so the first
                 // subscription needs no special case. Each add creates a new delegate, so a copy
                 // taken before raising is not affected by later changes.
-                this.tu = ((TaskReviseCompletedEventHandler)(System.Delegate.Combine(this.tu, value)));
+                this.TaskReviseCompletedEvent = ((TaskReviseCompletedEventHandler)(System.Delegate.Combine(this.TaskReviseCompletedEvent, value)));
             }
             remove {
-                this.tu = ((TaskReviseCompletedEventHandler)(System.Delegate.Remove(this.tu, value)));
+                this.TaskReviseCompletedEvent = ((TaskReviseCompletedEventHandler)(System.Delegate.Remove(this.TaskReviseCompletedEvent, value)));
             }
         }
         
@@ -45,10 +45,10 @@ namespace BelraVio.WebReference {
                 // The cast back to the handler type always succeeds, because Combine of two
                 // delegates of this type returns that same type. Combining with a null value
                 // leaves the field unchanged.
-                this.tv = ((GetTaskDocumentsAndAttachmentsCompletedEventHandler)(System.Delegate.Combine(this.tv, value)));
+                this.GetTaskDocumentsAndAttachmentsCompletedEvent = ((GetTaskDocumentsAndAttachmentsCompletedEventHandler)(System.Delegate.Combine(this.GetTaskDocumentsAndAttachmentsCompletedEvent, value)));
             }
             remove {
-                this.tv = ((GetTaskDocumentsAndAttachmentsCompletedEventHandler)(System.Delegate.Remove(this.tv, value)));
+                this.GetTaskDocumentsAndAttachmentsCompletedEvent = ((GetTaskDocumentsAndAttachmentsCompletedEventHandler)(System.Delegate.Remove(this.GetTaskDocumentsAndAttachmentsCompletedEvent, value)));
             }
         }
         
@@ -58,10 +58,10 @@ namespace BelraVio.WebReference {
                 // Subscribing twice makes the handler run twice for each completed call.
                 // Completions are raised only through the delegate stored here, so a handler
                 // subscribed after a call finishes never sees that call.
-                this.tw = ((TaskCompleteCompletedEventHandler)(System.Delegate.Combine(this.tw, value)));
+                this.TaskCompleteCompletedEvent = ((TaskCompleteCompletedEventHandler)(System.Delegate.Combine(this.TaskCompleteCompletedEvent, value)));
             }
             remove {
-                this.tw = ((TaskCompleteCompletedEventHandler)(System.Delegate.Remove(this.tw, value)));
+                this.TaskCompleteCompletedEvent = ((TaskCompleteCompletedEventHandler)(System.Delegate.Remove(this.TaskCompleteCompletedEvent, value)));
             }
         }
         
@@ -71,10 +71,10 @@ namespace BelraVio.WebReference {
                 // Like the accessors above, this one is unsynchronized read-modify-write on its
                 // own field. Subscribe from the thread that starts the asynchronous calls, usually
                 // the UI thread in this Windows Forms client.
-                this.tx = ((UpdateProgressCompletedEventHandler)(System.Delegate.Combine(this.tx, value)));
+                this.UpdateProgressCompletedEvent = ((UpdateProgressCompletedEventHandler)(System.Delegate.Combine(this.UpdateProgressCompletedEvent, value)));
             }
             remove {
-                this.tx = ((UpdateProgressCompletedEventHandler)(System.Delegate.Remove(this.tx, value)));
+                this.UpdateProgressCompletedEvent = ((UpdateProgressCompletedEventHandler)(System.Delegate.Remove(this.UpdateProgressCompletedEvent, value)));
             }
         }
         
@@ -83,30 +83,30 @@ namespace BelraVio.WebReference {
             add {
                 // Every event on this class keeps its handlers in a separate field, so subscribers
                 // of one completion never receive another operation's result.
-                this.ty = ((GetDefaultNextPercentageCompletedEventHandler)(System.Delegate.Combine(this.ty, value)));
+                this.GetDefaultNextPercentageCompletedEvent = ((GetDefaultNextPercentageCompletedEventHandler)(System.Delegate.Combine(this.GetDefaultNextPercentageCompletedEvent, value)));
             }
             remove {
-                this.ty = ((GetDefaultNextPercentageCompletedEventHandler)(System.Delegate.Remove(this.ty, value)));
+                this.GetDefaultNextPercentageCompletedEvent = ((GetDefaultNextPercentageCompletedEventHandler)(System.Delegate.Remove(this.GetDefaultNextPercentageCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetAssignedTaskRuleSetCompletedEventHandler GetAssignedTaskRuleSetCompleted {
             add {
-                this.tz = ((GetAssignedTaskRuleSetCompletedEventHandler)(System.Delegate.Combine(this.tz, value)));
+                this.GetAssignedTaskRuleSetCompletedEvent = ((GetAssignedTaskRuleSetCompletedEventHandler)(System.Delegate.Combine(this.GetAssignedTaskRuleSetCompletedEvent, value)));
             }
             remove {
-                this.tz = ((GetAssignedTaskRuleSetCompletedEventHandler)(System.Delegate.Remove(this.tz, value)));
+                this.GetAssignedTaskRuleSetCompletedEvent = ((GetAssignedTaskRuleSetCompletedEventHandler)(System.Delegate.Remove(this.GetAssignedTaskRuleSetCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event PermissionToAddRelatedItemToTaskCompletedEventHandler PermissionToAddRelatedItemToTaskCompleted {
             add {
-                this.ua = ((PermissionToAddRelatedItemToTaskCompletedEventHandler)(System.Delegate.Combine(this.ua, value)));
+                this.PermissionToAddRelatedItemToTaskCompletedEvent = ((PermissionToAddRelatedItemToTaskCompletedEventHandler)(System.Delegate.Combine(this.PermissionToAddRelatedItemToTaskCompletedEvent, value)));
             }
             remove {
-                this.ua = ((PermissionToAddRelatedItemToTaskCompletedEventHandler)(System.Delegate.Remove(this.ua, value)));
+                this.PermissionToAddRelatedItemToTaskCompletedEvent = ((PermissionToAddRelatedItemToTaskCompletedEventHandler)(System.Delegate.Remove(this.PermissionToAddRelatedItemToTaskCompletedEvent, value)));
             }
         }
         
@@ -115,30 +115,30 @@ namespace BelraVio.WebReference {
             add {
                 // The event name keeps the service's own spelling, WBS, because callers bind to
                 // the generated handler type by that name.
-                this.ub = ((GetWBSListCompletedEventHandler)(System.Delegate.Combine(this.ub, value)));
+                this.GetWBSListCompletedEvent = ((GetWBSListCompletedEventHandler)(System.Delegate.Combine(this.GetWBSListCompletedEvent, value)));
             }
             remove {
-                this.ub = ((GetWBSListCompletedEventHandler)(System.Delegate.Remove(this.ub, value)));
+                this.GetWBSListCompletedEvent = ((GetWBSListCompletedEventHandler)(System.Delegate.Remove(this.GetWBSListCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetTaskCreationPropertiesCompletedEventHandler GetTaskCreationPropertiesCompleted {
             add {
-                this.uc = ((GetTaskCreationPropertiesCompletedEventHandler)(System.Delegate.Combine(this.uc, value)));
+                this.GetTaskCreationPropertiesCompletedEvent = ((GetTaskCreationPropertiesCompletedEventHandler)(System.Delegate.Combine(this.GetTaskCreationPropertiesCompletedEvent, value)));
             }
             remove {
-                this.uc = ((GetTaskCreationPropertiesCompletedEventHandler)(System.Delegate.Remove(this.uc, value)));
+                this.GetTaskCreationPropertiesCompletedEvent = ((GetTaskCreationPropertiesCompletedEventHandler)(System.Delegate.Remove(this.GetTaskCreationPropertiesCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetTaskOperationLogCompletedEventHandler GetTaskOperationLogCompleted {
             add {
-                this.ud = ((GetTaskOperationLogCompletedEventHandler)(System.Delegate.Combine(this.ud, value)));
+                this.GetTaskOperationLogCompletedEvent = ((GetTaskOperationLogCompletedEventHandler)(System.Delegate.Combine(this.GetTaskOperationLogCompletedEvent, value)));
             }
             remove {
-                this.ud = ((GetTaskOperationLogCompletedEventHandler)(System.Delegate.Remove(this.ud, value)));
+                this.GetTaskOperationLogCompletedEvent = ((GetTaskOperationLogCompletedEventHandler)(System.Delegate.Remove(this.GetTaskOperationLogCompletedEvent, value)));
             }
         }
         
@@ -147,10 +147,10 @@ namespace BelraVio.WebReference {
             add {
                 // "Resouce" is spelled as in the service contract. Correcting it here alone would
                 // break the match with the delegate type and its callers.
-                this.ue = ((GetTaskResouceDetailsCompletedEventHandler)(System.Delegate.Combine(this.ue, value)));
+                this.GetTaskResouceDetailsCompletedEvent = ((GetTaskResouceDetailsCompletedEventHandler)(System.Delegate.Combine(this.GetTaskResouceDetailsCompletedEvent, value)));
             }
             remove {
-                this.ue = ((GetTaskResouceDetailsCompletedEventHandler)(System.Delegate.Remove(this.ue, value)));
+                this.GetTaskResouceDetailsCompletedEvent = ((GetTaskResouceDetailsCompletedEventHandler)(System.Delegate.Remove(this.GetTaskResouceDetailsCompletedEvent, value)));
             }
         }
         
@@ -159,60 +159,60 @@ namespace BelraVio.WebReference {
             add {
                 // The lower-case "task" in GettaskRulesForUpdateQuantity follows the service
                 // operation name and must stay as it is for the same reason.
-                this.uf = ((GettaskRulesForUpdateQuantityCompletedEventHandler)(System.Delegate.Combine(this.uf, value)));
+                this.GettaskRulesForUpdateQuantityCompletedEvent = ((GettaskRulesForUpdateQuantityCompletedEventHandler)(System.Delegate.Combine(this.GettaskRulesForUpdateQuantityCompletedEvent, value)));
             }
             remove {
-                this.uf = ((GettaskRulesForUpdateQuantityCompletedEventHandler)(System.Delegate.Remove(this.uf, value)));
+                this.GettaskRulesForUpdateQuantityCompletedEvent = ((GettaskRulesForUpdateQuantityCompletedEventHandler)(System.Delegate.Remove(this.GettaskRulesForUpdateQuantityCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetProjectRolesBasedOnGivenLoginNameCompletedEventHandler GetProjectRolesBasedOnGivenLoginNameCompleted {
             add {
-                this.ug = ((GetProjectRolesBasedOnGivenLoginNameCompletedEventHandler)(System.Delegate.Combine(this.ug, value)));
+                this.GetProjectRolesBasedOnGivenLoginNameCompletedEvent = ((GetProjectRolesBasedOnGivenLoginNameCompletedEventHandler)(System.Delegate.Combine(this.GetProjectRolesBasedOnGivenLoginNameCompletedEvent, value)));
             }
             remove {
-                this.ug = ((GetProjectRolesBasedOnGivenLoginNameCompletedEventHandler)(System.Delegate.Remove(this.ug, value)));
+                this.GetProjectRolesBasedOnGivenLoginNameCompletedEvent = ((GetProjectRolesBasedOnGivenLoginNameCompletedEventHandler)(System.Delegate.Remove(this.GetProjectRolesBasedOnGivenLoginNameCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetProjectRulesCompletedEventHandler GetProjectRulesCompleted {
             add {
-                this.uh = ((GetProjectRulesCompletedEventHandler)(System.Delegate.Combine(this.uh, value)));
+                this.GetProjectRulesCompletedEvent = ((GetProjectRulesCompletedEventHandler)(System.Delegate.Combine(this.GetProjectRulesCompletedEvent, value)));
             }
             remove {
-                this.uh = ((GetProjectRulesCompletedEventHandler)(System.Delegate.Remove(this.uh, value)));
+                this.GetProjectRulesCompletedEvent = ((GetProjectRulesCompletedEventHandler)(System.Delegate.Remove(this.GetProjectRulesCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event CreateTaskDetailsCompletedEventHandler CreateTaskDetailsCompleted {
             add {
-                this.ui = ((CreateTaskDetailsCompletedEventHandler)(System.Delegate.Combine(this.ui, value)));
+                this.CreateTaskDetailsCompletedEvent = ((CreateTaskDetailsCompletedEventHandler)(System.Delegate.Combine(this.CreateTaskDetailsCompletedEvent, value)));
             }
             remove {
-                this.ui = ((CreateTaskDetailsCompletedEventHandler)(System.Delegate.Remove(this.ui, value)));
+                this.CreateTaskDetailsCompletedEvent = ((CreateTaskDetailsCompletedEventHandler)(System.Delegate.Remove(this.CreateTaskDetailsCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event LinkTaskToObjectCompletedEventHandler LinkTaskToObjectCompleted {
             add {
-                this.uj = ((LinkTaskToObjectCompletedEventHandler)(System.Delegate.Combine(this.uj, value)));
+                this.LinkTaskToObjectCompletedEvent = ((LinkTaskToObjectCompletedEventHandler)(System.Delegate.Combine(this.LinkTaskToObjectCompletedEvent, value)));
             }
             remove {
-                this.uj = ((LinkTaskToObjectCompletedEventHandler)(System.Delegate.Remove(this.uj, value)));
+                this.LinkTaskToObjectCompletedEvent = ((LinkTaskToObjectCompletedEventHandler)(System.Delegate.Remove(this.LinkTaskToObjectCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetTaskMicroschedulingDetailsCompletedEventHandler GetTaskMicroschedulingDetailsCompleted {
             add {
-                this.uk = ((GetTaskMicroschedulingDetailsCompletedEventHandler)(System.Delegate.Combine(this.uk, value)));
+                this.GetTaskMicroschedulingDetailsCompletedEvent = ((GetTaskMicroschedulingDetailsCompletedEventHandler)(System.Delegate.Combine(this.GetTaskMicroschedulingDetailsCompletedEvent, value)));
             }
             remove {
-                this.uk = ((GetTaskMicroschedulingDetailsCompletedEventHandler)(System.Delegate.Remove(this.uk, value)));
+                this.GetTaskMicroschedulingDetailsCompletedEvent = ((GetTaskMicroschedulingDetailsCompletedEventHandler)(System.Delegate.Remove(this.GetTaskMicroschedulingDetailsCompletedEvent, value)));
             }
         }
         
@@ -220,22 +220,22 @@ namespace BelraVio.WebReference {
         public event SaveMicroschedulingCriteriaCompletedEventHandler SaveMicroschedulingCriteriaCompleted {
             add {
                 // Saving the criteria and computing the micro-schedule complete through separate
-                // events, ul and um. A handler on one is not called when the other operation
+                // events, SaveMicroschedulingCriteriaCompletedEvent and TaskMicroSchedulingCompletedEvent. A handler on one is not called when the other operation
                 // finishes.
-                this.ul = ((SaveMicroschedulingCriteriaCompletedEventHandler)(System.Delegate.Combine(this.ul, value)));
+                this.SaveMicroschedulingCriteriaCompletedEvent = ((SaveMicroschedulingCriteriaCompletedEventHandler)(System.Delegate.Combine(this.SaveMicroschedulingCriteriaCompletedEvent, value)));
             }
             remove {
-                this.ul = ((SaveMicroschedulingCriteriaCompletedEventHandler)(System.Delegate.Remove(this.ul, value)));
+                this.SaveMicroschedulingCriteriaCompletedEvent = ((SaveMicroschedulingCriteriaCompletedEventHandler)(System.Delegate.Remove(this.SaveMicroschedulingCriteriaCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event TaskMicroSchedulingCompletedEventHandler TaskMicroSchedulingCompleted {
             add {
-                this.um = ((TaskMicroSchedulingCompletedEventHandler)(System.Delegate.Combine(this.um, value)));
+                this.TaskMicroSchedulingCompletedEvent = ((TaskMicroSchedulingCompletedEventHandler)(System.Delegate.Combine(this.TaskMicroSchedulingCompletedEvent, value)));
             }
             remove {
-                this.um = ((TaskMicroSchedulingCompletedEventHandler)(System.Delegate.Remove(this.um, value)));
+                this.TaskMicroSchedulingCompletedEvent = ((TaskMicroSchedulingCompletedEventHandler)(System.Delegate.Remove(this.TaskMicroSchedulingCompletedEvent, value)));
             }
         }
         
@@ -243,31 +243,31 @@ namespace BelraVio.WebReference {
         public event GetTaskOldRevisionCompletedEventHandler GetTaskOldRevisionCompleted {
             add {
                 // This event fires when the old-revision fetch finishes. It is separate from
-                // TaskReviseCompleted, which is raised through tu.
-                this.un = ((GetTaskOldRevisionCompletedEventHandler)(System.Delegate.Combine(this.un, value)));
+                // TaskReviseCompleted, which is raised through TaskReviseCompletedEvent.
+                this.GetTaskOldRevisionCompletedEvent = ((GetTaskOldRevisionCompletedEventHandler)(System.Delegate.Combine(this.GetTaskOldRevisionCompletedEvent, value)));
             }
             remove {
-                this.un = ((GetTaskOldRevisionCompletedEventHandler)(System.Delegate.Remove(this.un, value)));
+                this.GetTaskOldRevisionCompletedEvent = ((GetTaskOldRevisionCompletedEventHandler)(System.Delegate.Remove(this.GetTaskOldRevisionCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event CreateRuleCompletedEventHandler CreateRuleCompleted {
             add {
-                this.uo = ((CreateRuleCompletedEventHandler)(System.Delegate.Combine(this.uo, value)));
+                this.CreateRuleCompletedEvent = ((CreateRuleCompletedEventHandler)(System.Delegate.Combine(this.CreateRuleCompletedEvent, value)));
             }
             remove {
-                this.uo = ((CreateRuleCompletedEventHandler)(System.Delegate.Remove(this.uo, value)));
+                this.CreateRuleCompletedEvent = ((CreateRuleCompletedEventHandler)(System.Delegate.Remove(this.CreateRuleCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetTaskRelatedObjectsCompletedEventHandler GetTaskRelatedObjectsCompleted {
             add {
-                this.up = ((GetTaskRelatedObjectsCompletedEventHandler)(System.Delegate.Combine(this.up, value)));
+                this.GetTaskRelatedObjectsCompletedEvent = ((GetTaskRelatedObjectsCompletedEventHandler)(System.Delegate.Combine(this.GetTaskRelatedObjectsCompletedEvent, value)));
             }
             remove {
-                this.up = ((GetTaskRelatedObjectsCompletedEventHandler)(System.Delegate.Remove(this.up, value)));
+                this.GetTaskRelatedObjectsCompletedEvent = ((GetTaskRelatedObjectsCompletedEventHandler)(System.Delegate.Remove(this.GetTaskRelatedObjectsCompletedEvent, value)));
             }
         }
         
@@ -277,20 +277,20 @@ namespace BelraVio.WebReference {
                 // As with every accessor here, removing inside a handler changes only the stored
                 // field. An invocation already in progress still reaches every handler it started
                 // with.
-                this.uq = ((GetTaskBetaDistributionDetailsCompletedEventHandler)(System.Delegate.Combine(this.uq, value)));
+                this.GetTaskBetaDistributionDetailsCompletedEvent = ((GetTaskBetaDistributionDetailsCompletedEventHandler)(System.Delegate.Combine(this.GetTaskBetaDistributionDetailsCompletedEvent, value)));
             }
             remove {
-                this.uq = ((GetTaskBetaDistributionDetailsCompletedEventHandler)(System.Delegate.Remove(this.uq, value)));
+                this.GetTaskBetaDistributionDetailsCompletedEvent = ((GetTaskBetaDistributionDetailsCompletedEventHandler)(System.Delegate.Remove(this.GetTaskBetaDistributionDetailsCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event GetRuleTextCompletedEventHandler GetRuleTextCompleted {
             add {
-                this.ur = ((GetRuleTextCompletedEventHandler)(System.Delegate.Combine(this.ur, value)));
+                this.GetRuleTextCompletedEvent = ((GetRuleTextCompletedEventHandler)(System.Delegate.Combine(this.GetRuleTextCompletedEvent, value)));
             }
             remove {
-                this.ur = ((GetRuleTextCompletedEventHandler)(System.Delegate.Remove(this.ur, value)));
+                this.GetRuleTextCompletedEvent = ((GetRuleTextCompletedEventHandler)(System.Delegate.Remove(this.GetRuleTextCompletedEvent, value)));
             }
         }
     }

@@ -11,423 +11,423 @@ namespace BelraVio.WebReference {
         /// <remarks/>
         public event FrameAndExportWBSCompletedEventHandler FrameAndExportWBSCompleted {
             // Adds a handler without taking a lock. Delegates are immutable, so each attempt
-            // builds a new combined list from a snapshot of this.vr. It publishes that list only
-            // if this.vr still holds the snapshot.
+            // builds a new combined list from a snapshot of this.FrameAndExportWBSCompletedEvent. It publishes that list only
+            // if this.FrameAndExportWBSCompletedEvent still holds the snapshot.
             add {
                 // The snapshot is null when nobody has subscribed yet. Delegate.Combine(null,
                 // value) then yields value alone.
-                FrameAndExportWBSCompletedEventHandler FrameAndExportWBSCompletedEvent = this.vr;
+                FrameAndExportWBSCompletedEventHandler FrameAndExportWBSCompletedEvent = this.FrameAndExportWBSCompletedEvent;
                 FrameAndExportWBSCompletedEventHandler tmp;
                 do {
                     tmp = FrameAndExportWBSCompletedEvent;
                     // Subscribing the same handler twice adds it twice, so it runs twice per
                     // raise. A null value leaves tmp unchanged.
                     FrameAndExportWBSCompletedEventHandler tmp1 = (FrameAndExportWBSCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    // CompareExchange stores tmp1 only if this.vr still equals tmp, and it always
-                    // returns what this.vr held before the call. If another thread changed the
+                    // CompareExchange stores tmp1 only if this.FrameAndExportWBSCompletedEvent still equals tmp, and it always
+                    // returns what this.FrameAndExportWBSCompletedEvent held before the call. If another thread changed the
                     // list in between, the returned value differs from tmp and the loop retries
                     // with it, so that thread's change is kept. The loop test casts to object to
                     // compare references. Delegate equality would treat two distinct lists with
                     // the same handlers as equal.
-                    FrameAndExportWBSCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vr, tmp1, tmp);
+                    FrameAndExportWBSCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.FrameAndExportWBSCompletedEvent, tmp1, tmp);
                 } while ((object) FrameAndExportWBSCompletedEvent != (object) tmp);
             }
             // Uses the same retry scheme as add. Delegate.Remove drops the last occurrence of
             // value's invocation list. Removing a handler that was never added leaves the list
-            // unchanged, and removing the only one leaves this.vr null.
+            // unchanged, and removing the only one leaves this.FrameAndExportWBSCompletedEvent null.
             remove {
-                FrameAndExportWBSCompletedEventHandler FrameAndExportWBSCompletedEvent = this.vr;
+                FrameAndExportWBSCompletedEventHandler FrameAndExportWBSCompletedEvent = this.FrameAndExportWBSCompletedEvent;
                 FrameAndExportWBSCompletedEventHandler tmp;
                 do {
                     tmp = FrameAndExportWBSCompletedEvent;
                     // Remove with a null value returns tmp unchanged, so the exchange succeeds
                     // without altering the list.
                     FrameAndExportWBSCompletedEventHandler tmp1 = (FrameAndExportWBSCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    FrameAndExportWBSCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vr, tmp1, tmp);
+                    FrameAndExportWBSCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.FrameAndExportWBSCompletedEvent, tmp1, tmp);
                 } while ((object) FrameAndExportWBSCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event WrapperToFrameAndExportWBSCompletedEventHandler WrapperToFrameAndExportWBSCompleted {
-            // Uses the same lock-free add as FrameAndExportWBSCompleted, here on this.vs.
+            // Uses the same lock-free add as FrameAndExportWBSCompleted, here on this.WrapperToFrameAndExportWBSCompletedEvent.
             add {
-                WrapperToFrameAndExportWBSCompletedEventHandler WrapperToFrameAndExportWBSCompletedEvent = this.vs;
+                WrapperToFrameAndExportWBSCompletedEventHandler WrapperToFrameAndExportWBSCompletedEvent = this.WrapperToFrameAndExportWBSCompletedEvent;
                 WrapperToFrameAndExportWBSCompletedEventHandler tmp;
                 do {
                     tmp = WrapperToFrameAndExportWBSCompletedEvent;
                     WrapperToFrameAndExportWBSCompletedEventHandler tmp1 = (WrapperToFrameAndExportWBSCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    WrapperToFrameAndExportWBSCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vs, tmp1, tmp);
+                    WrapperToFrameAndExportWBSCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.WrapperToFrameAndExportWBSCompletedEvent, tmp1, tmp);
                 } while ((object) WrapperToFrameAndExportWBSCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove as FrameAndExportWBSCompleted, here on this.vs.
+            // Uses the same lock-free remove as FrameAndExportWBSCompleted, here on this.WrapperToFrameAndExportWBSCompletedEvent.
             remove {
-                WrapperToFrameAndExportWBSCompletedEventHandler WrapperToFrameAndExportWBSCompletedEvent = this.vs;
+                WrapperToFrameAndExportWBSCompletedEventHandler WrapperToFrameAndExportWBSCompletedEvent = this.WrapperToFrameAndExportWBSCompletedEvent;
                 WrapperToFrameAndExportWBSCompletedEventHandler tmp;
                 do {
                     tmp = WrapperToFrameAndExportWBSCompletedEvent;
                     WrapperToFrameAndExportWBSCompletedEventHandler tmp1 = (WrapperToFrameAndExportWBSCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    WrapperToFrameAndExportWBSCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vs, tmp1, tmp);
+                    WrapperToFrameAndExportWBSCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.WrapperToFrameAndExportWBSCompletedEvent, tmp1, tmp);
                 } while ((object) WrapperToFrameAndExportWBSCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event ExportToExcelForBulkUpdateProgressCompletedEventHandler ExportToExcelForBulkUpdateProgressCompleted {
-            // Uses the same lock-free add, on this.vt.
+            // Uses the same lock-free add, on this.ExportToExcelForBulkUpdateProgressCompletedEvent.
             add {
-                ExportToExcelForBulkUpdateProgressCompletedEventHandler ExportToExcelForBulkUpdateProgressCompletedEvent = this.vt;
+                ExportToExcelForBulkUpdateProgressCompletedEventHandler ExportToExcelForBulkUpdateProgressCompletedEvent = this.ExportToExcelForBulkUpdateProgressCompletedEvent;
                 ExportToExcelForBulkUpdateProgressCompletedEventHandler tmp;
                 do {
                     tmp = ExportToExcelForBulkUpdateProgressCompletedEvent;
                     ExportToExcelForBulkUpdateProgressCompletedEventHandler tmp1 = (ExportToExcelForBulkUpdateProgressCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    ExportToExcelForBulkUpdateProgressCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vt, tmp1, tmp);
+                    ExportToExcelForBulkUpdateProgressCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ExportToExcelForBulkUpdateProgressCompletedEvent, tmp1, tmp);
                 } while ((object) ExportToExcelForBulkUpdateProgressCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.vt.
+            // Uses the same lock-free remove, on this.ExportToExcelForBulkUpdateProgressCompletedEvent.
             remove {
-                ExportToExcelForBulkUpdateProgressCompletedEventHandler ExportToExcelForBulkUpdateProgressCompletedEvent = this.vt;
+                ExportToExcelForBulkUpdateProgressCompletedEventHandler ExportToExcelForBulkUpdateProgressCompletedEvent = this.ExportToExcelForBulkUpdateProgressCompletedEvent;
                 ExportToExcelForBulkUpdateProgressCompletedEventHandler tmp;
                 do {
                     tmp = ExportToExcelForBulkUpdateProgressCompletedEvent;
                     ExportToExcelForBulkUpdateProgressCompletedEventHandler tmp1 = (ExportToExcelForBulkUpdateProgressCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    ExportToExcelForBulkUpdateProgressCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vt, tmp1, tmp);
+                    ExportToExcelForBulkUpdateProgressCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ExportToExcelForBulkUpdateProgressCompletedEvent, tmp1, tmp);
                 } while ((object) ExportToExcelForBulkUpdateProgressCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event ImportFromExcelForBulkUpdateProgressCompletedEventHandler ImportFromExcelForBulkUpdateProgressCompleted {
-            // Uses the same lock-free add, on this.vu.
+            // Uses the same lock-free add, on this.ImportFromExcelForBulkUpdateProgressCompletedEvent.
             add {
-                ImportFromExcelForBulkUpdateProgressCompletedEventHandler ImportFromExcelForBulkUpdateProgressCompletedEvent = this.vu;
+                ImportFromExcelForBulkUpdateProgressCompletedEventHandler ImportFromExcelForBulkUpdateProgressCompletedEvent = this.ImportFromExcelForBulkUpdateProgressCompletedEvent;
                 ImportFromExcelForBulkUpdateProgressCompletedEventHandler tmp;
                 do {
                     tmp = ImportFromExcelForBulkUpdateProgressCompletedEvent;
                     ImportFromExcelForBulkUpdateProgressCompletedEventHandler tmp1 = (ImportFromExcelForBulkUpdateProgressCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    ImportFromExcelForBulkUpdateProgressCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vu, tmp1, tmp);
+                    ImportFromExcelForBulkUpdateProgressCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ImportFromExcelForBulkUpdateProgressCompletedEvent, tmp1, tmp);
                 } while ((object) ImportFromExcelForBulkUpdateProgressCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.vu.
+            // Uses the same lock-free remove, on this.ImportFromExcelForBulkUpdateProgressCompletedEvent.
             remove {
-                ImportFromExcelForBulkUpdateProgressCompletedEventHandler ImportFromExcelForBulkUpdateProgressCompletedEvent = this.vu;
+                ImportFromExcelForBulkUpdateProgressCompletedEventHandler ImportFromExcelForBulkUpdateProgressCompletedEvent = this.ImportFromExcelForBulkUpdateProgressCompletedEvent;
                 ImportFromExcelForBulkUpdateProgressCompletedEventHandler tmp;
                 do {
                     tmp = ImportFromExcelForBulkUpdateProgressCompletedEvent;
                     ImportFromExcelForBulkUpdateProgressCompletedEventHandler tmp1 = (ImportFromExcelForBulkUpdateProgressCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    ImportFromExcelForBulkUpdateProgressCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vu, tmp1, tmp);
+                    ImportFromExcelForBulkUpdateProgressCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ImportFromExcelForBulkUpdateProgressCompletedEvent, tmp1, tmp);
                 } while ((object) ImportFromExcelForBulkUpdateProgressCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event ChangeTaskLevelCompletedEventHandler ChangeTaskLevelCompleted {
-            // Uses the same lock-free add, on this.vv.
+            // Uses the same lock-free add, on this.ChangeTaskLevelCompletedEvent.
             add {
-                ChangeTaskLevelCompletedEventHandler ChangeTaskLevelCompletedEvent = this.vv;
+                ChangeTaskLevelCompletedEventHandler ChangeTaskLevelCompletedEvent = this.ChangeTaskLevelCompletedEvent;
                 ChangeTaskLevelCompletedEventHandler tmp;
                 do {
                     tmp = ChangeTaskLevelCompletedEvent;
                     ChangeTaskLevelCompletedEventHandler tmp1 = (ChangeTaskLevelCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    ChangeTaskLevelCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vv, tmp1, tmp);
+                    ChangeTaskLevelCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ChangeTaskLevelCompletedEvent, tmp1, tmp);
                 } while ((object) ChangeTaskLevelCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.vv.
+            // Uses the same lock-free remove, on this.ChangeTaskLevelCompletedEvent.
             remove {
-                ChangeTaskLevelCompletedEventHandler ChangeTaskLevelCompletedEvent = this.vv;
+                ChangeTaskLevelCompletedEventHandler ChangeTaskLevelCompletedEvent = this.ChangeTaskLevelCompletedEvent;
                 ChangeTaskLevelCompletedEventHandler tmp;
                 do {
                     tmp = ChangeTaskLevelCompletedEvent;
                     ChangeTaskLevelCompletedEventHandler tmp1 = (ChangeTaskLevelCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    ChangeTaskLevelCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vv, tmp1, tmp);
+                    ChangeTaskLevelCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ChangeTaskLevelCompletedEvent, tmp1, tmp);
                 } while ((object) ChangeTaskLevelCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event GetBulkTaskBasicInformationCompletedEventHandler GetBulkTaskBasicInformationCompleted {
-            // Uses the same lock-free add, on this.vw.
+            // Uses the same lock-free add, on this.GetBulkTaskBasicInformationCompletedEvent.
             add {
-                GetBulkTaskBasicInformationCompletedEventHandler GetBulkTaskBasicInformationCompletedEvent = this.vw;
+                GetBulkTaskBasicInformationCompletedEventHandler GetBulkTaskBasicInformationCompletedEvent = this.GetBulkTaskBasicInformationCompletedEvent;
                 GetBulkTaskBasicInformationCompletedEventHandler tmp;
                 do {
                     tmp = GetBulkTaskBasicInformationCompletedEvent;
                     GetBulkTaskBasicInformationCompletedEventHandler tmp1 = (GetBulkTaskBasicInformationCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    GetBulkTaskBasicInformationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vw, tmp1, tmp);
+                    GetBulkTaskBasicInformationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetBulkTaskBasicInformationCompletedEvent, tmp1, tmp);
                 } while ((object) GetBulkTaskBasicInformationCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.vw.
+            // Uses the same lock-free remove, on this.GetBulkTaskBasicInformationCompletedEvent.
             remove {
-                GetBulkTaskBasicInformationCompletedEventHandler GetBulkTaskBasicInformationCompletedEvent = this.vw;
+                GetBulkTaskBasicInformationCompletedEventHandler GetBulkTaskBasicInformationCompletedEvent = this.GetBulkTaskBasicInformationCompletedEvent;
                 GetBulkTaskBasicInformationCompletedEventHandler tmp;
                 do {
                     tmp = GetBulkTaskBasicInformationCompletedEvent;
                     GetBulkTaskBasicInformationCompletedEventHandler tmp1 = (GetBulkTaskBasicInformationCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    GetBulkTaskBasicInformationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vw, tmp1, tmp);
+                    GetBulkTaskBasicInformationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetBulkTaskBasicInformationCompletedEvent, tmp1, tmp);
                 } while ((object) GetBulkTaskBasicInformationCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event GenerateWBSCodeCompletedEventHandler GenerateWBSCodeCompleted {
-            // Uses the same lock-free add, on this.vx.
+            // Uses the same lock-free add, on this.GenerateWBSCodeCompletedEvent.
             add {
-                GenerateWBSCodeCompletedEventHandler GenerateWBSCodeCompletedEvent = this.vx;
+                GenerateWBSCodeCompletedEventHandler GenerateWBSCodeCompletedEvent = this.GenerateWBSCodeCompletedEvent;
                 GenerateWBSCodeCompletedEventHandler tmp;
                 do {
                     tmp = GenerateWBSCodeCompletedEvent;
                     GenerateWBSCodeCompletedEventHandler tmp1 = (GenerateWBSCodeCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    GenerateWBSCodeCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vx, tmp1, tmp);
+                    GenerateWBSCodeCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GenerateWBSCodeCompletedEvent, tmp1, tmp);
                 } while ((object) GenerateWBSCodeCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.vx.
+            // Uses the same lock-free remove, on this.GenerateWBSCodeCompletedEvent.
             remove {
-                GenerateWBSCodeCompletedEventHandler GenerateWBSCodeCompletedEvent = this.vx;
+                GenerateWBSCodeCompletedEventHandler GenerateWBSCodeCompletedEvent = this.GenerateWBSCodeCompletedEvent;
                 GenerateWBSCodeCompletedEventHandler tmp;
                 do {
                     tmp = GenerateWBSCodeCompletedEvent;
                     GenerateWBSCodeCompletedEventHandler tmp1 = (GenerateWBSCodeCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    GenerateWBSCodeCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vx, tmp1, tmp);
+                    GenerateWBSCodeCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GenerateWBSCodeCompletedEvent, tmp1, tmp);
                 } while ((object) GenerateWBSCodeCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event CheckIgnoreChildSummaryWeightageCompletedEventHandler CheckIgnoreChildSummaryWeightageCompleted {
-            // Uses the same lock-free add, on this.vy.
+            // Uses the same lock-free add, on this.CheckIgnoreChildSummaryWeightageCompletedEvent.
             add {
-                CheckIgnoreChildSummaryWeightageCompletedEventHandler CheckIgnoreChildSummaryWeightageCompletedEvent = this.vy;
+                CheckIgnoreChildSummaryWeightageCompletedEventHandler CheckIgnoreChildSummaryWeightageCompletedEvent = this.CheckIgnoreChildSummaryWeightageCompletedEvent;
                 CheckIgnoreChildSummaryWeightageCompletedEventHandler tmp;
                 do {
                     tmp = CheckIgnoreChildSummaryWeightageCompletedEvent;
                     CheckIgnoreChildSummaryWeightageCompletedEventHandler tmp1 = (CheckIgnoreChildSummaryWeightageCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    CheckIgnoreChildSummaryWeightageCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vy, tmp1, tmp);
+                    CheckIgnoreChildSummaryWeightageCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.CheckIgnoreChildSummaryWeightageCompletedEvent, tmp1, tmp);
                 } while ((object) CheckIgnoreChildSummaryWeightageCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.vy.
+            // Uses the same lock-free remove, on this.CheckIgnoreChildSummaryWeightageCompletedEvent.
             remove {
-                CheckIgnoreChildSummaryWeightageCompletedEventHandler CheckIgnoreChildSummaryWeightageCompletedEvent = this.vy;
+                CheckIgnoreChildSummaryWeightageCompletedEventHandler CheckIgnoreChildSummaryWeightageCompletedEvent = this.CheckIgnoreChildSummaryWeightageCompletedEvent;
                 CheckIgnoreChildSummaryWeightageCompletedEventHandler tmp;
                 do {
                     tmp = CheckIgnoreChildSummaryWeightageCompletedEvent;
                     CheckIgnoreChildSummaryWeightageCompletedEventHandler tmp1 = (CheckIgnoreChildSummaryWeightageCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    CheckIgnoreChildSummaryWeightageCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vy, tmp1, tmp);
+                    CheckIgnoreChildSummaryWeightageCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.CheckIgnoreChildSummaryWeightageCompletedEvent, tmp1, tmp);
                 } while ((object) CheckIgnoreChildSummaryWeightageCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event GetTaskHeirarchyCompletedEventHandler GetTaskHeirarchyCompleted {
-            // Uses the same lock-free add, on this.vz.
+            // Uses the same lock-free add, on this.GetTaskHeirarchyCompletedEvent.
             add {
-                GetTaskHeirarchyCompletedEventHandler GetTaskHeirarchyCompletedEvent = this.vz;
+                GetTaskHeirarchyCompletedEventHandler GetTaskHeirarchyCompletedEvent = this.GetTaskHeirarchyCompletedEvent;
                 GetTaskHeirarchyCompletedEventHandler tmp;
                 do {
                     tmp = GetTaskHeirarchyCompletedEvent;
                     GetTaskHeirarchyCompletedEventHandler tmp1 = (GetTaskHeirarchyCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    GetTaskHeirarchyCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vz, tmp1, tmp);
+                    GetTaskHeirarchyCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetTaskHeirarchyCompletedEvent, tmp1, tmp);
                 } while ((object) GetTaskHeirarchyCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.vz.
+            // Uses the same lock-free remove, on this.GetTaskHeirarchyCompletedEvent.
             remove {
-                GetTaskHeirarchyCompletedEventHandler GetTaskHeirarchyCompletedEvent = this.vz;
+                GetTaskHeirarchyCompletedEventHandler GetTaskHeirarchyCompletedEvent = this.GetTaskHeirarchyCompletedEvent;
                 GetTaskHeirarchyCompletedEventHandler tmp;
                 do {
                     tmp = GetTaskHeirarchyCompletedEvent;
                     GetTaskHeirarchyCompletedEventHandler tmp1 = (GetTaskHeirarchyCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    GetTaskHeirarchyCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.vz, tmp1, tmp);
+                    GetTaskHeirarchyCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetTaskHeirarchyCompletedEvent, tmp1, tmp);
                 } while ((object) GetTaskHeirarchyCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event ExportResourceDetailsCompletedEventHandler ExportResourceDetailsCompleted {
-            // Uses the same lock-free add, on this.wa.
+            // Uses the same lock-free add, on this.ExportResourceDetailsCompletedEvent.
             add {
-                ExportResourceDetailsCompletedEventHandler ExportResourceDetailsCompletedEvent = this.wa;
+                ExportResourceDetailsCompletedEventHandler ExportResourceDetailsCompletedEvent = this.ExportResourceDetailsCompletedEvent;
                 ExportResourceDetailsCompletedEventHandler tmp;
                 do {
                     tmp = ExportResourceDetailsCompletedEvent;
                     ExportResourceDetailsCompletedEventHandler tmp1 = (ExportResourceDetailsCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    ExportResourceDetailsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wa, tmp1, tmp);
+                    ExportResourceDetailsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ExportResourceDetailsCompletedEvent, tmp1, tmp);
                 } while ((object) ExportResourceDetailsCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.wa.
+            // Uses the same lock-free remove, on this.ExportResourceDetailsCompletedEvent.
             remove {
-                ExportResourceDetailsCompletedEventHandler ExportResourceDetailsCompletedEvent = this.wa;
+                ExportResourceDetailsCompletedEventHandler ExportResourceDetailsCompletedEvent = this.ExportResourceDetailsCompletedEvent;
                 ExportResourceDetailsCompletedEventHandler tmp;
                 do {
                     tmp = ExportResourceDetailsCompletedEvent;
                     ExportResourceDetailsCompletedEventHandler tmp1 = (ExportResourceDetailsCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    ExportResourceDetailsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wa, tmp1, tmp);
+                    ExportResourceDetailsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ExportResourceDetailsCompletedEvent, tmp1, tmp);
                 } while ((object) ExportResourceDetailsCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event BulkImportTaskResourceCompletedEventHandler BulkImportTaskResourceCompleted {
-            // Uses the same lock-free add, on this.wb.
+            // Uses the same lock-free add, on this.BulkImportTaskResourceCompletedEvent.
             add {
-                BulkImportTaskResourceCompletedEventHandler BulkImportTaskResourceCompletedEvent = this.wb;
+                BulkImportTaskResourceCompletedEventHandler BulkImportTaskResourceCompletedEvent = this.BulkImportTaskResourceCompletedEvent;
                 BulkImportTaskResourceCompletedEventHandler tmp;
                 do {
                     tmp = BulkImportTaskResourceCompletedEvent;
                     BulkImportTaskResourceCompletedEventHandler tmp1 = (BulkImportTaskResourceCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    BulkImportTaskResourceCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wb, tmp1, tmp);
+                    BulkImportTaskResourceCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.BulkImportTaskResourceCompletedEvent, tmp1, tmp);
                 } while ((object) BulkImportTaskResourceCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.wb.
+            // Uses the same lock-free remove, on this.BulkImportTaskResourceCompletedEvent.
             remove {
-                BulkImportTaskResourceCompletedEventHandler BulkImportTaskResourceCompletedEvent = this.wb;
+                BulkImportTaskResourceCompletedEventHandler BulkImportTaskResourceCompletedEvent = this.BulkImportTaskResourceCompletedEvent;
                 BulkImportTaskResourceCompletedEventHandler tmp;
                 do {
                     tmp = BulkImportTaskResourceCompletedEvent;
                     BulkImportTaskResourceCompletedEventHandler tmp1 = (BulkImportTaskResourceCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    BulkImportTaskResourceCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wb, tmp1, tmp);
+                    BulkImportTaskResourceCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.BulkImportTaskResourceCompletedEvent, tmp1, tmp);
                 } while ((object) BulkImportTaskResourceCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event ValidateWBSBulkOperationFieldsCompletedEventHandler ValidateWBSBulkOperationFieldsCompleted {
-            // Uses the same lock-free add, on this.wc.
+            // Uses the same lock-free add, on this.ValidateWBSBulkOperationFieldsCompletedEvent.
             add {
-                ValidateWBSBulkOperationFieldsCompletedEventHandler ValidateWBSBulkOperationFieldsCompletedEvent = this.wc;
+                ValidateWBSBulkOperationFieldsCompletedEventHandler ValidateWBSBulkOperationFieldsCompletedEvent = this.ValidateWBSBulkOperationFieldsCompletedEvent;
                 ValidateWBSBulkOperationFieldsCompletedEventHandler tmp;
                 do {
                     tmp = ValidateWBSBulkOperationFieldsCompletedEvent;
                     ValidateWBSBulkOperationFieldsCompletedEventHandler tmp1 = (ValidateWBSBulkOperationFieldsCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    ValidateWBSBulkOperationFieldsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wc, tmp1, tmp);
+                    ValidateWBSBulkOperationFieldsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ValidateWBSBulkOperationFieldsCompletedEvent, tmp1, tmp);
                 } while ((object) ValidateWBSBulkOperationFieldsCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.wc.
+            // Uses the same lock-free remove, on this.ValidateWBSBulkOperationFieldsCompletedEvent.
             remove {
-                ValidateWBSBulkOperationFieldsCompletedEventHandler ValidateWBSBulkOperationFieldsCompletedEvent = this.wc;
+                ValidateWBSBulkOperationFieldsCompletedEventHandler ValidateWBSBulkOperationFieldsCompletedEvent = this.ValidateWBSBulkOperationFieldsCompletedEvent;
                 ValidateWBSBulkOperationFieldsCompletedEventHandler tmp;
                 do {
                     tmp = ValidateWBSBulkOperationFieldsCompletedEvent;
                     ValidateWBSBulkOperationFieldsCompletedEventHandler tmp1 = (ValidateWBSBulkOperationFieldsCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    ValidateWBSBulkOperationFieldsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wc, tmp1, tmp);
+                    ValidateWBSBulkOperationFieldsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.ValidateWBSBulkOperationFieldsCompletedEvent, tmp1, tmp);
                 } while ((object) ValidateWBSBulkOperationFieldsCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event GetTaskInformationBulkQuantityUpdateCompletedEventHandler GetTaskInformationBulkQuantityUpdateCompleted {
-            // Uses the same lock-free add, on this.wd.
+            // Uses the same lock-free add, on this.GetTaskInformationBulkQuantityUpdateCompletedEvent.
             add {
-                GetTaskInformationBulkQuantityUpdateCompletedEventHandler GetTaskInformationBulkQuantityUpdateCompletedEvent = this.wd;
+                GetTaskInformationBulkQuantityUpdateCompletedEventHandler GetTaskInformationBulkQuantityUpdateCompletedEvent = this.GetTaskInformationBulkQuantityUpdateCompletedEvent;
                 GetTaskInformationBulkQuantityUpdateCompletedEventHandler tmp;
                 do {
                     tmp = GetTaskInformationBulkQuantityUpdateCompletedEvent;
                     GetTaskInformationBulkQuantityUpdateCompletedEventHandler tmp1 = (GetTaskInformationBulkQuantityUpdateCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    GetTaskInformationBulkQuantityUpdateCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wd, tmp1, tmp);
+                    GetTaskInformationBulkQuantityUpdateCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetTaskInformationBulkQuantityUpdateCompletedEvent, tmp1, tmp);
                 } while ((object) GetTaskInformationBulkQuantityUpdateCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.wd.
+            // Uses the same lock-free remove, on this.GetTaskInformationBulkQuantityUpdateCompletedEvent.
             remove {
-                GetTaskInformationBulkQuantityUpdateCompletedEventHandler GetTaskInformationBulkQuantityUpdateCompletedEvent = this.wd;
+                GetTaskInformationBulkQuantityUpdateCompletedEventHandler GetTaskInformationBulkQuantityUpdateCompletedEvent = this.GetTaskInformationBulkQuantityUpdateCompletedEvent;
                 GetTaskInformationBulkQuantityUpdateCompletedEventHandler tmp;
                 do {
                     tmp = GetTaskInformationBulkQuantityUpdateCompletedEvent;
                     GetTaskInformationBulkQuantityUpdateCompletedEventHandler tmp1 = (GetTaskInformationBulkQuantityUpdateCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    GetTaskInformationBulkQuantityUpdateCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wd, tmp1, tmp);
+                    GetTaskInformationBulkQuantityUpdateCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetTaskInformationBulkQuantityUpdateCompletedEvent, tmp1, tmp);
                 } while ((object) GetTaskInformationBulkQuantityUpdateCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event UpdateTaskFromGridBulkCompletedEventHandler UpdateTaskFromGridBulkCompleted {
-            // Uses the same lock-free add, on this.we.
+            // Uses the same lock-free add, on this.UpdateTaskFromGridBulkCompletedEvent.
             add {
-                UpdateTaskFromGridBulkCompletedEventHandler UpdateTaskFromGridBulkCompletedEvent = this.we;
+                UpdateTaskFromGridBulkCompletedEventHandler UpdateTaskFromGridBulkCompletedEvent = this.UpdateTaskFromGridBulkCompletedEvent;
                 UpdateTaskFromGridBulkCompletedEventHandler tmp;
                 do {
                     tmp = UpdateTaskFromGridBulkCompletedEvent;
                     UpdateTaskFromGridBulkCompletedEventHandler tmp1 = (UpdateTaskFromGridBulkCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    UpdateTaskFromGridBulkCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.we, tmp1, tmp);
+                    UpdateTaskFromGridBulkCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.UpdateTaskFromGridBulkCompletedEvent, tmp1, tmp);
                 } while ((object) UpdateTaskFromGridBulkCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.we.
+            // Uses the same lock-free remove, on this.UpdateTaskFromGridBulkCompletedEvent.
             remove {
-                UpdateTaskFromGridBulkCompletedEventHandler UpdateTaskFromGridBulkCompletedEvent = this.we;
+                UpdateTaskFromGridBulkCompletedEventHandler UpdateTaskFromGridBulkCompletedEvent = this.UpdateTaskFromGridBulkCompletedEvent;
                 UpdateTaskFromGridBulkCompletedEventHandler tmp;
                 do {
                     tmp = UpdateTaskFromGridBulkCompletedEvent;
                     UpdateTaskFromGridBulkCompletedEventHandler tmp1 = (UpdateTaskFromGridBulkCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    UpdateTaskFromGridBulkCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.we, tmp1, tmp);
+                    UpdateTaskFromGridBulkCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.UpdateTaskFromGridBulkCompletedEvent, tmp1, tmp);
                 } while ((object) UpdateTaskFromGridBulkCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event GetNotificationCompletedEventHandler GetNotificationCompleted {
-            // Uses the same lock-free add, on this.wf.
+            // Uses the same lock-free add, on this.GetNotificationCompletedEvent.
             add {
-                GetNotificationCompletedEventHandler GetNotificationCompletedEvent = this.wf;
+                GetNotificationCompletedEventHandler GetNotificationCompletedEvent = this.GetNotificationCompletedEvent;
                 GetNotificationCompletedEventHandler tmp;
                 do {
                     tmp = GetNotificationCompletedEvent;
                     GetNotificationCompletedEventHandler tmp1 = (GetNotificationCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    GetNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wf, tmp1, tmp);
+                    GetNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetNotificationCompletedEvent, tmp1, tmp);
                 } while ((object) GetNotificationCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.wf.
+            // Uses the same lock-free remove, on this.GetNotificationCompletedEvent.
             remove {
-                GetNotificationCompletedEventHandler GetNotificationCompletedEvent = this.wf;
+                GetNotificationCompletedEventHandler GetNotificationCompletedEvent = this.GetNotificationCompletedEvent;
                 GetNotificationCompletedEventHandler tmp;
                 do {
                     tmp = GetNotificationCompletedEvent;
                     GetNotificationCompletedEventHandler tmp1 = (GetNotificationCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    GetNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wf, tmp1, tmp);
+                    GetNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.GetNotificationCompletedEvent, tmp1, tmp);
                 } while ((object) GetNotificationCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event SaveNotificationCompletedEventHandler SaveNotificationCompleted {
-            // Uses the same lock-free add, on this.wg.
+            // Uses the same lock-free add, on this.SaveNotificationCompletedEvent.
             add {
-                SaveNotificationCompletedEventHandler SaveNotificationCompletedEvent = this.wg;
+                SaveNotificationCompletedEventHandler SaveNotificationCompletedEvent = this.SaveNotificationCompletedEvent;
                 SaveNotificationCompletedEventHandler tmp;
                 do {
                     tmp = SaveNotificationCompletedEvent;
                     SaveNotificationCompletedEventHandler tmp1 = (SaveNotificationCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    SaveNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wg, tmp1, tmp);
+                    SaveNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.SaveNotificationCompletedEvent, tmp1, tmp);
                 } while ((object) SaveNotificationCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.wg.
+            // Uses the same lock-free remove, on this.SaveNotificationCompletedEvent.
             remove {
-                SaveNotificationCompletedEventHandler SaveNotificationCompletedEvent = this.wg;
+                SaveNotificationCompletedEventHandler SaveNotificationCompletedEvent = this.SaveNotificationCompletedEvent;
                 SaveNotificationCompletedEventHandler tmp;
                 do {
                     tmp = SaveNotificationCompletedEvent;
                     SaveNotificationCompletedEventHandler tmp1 = (SaveNotificationCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    SaveNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wg, tmp1, tmp);
+                    SaveNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.SaveNotificationCompletedEvent, tmp1, tmp);
                 } while ((object) SaveNotificationCompletedEvent != (object) tmp);
             }
         }
         
         /// <remarks/>
         public event InheritNotificationCompletedEventHandler InheritNotificationCompleted {
-            // Uses the same lock-free add, on this.wh.
+            // Uses the same lock-free add, on this.InheritNotificationCompletedEvent.
             add {
-                InheritNotificationCompletedEventHandler InheritNotificationCompletedEvent = this.wh;
+                InheritNotificationCompletedEventHandler InheritNotificationCompletedEvent = this.InheritNotificationCompletedEvent;
                 InheritNotificationCompletedEventHandler tmp;
                 do {
                     tmp = InheritNotificationCompletedEvent;
                     InheritNotificationCompletedEventHandler tmp1 = (InheritNotificationCompletedEventHandler) System.Delegate.Combine(tmp, value);
-                    InheritNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wh, tmp1, tmp);
+                    InheritNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.InheritNotificationCompletedEvent, tmp1, tmp);
                 } while ((object) InheritNotificationCompletedEvent != (object) tmp);
             }
-            // Uses the same lock-free remove, on this.wh.
+            // Uses the same lock-free remove, on this.InheritNotificationCompletedEvent.
             remove {
-                InheritNotificationCompletedEventHandler InheritNotificationCompletedEvent = this.wh;
+                InheritNotificationCompletedEventHandler InheritNotificationCompletedEvent = this.InheritNotificationCompletedEvent;
                 InheritNotificationCompletedEventHandler tmp;
                 do {
                     tmp = InheritNotificationCompletedEvent;
                     InheritNotificationCompletedEventHandler tmp1 = (InheritNotificationCompletedEventHandler) System.Delegate.Remove(tmp, value);
-                    InheritNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.wh, tmp1, tmp);
+                    InheritNotificationCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.InheritNotificationCompletedEvent, tmp1, tmp);
                 } while ((object) InheritNotificationCompletedEvent != (object) tmp);
             }
         }

@@ -29,152 +29,152 @@ public partial class BasicHttpBinding_IWorkflowService : System.Web.Services.Pro
     
     /// <remarks/>
     public event ForwardDocumentCompletedEventHandler ForwardDocumentCompleted {
-        add { pu += value; }
-        remove { pu -= value; }
+        add { ForwardDocumentCompletedEvent += value; }
+        remove { ForwardDocumentCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event ForwardTaskCompletedEventHandler ForwardTaskCompleted {
-        add { pv += value; }
-        remove { pv -= value; }
+        add { ForwardTaskCompletedEvent += value; }
+        remove { ForwardTaskCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event PreValidateBulkCloseCompletedEventHandler PreValidateBulkCloseCompleted {
-        add { pw += value; }
-        remove { pw -= value; }
+        add { PreValidateBulkCloseCompletedEvent += value; }
+        remove { PreValidateBulkCloseCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event PreValidateBulkForwardCompletedEventHandler PreValidateBulkForwardCompleted {
-        add { px += value; }
-        remove { px -= value; }
+        add { PreValidateBulkForwardCompletedEvent += value; }
+        remove { PreValidateBulkForwardCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event GetWFTeamStagePropertiesCompletedEventHandler GetWFTeamStagePropertiesCompleted {
-        add { py += value; }
-        remove { py -= value; }
+        add { GetWFTeamStagePropertiesCompletedEvent += value; }
+        remove { GetWFTeamStagePropertiesCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event ActivateStageCompletedEventHandler ActivateStageCompleted {
-        add { pz += value; }
-        remove { pz -= value; }
+        add { ActivateStageCompletedEvent += value; }
+        remove { ActivateStageCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event DeActivateStageCompletedEventHandler DeActivateStageCompleted {
-        add { qa += value; }
-        remove { qa -= value; }
+        add { DeActivateStageCompletedEvent += value; }
+        remove { DeActivateStageCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event RemoveWorkFlowFromObjectCompletedEventHandler RemoveWorkFlowFromObjectCompleted {
-        add { qb += value; }
-        remove { qb -= value; }
+        add { RemoveWorkFlowFromObjectCompletedEvent += value; }
+        remove { RemoveWorkFlowFromObjectCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event SaveWorkFlowToObjectCompletedEventHandler SaveWorkFlowToObjectCompleted {
-        add { qc += value; }
-        remove { qc -= value; }
+        add { SaveWorkFlowToObjectCompletedEvent += value; }
+        remove { SaveWorkFlowToObjectCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event GetWorkFlowTeamStagesCompletedEventHandler GetWorkFlowTeamStagesCompleted {
-        add { qd += value; }
-        remove { qd -= value; }
+        add { GetWorkFlowTeamStagesCompletedEvent += value; }
+        remove { GetWorkFlowTeamStagesCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event ReassignCompletedEventHandler ReassignCompleted {
-        add { qe += value; }
-        remove { qe -= value; }
+        add { ReassignCompletedEvent += value; }
+        remove { ReassignCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event GetDefaultStageColorsCompletedEventHandler GetDefaultStageColorsCompleted {
-        add { qf += value; }
-        remove { qf -= value; }
+        add { GetDefaultStageColorsCompletedEvent += value; }
+        remove { GetDefaultStageColorsCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event PreValidateReassignCompletedEventHandler PreValidateReassignCompleted {
-        add { qg += value; }
-        remove { qg -= value; }
+        add { PreValidateReassignCompletedEvent += value; }
+        remove { PreValidateReassignCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event GetRoutingHistoryCompletedEventHandler GetRoutingHistoryCompleted {
-        add { qh += value; }
-        remove { qh -= value; }
+        add { GetRoutingHistoryCompletedEvent += value; }
+        remove { GetRoutingHistoryCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event UpdateSequenceCompletedEventHandler UpdateSequenceCompleted {
-        add { qi += value; }
-        remove { qi -= value; }
+        add { UpdateSequenceCompletedEvent += value; }
+        remove { UpdateSequenceCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event GetObjectRunResourceCompletedEventHandler GetObjectRunResourceCompleted {
-        add { qj += value; }
-        remove { qj -= value; }
+        add { GetObjectRunResourceCompletedEvent += value; }
+        remove { GetObjectRunResourceCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event GetObjectWorkflowDetailsCompletedEventHandler GetObjectWorkflowDetailsCompleted {
-        add { qk += value; }
-        remove { qk -= value; }
+        add { GetObjectWorkflowDetailsCompletedEvent += value; }
+        remove { GetObjectWorkflowDetailsCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event SendOnReleaseCompletedEventHandler SendOnReleaseCompleted {
-        add { ql += value; }
-        remove { ql -= value; }
+        add { SendOnReleaseCompletedEvent += value; }
+        remove { SendOnReleaseCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event GetRobosInputParametersCompletedEventHandler GetRobosInputParametersCompleted {
-        add { qm += value; }
-        remove { qm -= value; }
+        add { GetRobosInputParametersCompletedEvent += value; }
+        remove { GetRobosInputParametersCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event CanUserDoWFOperationCompletedEventHandler CanUserDoWFOperationCompleted {
-        add { qn += value; }
-        remove { qn -= value; }
+        add { CanUserDoWFOperationCompletedEvent += value; }
+        remove { CanUserDoWFOperationCompletedEvent -= value; }
     }
 
     /// <remarks/>
     public event ValidateWFCompletionCompletedEventHandler ValidateWFCompletionCompleted {
-        add { qo += value; }
-        remove { qo -= value; }
+        add { ValidateWFCompletionCompletedEvent += value; }
+        remove { ValidateWFCompletionCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event GetObjectWorkFlowActiveStageDetailsCompletedEventHandler GetObjectWorkFlowActiveStageDetailsCompleted {
-        add { qp += value; }
-        remove { qp -= value; }
+        add { GetObjectWorkFlowActiveStageDetailsCompletedEvent += value; }
+        remove { GetObjectWorkFlowActiveStageDetailsCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event HasDirectOrIndirectWFCompletedEventHandler HasDirectOrIndirectWFCompleted {
-        add { qq += value; }
-        remove { qq -= value; }
+        add { HasDirectOrIndirectWFCompletedEvent += value; }
+        remove { HasDirectOrIndirectWFCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event HasWorkFlowCompletedEventHandler HasWorkFlowCompleted {
-        add { qr += value; }
-        remove { qr -= value; }
+        add { HasWorkFlowCompletedEvent += value; }
+        remove { HasWorkFlowCompletedEvent -= value; }
     }
     
     /// <remarks/>
     public event ValidateWFStageCustomPropertiesCompletedEventHandler ValidateWFStageCustomPropertiesCompleted {
-        add { qs += value; }
-        remove { qs -= value; }
+        add { ValidateWFStageCustomPropertiesCompletedEvent += value; }
+        remove { ValidateWFStageCustomPropertiesCompletedEvent -= value; }
     }
 }
 }
