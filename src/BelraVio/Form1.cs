@@ -141,19 +141,25 @@ namespace BelraVio
                     string[] sError = new string[1];
                     string sMsg = string.Empty;
                     DataSet oDsDetails = new DataSet();
+                    string sPassword = string.Empty;
+                    string sConnection = string.Empty;
+                    string sHash = string.Empty;
 
+                    // The password is stored encrypted, in its own column and inside the connection string.
+                    Cryptography.Encrypt_String(txtPassword.Text, ref sPassword, ref sHash);
+                    Cryptography.Encrypt_String(sSourceCN, ref sConnection, ref sHash);
                     sSQLString[0] = "*" + "," + "SELECT * FROM REPORT_LOG_CONFIG";
 
                     iRetValue = oTools.GetData(oTools.Native, sSQLString, ref oDsDetails, ref sMsg);
 
                     if (oDsDetails != null && oDsDetails.Tables[0].Rows.Count > 0)
                         {
-                            sSQL[0] = String.Format("UPDATE REPORT_LOG_CONFIG SET SERVER_USER_NAME ='{0}',SERVER_PASSWORD='{1}',DATA_SOURCE='{2}',SOURCE_DB='{3}',CONNECTION_STRING ='{4}' where CONFIG_ID = 1", txtUserName.Text.Replace("'", "''"), txtPassword.Text.Replace("'", "''"), txtDatasource.Text.Replace("'", "''"), txtSourceDb.Text.Replace("'", "''"), sSourceCN.Replace("'", "''"));
+                            sSQL[0] = String.Format("UPDATE REPORT_LOG_CONFIG SET SERVER_USER_NAME ='{0}',SERVER_PASSWORD='{1}',DATA_SOURCE='{2}',SOURCE_DB='{3}',CONNECTION_STRING ='{4}' where CONFIG_ID = 1", txtUserName.Text.Replace("'", "''"), sPassword.Replace("'", "''"), txtDatasource.Text.Replace("'", "''"), txtSourceDb.Text.Replace("'", "''"), sConnection.Replace("'", "''"));
 
                     }
                     else
                         {
-                            sSQL[0] = string.Format("insert into REPORT_LOG_CONFIG(CONFIG_ID,SERVER_USER_NAME,SERVER_PASSWORD ,DATA_SOURCE,SOURCE_DB,CONNECTION_STRING)VALUES({0},'{1}','{2}','{3}','{4}','{5}')", 1, txtUserName.Text.Replace("'", "''"), txtPassword.Text.Replace("'", "''"), txtDatasource.Text.Replace("'", "''"), txtSourceDb.Text.Replace("'", "''"), sSourceCN.Replace("'", "''"));
+                            sSQL[0] = string.Format("insert into REPORT_LOG_CONFIG(CONFIG_ID,SERVER_USER_NAME,SERVER_PASSWORD ,DATA_SOURCE,SOURCE_DB,CONNECTION_STRING)VALUES({0},'{1}','{2}','{3}','{4}','{5}')", 1, txtUserName.Text.Replace("'", "''"), sPassword.Replace("'", "''"), txtDatasource.Text.Replace("'", "''"), txtSourceDb.Text.Replace("'", "''"), sConnection.Replace("'", "''"));
                         
                     }
                  
@@ -203,10 +209,14 @@ namespace BelraVio
                 if (oDsDetails.Tables[0].Rows.Count > 0)
                 {
                     txtDatasource.Text = Convert.ToString( oDsDetails.Tables[0].Rows[0]["DATA_SOURCE"]);
-                    txtPassword.Text = Convert.ToString(oDsDetails.Tables[0].Rows[0]["SERVER_PASSWORD"]);
+                    string sPassword = Convert.ToString(oDsDetails.Tables[0].Rows[0]["SERVER_PASSWORD"]);
+                    // A password saved before it was stored encrypted doesn't decrypt and is used as it stands.
+                    Cryptography.Decrypt_String(sPassword, ref sPassword, ref sMsg);
+                    txtPassword.Text = sPassword;
                     txtSourceDb.Text = Convert.ToString(oDsDetails.Tables[0].Rows[0]["SOURCE_DB"]);
                     txtUserName.Text = Convert.ToString(oDsDetails.Tables[0].Rows[0]["SERVER_USER_NAME"]);
                     sConnectionString = Convert.ToString(oDsDetails.Tables[0].Rows[0]["CONNECTION_STRING"]);
+                    Cryptography.Decrypt_String(sConnectionString, ref sConnectionString, ref sMsg);
                    
                     LoadData();
                 }
@@ -375,7 +385,10 @@ namespace BelraVio
             {
                  txtDatasource.Text = oDsDetails.Tables[0].Rows[0]["DATA_SOURCE"].ToString();
                  txtUserName.Text = oDsDetails.Tables[0].Rows[0]["SERVER_USER_NAME"].ToString();
-                txtPassword.Text = oDsDetails.Tables[0].Rows[0]["SERVER_PASSWORD"].ToString();
+                string sPassword = oDsDetails.Tables[0].Rows[0]["SERVER_PASSWORD"].ToString();
+                // A password saved before it was stored encrypted doesn't decrypt and is shown as it stands.
+                Cryptography.Decrypt_String(sPassword, ref sPassword, ref sMsg);
+                txtPassword.Text = sPassword;
                 txtSourceDb.Text = oDsDetails.Tables[0].Rows[0]["SOURCE_DB"].ToString();
 
             }

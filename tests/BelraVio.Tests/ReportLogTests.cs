@@ -91,9 +91,10 @@ namespace BelraVio.Tests
             Assert.Equal(1, config["CONFIG_ID"]);
             Assert.Equal(ReportServer.DataSource, config["DATA_SOURCE"]);
             Assert.Equal("sa", config["SERVER_USER_NAME"]);
-            Assert.Equal(ReportServer.Password, config["SERVER_PASSWORD"]);
+            Assert.Equal(ReportServer.Password, Decrypted(config["SERVER_PASSWORD"]));
             Assert.Equal("ReportServer", config["SOURCE_DB"]);
-            Assert.Contains("Initial Catalog=ReportServer", (string)config["CONNECTION_STRING"]);
+            Assert.Contains("Initial Catalog=ReportServer", Decrypted(config["CONNECTION_STRING"]));
+            Assert.DoesNotContain(ReportServer.Password, (string)config["SERVER_PASSWORD"] + config["CONNECTION_STRING"]);
             Assert.True(DateTime.Now - (DateTime)config["LAST_LOG_TIME"] < TimeSpan.FromMinutes(2));
 
             DataTable log = OperationLog();
@@ -103,6 +104,13 @@ namespace BelraVio.Tests
             Assert.Equal("bob", log.Rows[1]["USER_NAME"]);
             Assert.Equal(new DateTime(2026, 12, 2, 15, 32, 0), log.Rows[1]["LOG_TIME"]);
             Assert.Equal(3, ProductDatabase.Query("SELECT NEXT_REPORT_ID FROM SYS_COUNTERS").Rows[0][0]);
+        }
+
+        static string Decrypted(object stored)
+        {
+            string text = null, error = null;
+            Assert.Equal(1, Shared.Cryptography.Decrypt_String((string)stored, ref text, ref error));
+            return text;
         }
 
         [Fact]
@@ -138,7 +146,9 @@ namespace BelraVio.Tests
         public void ScheduledRunCopiesTheExecutionsSinceTheLastRun()
         {
             DateTime lastRun = DateTime.Now.AddHours(-1);
-            ProductDatabase.Execute(string.Format("INSERT INTO REPORT_LOG_CONFIG (CONFIG_ID, SERVER_USER_NAME, SERVER_PASSWORD, DATA_SOURCE, SOURCE_DB, LAST_LOG_TIME) VALUES (1, 'sa', '{0}', '{1}', 'ReportServer', '{2:yyyy-MM-dd HH:mm}')", ReportServer.Password, ReportServer.DataSource, lastRun));
+            string password = null, hash = null;
+            Shared.Cryptography.Encrypt_String(ReportServer.Password, ref password, ref hash);
+            ProductDatabase.Execute(string.Format("INSERT INTO REPORT_LOG_CONFIG (CONFIG_ID, SERVER_USER_NAME, SERVER_PASSWORD, DATA_SOURCE, SOURCE_DB, LAST_LOG_TIME) VALUES (1, 'sa', '{0}', '{1}', 'ReportServer', '{2:yyyy-MM-dd HH:mm}')", password, ReportServer.DataSource, lastRun));
             ReportServer.AddExecution(Sales, lastRun.AddHours(-2), lastRun.AddHours(-2), @"CORP\alice");
             ReportServer.AddExecution(Sales, lastRun.AddMinutes(10), lastRun.AddMinutes(11), @"CORP\erin");
 
@@ -155,6 +165,7 @@ namespace BelraVio.Tests
         [Fact]
         public void ScheduledRunWithoutAStoredLastRunCopiesEverything()
         {
+            // A row saved before the password was stored encrypted still works.
             ProductDatabase.Execute(string.Format("INSERT INTO REPORT_LOG_CONFIG (CONFIG_ID, SERVER_USER_NAME, SERVER_PASSWORD, DATA_SOURCE, SOURCE_DB) VALUES (1, 'sa', '{0}', '{1}', 'ReportServer')", ReportServer.Password, ReportServer.DataSource));
             ReportServer.AddExecution(Sales, new DateTime(2020, 1, 1), new DateTime(2020, 1, 1), @"CORP\alice");
             ReportServer.AddExecution(Folder, new DateTime(2020, 1, 1), new DateTime(2020, 1, 1), @"CORP\alice");

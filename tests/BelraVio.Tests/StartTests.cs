@@ -9,7 +9,9 @@ namespace BelraVio.Tests
         public void WindowFillsItsFieldsFromTheConfigRow()
         {
             ProductDatabase.Reset();
-            ProductDatabase.Execute("INSERT INTO REPORT_LOG_CONFIG (CONFIG_ID, SERVER_USER_NAME, SERVER_PASSWORD, DATA_SOURCE, SOURCE_DB) VALUES (1, 'sa', 'secret', '127.0.0.1,14330', 'ReportServer')");
+            string password = null, hash = null;
+            Shared.Cryptography.Encrypt_String("secret", ref password, ref hash);
+            ProductDatabase.Execute("INSERT INTO REPORT_LOG_CONFIG (CONFIG_ID, SERVER_USER_NAME, SERVER_PASSWORD, DATA_SOURCE, SOURCE_DB) VALUES (1, 'sa', '" + password + "', '127.0.0.1,14330', 'ReportServer')");
             using (var form = new Form1())
             {
                 form.Show();
