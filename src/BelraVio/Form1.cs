@@ -216,7 +216,6 @@ namespace BelraVio
                     txtSourceDb.Text = Convert.ToString(oDsDetails.Tables[0].Rows[0]["SOURCE_DB"]);
                     txtUserName.Text = Convert.ToString(oDsDetails.Tables[0].Rows[0]["SERVER_USER_NAME"]);
                     sConnectionString = Convert.ToString(oDsDetails.Tables[0].Rows[0]["CONNECTION_STRING"]);
-                    Cryptography.Decrypt_String(sConnectionString, ref sConnectionString, ref sMsg);
                    
                     LoadData();
                 }
