@@ -5,6 +5,10 @@
 set -e
 here="$(cd "$(dirname "$0")/.." && pwd)"
 if ! pg_isready -q -h 127.0.0.1 -p 5432; then
+    # A socket lock left by a server that no longer runs (e.g. a machine image) blocks the start
+    # when its pid now belongs to another process.
+    lock=/var/run/postgresql/.s.PGSQL.5432.lock
+    [ ! -f $lock ] || [ "$(ps -o comm= -p "$(head -1 $lock)")" = postgres ] || rm -f $lock /var/run/postgresql/.s.PGSQL.5432
     pg_ctlcluster "$(ls /usr/lib/postgresql | sort -n | tail -1)" main start
     for i in $(seq 30); do pg_isready -q -h 127.0.0.1 -p 5432 && break; sleep 1; done
 fi
